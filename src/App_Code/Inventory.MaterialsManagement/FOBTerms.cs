@@ -1,12 +1,12 @@
 using Welririx.Core;
-using Welririx.Core.Business.DataPortal;
-using Welririx.Core.SecurityManager;
-using Welririx.Core.Utility;
 using System;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 
 namespace Welririx.Inventory.MaterialsManagement {
+	public interface IFOBTerms : IFOBTermsBase
+	{
+	}
 	[Serializable]
 	public class FOBTerms : FOBTermsBase , IFOBTerms {
 		#region Constructors

@@ -1,20 +1,19 @@
 using System;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Attachments;
 using Welririx.Core.Business;
-using Welririx.Core.Business.DataPortal;
 using Welririx.Core.Data;
-using Welririx.Core.SecurityManager;
-using Welririx.Core.Utility;
 
 using System.Xml.Serialization;
 
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IFOBTermsBase : IComponentCode
+	{
+	}
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Northwind Codegen - Municipal Suite Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class FOBTermsBase : ComponentCode, IFOBTermsBase
 	{

@@ -5,7 +5,6 @@ namespace Welririx.Inventory.MaterialsManagement
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
 	using Welririx.Core;
-	using Welririx.Core.ComponentCode;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;

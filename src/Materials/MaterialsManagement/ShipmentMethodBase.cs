@@ -9,7 +9,6 @@ namespace Welririx.Inventory.MaterialsManagement
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.ComponentCode;
 
 	public interface IShipmentMethodBase : Welririx.Core.Business.IComponentCode
 	{

@@ -10,6 +10,9 @@ using Welririx.Inventory.MaterialsManagement;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IPaymentTerms : IPaymentTermsBase
+	{
+	}
 	/// <summary>
 	/// Terms table for Receipting, storing the Terms as a variable table of code
 	/// </summary>

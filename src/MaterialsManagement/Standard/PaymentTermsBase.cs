@@ -9,6 +9,9 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IPaymentTermsBase : IComponentCode
+	{
+	}
 	[GeneratedCode("Example Solutions - Code Generator Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class PaymentTermsBase : ComponentCode, IPaymentTermsBase
 	{

@@ -2,9 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
-using Welririx.Core.SecurityManager;
 
 namespace Welririx.Inventory.MaterialsManagement
 {

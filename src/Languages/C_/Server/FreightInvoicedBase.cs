@@ -7,12 +7,12 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.CodeDom.Compiler;
-using Welririx.Core.SecurityManager;
-using Welririx.Core.Logging;
-using Client = Welririx.Core.Client;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IFreightInvoicedBase : IComponentCode
+	{
+	}
 	#region Deprecated Messages
 	#endregion
 

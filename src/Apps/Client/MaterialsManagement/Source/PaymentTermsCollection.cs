@@ -2,13 +2,14 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
-using Welririx.Core.Framework;
 using Welririx.Core.Data;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IPaymentTermsCollection : IPaymentTermsCollectionBase
+	{
+	}
 	[Serializable]
 	public class PaymentTermsCollection : PaymentTermsCollectionBase, IPaymentTermsCollection
 	{

@@ -8,16 +8,13 @@ using System.Xml.Schema;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
-using Welririx.Core.Framework;
-using Welririx.Core.ExtensionMethod;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Configuration;
-using Welririx.Core.Data.ConnectionStrategies;
 using PaymentTermsBase=Welririx.Inventory.MaterialsManagement.PaymentTermsBase;
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IPaymentTermsCollectionBase : IComponentCollection
+	{
+	}
 	/// <summary>The base code collection class that represents the PAYMENTTERMS table in the database, and implements the behaviour described in the IPaymentTermsCollectionBase interface.</summary>
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public class PaymentTermsCollectionBase : Welririx.Core.ComponentCodeCollection, IPaymentTermsCollectionBase

@@ -1,0 +1,297 @@
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.Inventory
+{
+	#region Interfaces
+
+	public interface IManufacturerCatalogBase : IComponent
+	{
+		int ManufacturerCatalogKey { get; set; }
+	}
+
+	public interface IManufacturerCatalog : IManufacturerCatalogBase
+	{
+	}
+
+	#endregion // Interfaces
+
+	/// <summary>
+	/// A manufacturer's catalog entry for a part (PRTMFGCT.MFGCATKEY).
+	/// </summary>
+	[Serializable]
+	public class ManufacturerCatalog : Component, IManufacturerCatalog
+	{
+		#region Constructor
+
+		public ManufacturerCatalog()
+		{
+			m_sTableName = "PRTMFGCT";
+			KeyColumns.Add(new DBRef(m_sTableName, "MFGCATKEY"));
+			SetDefaultValues();
+		}
+
+		public ManufacturerCatalog(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			m_sTableName = "PRTMFGCT";
+			KeyColumns.Add(new DBRef(m_sTableName, "MFGCATKEY"));
+			SetDefaultValues();
+		}
+
+		#endregion // Constructor
+
+		#region Data Store
+
+		public override string SystemLicense { get { return "Inventory Control"; } }
+
+		private ManufacturerCatalogData _manufacturerCatalogData = new ManufacturerCatalogData();
+
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Framework)]
+		public override IComponentData UnderlyingDataStore
+		{
+			get
+			{
+				return _manufacturerCatalogData;
+			}
+		}
+
+		#region Value Constructs
+
+		[Serializable]
+		public class ManufacturerCatalogData : ComponentData<ManufacturerCatalogData>
+		{
+			public string ADDBY;
+			public System.DateTime ADDDTTM;
+			public int MFGCATKEY;
+			public string MODBY;
+			public System.DateTime MODDTTM;
+
+			public ManufacturerCatalogData() : base(5) {}
+
+			public override int GetColumnIndex(string name)
+			{
+				int nIndex = -1;
+				switch (name.ToUpper())
+				{
+				case "ADDBY" : nIndex = 0; break;
+				case "ADDDTTM" : nIndex = 1; break;
+				case "MFGCATKEY" : nIndex = 2; break;
+				case "MODBY" : nIndex = 3; break;
+				case "MODDTTM" : nIndex = 4; break;
+				}
+				return nIndex;
+			}
+
+			protected override void Copy(ManufacturerCatalogData from, ManufacturerCatalogData to)
+			{
+				to.ADDBY = from.ADDBY;
+				to.ADDDTTM = from.ADDDTTM;
+				to.MFGCATKEY = from.MFGCATKEY;
+				to.MODBY = from.MODBY;
+				to.MODDTTM = from.MODDTTM;
+			}
+		}
+
+		#endregion // Value Constructs
+
+		#endregion // Data Store
+
+		#region Public Properties
+
+		#region ManufacturerCatalogKey
+
+		public virtual int ManufacturerCatalogKey
+		{
+			get
+			{
+				return _manufacturerCatalogData.MFGCATKEY;
+			}
+			set
+			{
+				bool bChanged = false;
+				bool bNotify = false;
+
+				if (_manufacturerCatalogData.MFGCATKEY != value)
+				{
+					_manufacturerCatalogData.SetDirty("MFGCATKEY");
+					bChanged = true;
+
+					// If the key value is used in the underlying data store, indicate the display data has changed
+					this.IsValid = false;
+					this.IsLoaded = false;
+					bNotify = true;
+				}
+				if (Component.IsEmptyValue(value))
+				{
+					_manufacturerCatalogData.SetNull("MFGCATKEY");
+					_manufacturerCatalogData.MFGCATKEY = NullDefault.IntDefault;
+				}
+				else
+				{
+					_manufacturerCatalogData.SetNotNull("MFGCATKEY");
+					_manufacturerCatalogData.MFGCATKEY = value;
+				}
+				if (bNotify)
+					this.NotifyParent();
+
+				if (bChanged)
+					InternalOnPropertyChanged("MFGCATKEY", _manufacturerCatalogData.MFGCATKEY);
+			}
+		}
+
+		#endregion
+
+		#endregion // Public Properties
+
+		#region Get SchemaTable
+
+		protected static SchemaTable m_SchemaTable = null;
+		private static object m_SchemaTableSync = new object();
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			Result oResult = Result.Success;
+			oTable = null;
+
+			oResult = GetSchemaTable(out oTable);
+			if (oResult.IsSuccess)
+			{
+				//Append additional sub-classes fields to the schema.
+				oResult = this.AppendParentClassColumnsToSchema(ref oTable);
+			}
+
+			return oResult;
+		}
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			Result oResult = Result.Success;
+
+			// Use this for performance reasons. It caches the table.
+			if (m_SchemaTable == null)
+			{
+				lock (m_SchemaTableSync)
+				{
+					// Double checked: another thread may have built it while this one waited for the lock.
+					if (m_SchemaTable == null)
+					{
+						oTable = new SchemaTable();
+						oTable.Name = "PRTMFGCT";
+						oTable.Owner = "Inventory";
+						oTable.CommonID = "ManufacturerCatalog";
+						oTable.ProductFamily = "Inventory";
+						oTable.HasNullRec = true;
+						oTable.Moniker = "Welririx.Inventory.ManufacturerCatalog";
+						oTable.TableType = TableType.Master;
+
+						var dummyADDBY = new SchemaColumn
+							{
+								Name = "ADDBY",
+								CommonID = "AddedBy",
+								DataType = "V",
+								ParentObject = oTable,
+								Length = 30,
+								UseSearchOrder = 0,
+								ShowSearchOrder = 0,
+								DefaultValue = "",
+								HasCheckConstraint = false
+							};
+						oTable.Columns.Add("ADDBY", dummyADDBY);
+
+						var dummyADDDTTM = new SchemaColumn
+							{
+								Name = "ADDDTTM",
+								CommonID = "AddedDateTime",
+								DataType = "T",
+								ParentObject = oTable,
+								Length = 0,
+								UseSearchOrder = 0,
+								ShowSearchOrder = 0,
+								DefaultValue = "GETDATE()",
+								HasCheckConstraint = false
+							};
+						oTable.Columns.Add("ADDDTTM", dummyADDDTTM);
+
+						var dummyMFGCATKEY = new SchemaColumn
+							{
+								Name = "MFGCATKEY",
+								CommonID = "ManufacturerCatalogKey",
+								DataType = "I",
+								ParentObject = oTable,
+								Length = 0,
+								UseSearchOrder = 0,
+								ShowSearchOrder = 0,
+								DefaultValue = "",
+								HasCheckConstraint = false,
+								Key = "PRIMARY",
+								RefTable = "ZEQ_PRTMFGCT"
+							};
+						oTable.PrimaryKeyColl.Add("MFGCATKEY");
+						oTable.Columns.Add("MFGCATKEY", dummyMFGCATKEY);
+
+						var dummyMODBY = new SchemaColumn
+							{
+								Name = "MODBY",
+								CommonID = "LastModifiedBy",
+								DataType = "V",
+								ParentObject = oTable,
+								Length = 30,
+								UseSearchOrder = 0,
+								ShowSearchOrder = 0,
+								DefaultValue = "",
+								HasCheckConstraint = false
+							};
+						oTable.Columns.Add("MODBY", dummyMODBY);
+
+						var dummyMODDTTM = new SchemaColumn
+							{
+								Name = "MODDTTM",
+								CommonID = "LastModifiedDateTime",
+								DataType = "T",
+								ParentObject = oTable,
+								Length = 0,
+								UseSearchOrder = 0,
+								ShowSearchOrder = 0,
+								DefaultValue = "",
+								HasCheckConstraint = false
+							};
+						oTable.Columns.Add("MODDTTM", dummyMODDTTM);
+
+						m_SchemaTable = oTable;
+					}
+				}
+			}
+			oTable = m_SchemaTable;
+
+			return oResult;
+		}
+
+		#endregion // Get SchemaTable
+
+		#region Set Default Values
+
+		/// <summary>
+		/// Set all of the underlying fields to their default values.
+		/// </summary>
+		public override void SetDefaultValues()
+		{
+			_manufacturerCatalogData.ADDBY = NullDefault.StringDefault;
+			// default "GETDATE()"
+			_manufacturerCatalogData.ADDDTTM = NullDefault.DateTimeDefault;
+			_manufacturerCatalogData.MFGCATKEY = NullDefault.IntDefault;
+			_manufacturerCatalogData.MODBY = NullDefault.StringDefault;
+			_manufacturerCatalogData.MODDTTM = NullDefault.DateTimeDefault;
+
+			// Set parent's default fields
+			base.SetDefaultValues();
+		}
+
+		#endregion // Set Default Values
+
+	} // Component ManufacturerCatalog
+
+} // Namespace Welririx.Inventory
