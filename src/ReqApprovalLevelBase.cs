@@ -9,6 +9,12 @@ using Welririx.Core.Business;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IReqApprovalLevelBase : IComponent
+	{
+		decimal Amount { get; }
+		string Name { get; }
+		int ReqApprovalLevelKey { get; set; }
+	}
 	[GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class ReqApprovalLevelBase : Component, IReqApprovalLevelBase
 	{

@@ -3,12 +3,22 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Data.Common;
 using Welririx.Core.Data;
-using Welririx.Core.Xml;
 using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IReqApprovalLevel : IReqApprovalLevelBase
+	{
+		bool CheckReqApprovalLevelPermission();
+	}
+	public enum RequisitionApprovalType
+	{
+		Empty = 0,
+		Issue = 'I',
+		Purchase = 'P',
+		Transfer = 'T'
+	}
     [Serializable]
     public class ReqApprovalLevel : ReqApprovalLevelBase, Welririx.Inventory.MaterialsManagement.IReqApprovalLevel
     {

@@ -9,6 +9,9 @@ namespace Welririx.Inventory.MaterialsManagement
 	using Welririx.Core.Business;
 	#endregion
 
+	public interface IPurchaseOrderDeliveryCollection : IPurchaseOrderDeliveryCollectionBase
+	{
+	}
 	/// <summary>
 	/// Provides a strongly-typed collection of <see cref="PurchaseOrderDelivery"/> objects.
 	/// </summary>

@@ -13,6 +13,11 @@ namespace Welririx.Inventory.MaterialsManagement
 
 	#endregion
 
+	public interface IPurchaseOrderDeliveryCollectionBase : IComponentCollection
+	{
+		int PurchaseOrder { get; set; }
+		int PurchaseOrderLineItem { get; set; }
+	}
 	/// <summary>
 	/// Provides a strongly-typed collection of <see cref="PurchaseOrderDelivery"/> objects.
 	/// </summary>

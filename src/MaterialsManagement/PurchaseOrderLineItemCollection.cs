@@ -4,9 +4,11 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.Inventory.MaterialsManagement{
+	public interface IPurchaseOrderLineItemCollection : IPurchaseOrderLineItemCollectionBase
+	{
+	}
     /// <summary>
     /// <para> PurchaseOrderLineItemCollection</para>
     /// </summary>

@@ -1,12 +1,15 @@
 using System;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 namespace Welririx.Inventory.MaterialsManagement{
+	public interface IPurchaseOrderLineItemCollectionBase : IComponentCollection
+	{
+		int PurchaseOrder { get; set; }
+	}
     /// <summary>
     /// <para> PurchaseOrderLineItemCollection</para>
     /// </summary>

@@ -1,19 +1,23 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
-using Welririx.Core.ConfigurationManagement;
 using Welririx.Core.Data;
 
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IPurchaseOrderRequestBase : IComponent
+	{
+		IPurchaseOrderDelivery PurchaseOrderDelivery { get; }
+		double QuantityOrdered { get; set; }
+		double QuantityReceived { get; set; }
+		ILineItemSingle RequisitionLine { get; }
+	}
     /// <summary>
     /// This is the base class for PurchaseOrderRequest Business Component.
     /// </summary>

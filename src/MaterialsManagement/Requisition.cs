@@ -12,6 +12,16 @@ using Welririx.Core.Data;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IRequisition : IRequisitionBase
+	{
+		Result CalculateRequisitionStatus();
+	}
+	public interface IRequisitionCollectionBase : IComponentCollection
+	{
+	}
+	public interface IRequisitionCollection : IRequisitionCollectionBase
+	{
+	}
 	/// <summary>
 	/// Requisition component.
 	/// This component has a 1:1 relationship with table REQUISITION.

@@ -2,7 +2,6 @@ using System;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Inventory;
 using System.Xml.Serialization;
 using Welririx.Core.Data;
@@ -10,6 +9,17 @@ using System.Data;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface ILineItemSingle : ILineItemSingleBase
+	{
+		Result CancelLineItem();
+		Result ApproveLineItem();
+		Result RejectLineItem();
+		Result SubmitLineItem();
+		Result LineItemOrdered();
+		Result LineItemReceived();
+		Result LineItemComplete();
+		Result UpdateLineItemSingle();
+	}
 	[Serializable()]
 	public class LineItemSingle : LineItemSingleBase, 
 		ILineItemSingle

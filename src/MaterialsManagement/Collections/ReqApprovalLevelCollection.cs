@@ -3,13 +3,15 @@ using System.Data.Common;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using Welririx.Core.Data;
-using Welririx.Core.Xml;
 using Welririx.Core.Business;
 using Welririx.Core;
-using Welririx.CLRExtensions;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IReqApprovalLevelCollection : IReqApprovalLevelCollectionBase
+	{
+		string ApprovalType { get; set; }
+	}
     /// <summary>
     /// Implements methods, properties of a collection of Requisition Approval Level objects.
     /// </summary>

@@ -1,11 +1,15 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IPurchaseOrderLineItem : IPurchaseOrderLineItemBase
+	{
+		decimal LineItemTotal { get; }
+		Result UpdatePurchaseOrderLineItem();
+	}
     [Serializable()]
     public class PurchaseOrderLineItem : PurchaseOrderLineItemBase, IPurchaseOrderLineItem
     {

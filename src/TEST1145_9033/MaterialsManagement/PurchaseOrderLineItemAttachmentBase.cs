@@ -3,18 +3,15 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Validation.Rule.Type;
 using Welririx.Inventory.MaterialsManagement;
 using Welririx.Core.Attachments;
-using Welririx.Security.Authentication;
-using Welririx.Security.Authorization;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Map;
-using Welririx.Collections;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IPurchaseOrderLineItemAttachment : IPurchaseOrderLineItemAttachmentBase
+	{
+	}
 	#region PurchaseOrderLineItemAttachment
 	/// <summary>
 	/// Single instance of PurchaseOrderLineItemAttachment object. Components and 

@@ -5,24 +5,14 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Validation.Rule;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Configuration.Settings;
-using Welririx.Core.Data.Map;
-using Welririx.Collections;
-using Welririx.Core.Data.Expression.LinqToHql;
 using Welririx.Core.Attachments;
-using Welririx.Security.Authentication;
-using Welririx.Security.Authorization;
-using Welririx.Core.Internal;
 using Welririx.Core.Attributes;
-using Welririx.Utilities;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Business.AsyncScripting;
-using Welririx.Core.Business.Proxy;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IPurchaseOrderLineItemAttachmentCollection : IPurchaseOrderLineItemAttachmentCollectionBase
+	{
+	}
 	#region PurchaseOrderLineItemAttachmentCollection
 
 	/// <summary>

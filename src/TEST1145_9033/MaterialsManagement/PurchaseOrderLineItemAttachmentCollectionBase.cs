@@ -5,24 +5,15 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Validation.Rule;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Configuration.Settings;
-using Welririx.Core.Data.Map;
-using Welririx.Collections;
-using Welririx.Core.Data.Expression.LinqToHql;
 using Welririx.Core.Attachments;
-using Welririx.Security.Authentication;
-using Welririx.Security.Authorization;
-using Welririx.Core.Internal;
 using Welririx.Core.Attributes;
-using Welririx.Utilities;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Business.AsyncScripting;
-using Welririx.Core.Business.Proxy;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IPurchaseOrderLineItemAttachmentCollectionBase : IComponentCollection
+	{
+		int PurchaseOrderLineItem { get; set; }
+	}
 	#region PurchaseOrderLineItemAttachmentCollectionBase
 
 	/// <summary>
@@ -167,7 +158,7 @@ namespace Welririx.Inventory.MaterialsManagement
 		/// <summary>
 		/// Accessor for Underlying Data Store.
 		/// </summary>
-		[ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.Public)]
+		[ClientVisibility(Core.Attributes.ClientVisibility.VisibilityLevel.Public)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _purchaseOrderLineItemAttachmentBaseData; }

@@ -94,7 +94,7 @@ namespace Welririx.Core.Business
 			if (CanAutoLoad(name))
 				LoadByKey();
 			string sColumn = oField.Name;
-			if (!object.Equals(oField.GetValue(UnderlyingDataStore), value))
+			if (!object.Equals(oField.GetValue(UnderlyingDataStore), value) || this is ComponentCollection)
 			{
 				UnderlyingDataStore.SetDirty(sColumn);
 				oField.SetValue(UnderlyingDataStore, value ?? DataServices.FromDatabase(null, oField.FieldType));

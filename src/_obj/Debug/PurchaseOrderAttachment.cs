@@ -3,22 +3,18 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logger;
-using Welririx.Core.Localization;
-using Welririx.Core.Security;
-using Welririx.Core.Security.Manager;
 using System.ComponentModel;
-using Welririx.Core.Design;
-using Welririx.Core.Conversion;
 
 using System.Data.SqlClient;
-using Welririx.Core.Mapping;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IPurchaseOrderAttachment : IPurchaseOrderAttachmentBase
+	{
+	}
     /// <summary>Link between a purchase order and an attachment.</summary>
     [Serializable]
     public class PurchaseOrderAttachment : PurchaseOrderAttachmentBase, IPurchaseOrderAttachment

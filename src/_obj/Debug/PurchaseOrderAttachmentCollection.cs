@@ -6,16 +6,14 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logger;
-using Welririx.Core.Localization;
-using Welririx.Core.Security;
-using Welririx.Core.Security.Manager;
-using Welririx.Core.Conversion;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IPurchaseOrderAttachmentCollection : IPurchaseOrderAttachmentCollectionBase
+	{
+	}
 	/// <summary>Collection of purchase order attachment links.</summary>
 	/// <block>
     ///     <para>Welririx.Inventory.MaterialsManagement.PurchaseOrderAttachmentCollection</para>

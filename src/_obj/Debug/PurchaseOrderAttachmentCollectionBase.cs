@@ -6,14 +6,13 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logger;
-using Welririx.Core.Localization;
-using Welririx.Core.Security;
-using Welririx.Core.Security.Manager;
-using Welririx.Core.Conversion;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IPurchaseOrderAttachmentCollectionBase : IComponentCollection
+	{
+		int PurchaseOrder { get; set; }
+	}
 	/// <summary>Base collection of purchase order attachment links.</summary>
 	/// <block>
     ///     <para>Welririx.Inventory.MaterialsManagement.PurchaseOrderAttachmentCollectionBase</para>

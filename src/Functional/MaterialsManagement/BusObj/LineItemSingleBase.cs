@@ -4,47 +4,30 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utils;
-using Welririx.Core.Localization;
 using Welririx.Core.Business;
 using Welririx.Inventory;
 using Welririx.Resources;
-using Welririx.Assets;
-using Welririx.Property;
-using Welririx.CashReceipting;
-using Welririx.Requisition;
-using Welririx.Bidding;
-using Welririx.FieldOperations;
-using Welririx.Licensing;
-using Welririx.LicensePermits;
-using Welririx.Form;
-using Welririx.Routing;
-using Welririx.Lien;
-using Welririx.TaxBasedAssessment;
-using Welririx.Deposit;
-using Welririx.Special;
-using Welririx.License;
-using Welririx.Permit;
-using Welririx.Welririx5Migration;
-using Welririx.WorkBook;
-using Welririx.Application;
-using Welririx.ConCall;
-using Welririx.ExpandedCode;
-using Welririx.ExpandedCode.MemCaching;
-using Welririx.ENV;
-using Welririx.ExpCode;
-using Welririx.Functional;
 using Welririx.Inventory.MaterialsManagement;
-using Welririx.Inventory.MaterialsManagement.Common.Workflow;
-using Welririx.ProductBase;
-using Welririx.Shop;
-using Welririx.WorkOrder;
-using Welririx.ProjectTracking;
-using Welririx.GIS;
-using Welririx.Common.PubRepTP;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface ILineItemSingleBase : IComponent
+	{
+		string Description { get; }
+		double EstimatedUnitPrice { get; }
+		Welririx.Inventory.MaterialsManagement.RequisitionItemType ItemType { get; }
+		int LineItem { get; }
+		int LineItemSingleKey { get; set; }
+		System.DateTime NeedDate { get; }
+		Welririx.Inventory.IPartCatalog Part { get; }
+		Welririx.Inventory.MaterialsManagement.IPurchaseOrderLineItem POLineItem { get; set; }
+		double Quantity { get; }
+		double QuantityOrdered { get; set; }
+		double QuantityReceived { get; set; }
+		Welririx.Inventory.MaterialsManagement.RequisitionRequestType RequestType { get; }
+		Welririx.Inventory.MaterialsManagement.IRequisition Requisition { get; }
+		Welririx.Inventory.MaterialsManagement.RequisitionStatus Status { get; }
+	}
 	/// <summary>
 	/// An abstract singleton base class. This definition may have been overridden by expanded
 	/// code. If so, this base class has been inherited by a stub class which may have been

@@ -4,18 +4,21 @@ using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using MEC = Welririx.Core.Emulation.MEC;
-using PTM = Welririx.Core.PresentationTierMgr;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Shared;
-using Welririx.Core.Logging;
-using Welririx.Core.ExceptionHandling;
 using Welririx.Resources;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface ILineItemStatusHistoryBase : IComponent
+	{
+		string Change { get; set; }
+		DateTime ChangeDate { get; set; }
+		IEmployee ChangeUser { get; }
+		int LineItem { get; set; }
+		int Requisition { get; set; }
+	}
 	 /// <summary>
 	 /// Implements the the base class for LineItemStatusHistory business object.
 	 /// </summary>

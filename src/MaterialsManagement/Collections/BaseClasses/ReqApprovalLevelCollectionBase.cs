@@ -3,14 +3,15 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Data.Common;
 using Welririx.Core.Data;
-using Welririx.Core.Xml;
 using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.CLRExtensions;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IReqApprovalLevelCollectionBase : IComponentCollection
+	{
+	}
     [global::System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public class ReqApprovalLevelCollectionBase : Welririx.Core.Business.ComponentCollection, IReqApprovalLevelCollectionBase
     {

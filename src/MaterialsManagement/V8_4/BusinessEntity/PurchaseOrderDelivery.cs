@@ -4,13 +4,15 @@ using System.Data;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.DataObjects;
-using Welririx.Inventory.MaterialsManagement.DataObjects;
 
 using Welririx.Inventory;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IPurchaseOrderDelivery : IPurchaseOrderDeliveryBase
+	{
+		Result UpdatePurchaseOrderDelivery();
+	}
 	/// <summary>
 	/// This is the implementation of a BusinessEntity.
 	/// </summary>

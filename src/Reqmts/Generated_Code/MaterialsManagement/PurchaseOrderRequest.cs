@@ -1,6 +1,10 @@
 #pragma warning disable 1591
 
 namespace Welririx.Inventory.MaterialsManagement {
+	public interface IPurchaseOrderRequest : IPurchaseOrderRequestBase
+	{
+		Welririx.Core.Result UpdatePurchaseOrderRequest();
+	}
 	
 	
 	/// <summary>

@@ -1,6 +1,10 @@
 #pragma warning disable 1591
 
 namespace Welririx.Inventory.MaterialsManagement {
+	public interface IPurchaseOrderRequestCollection : IPurchaseOrderRequestCollectionBase
+	{
+		Welririx.Core.Result CancelPurchaseOrderRequests();
+	}
 	
 	
 	/// <summary>

@@ -1,6 +1,10 @@
 #pragma warning disable 1591
 
 namespace Welririx.Inventory.MaterialsManagement {
+	public interface IPurchaseOrderRequestCollectionBase : Welririx.Core.Business.IComponentCollection
+	{
+		int PurchaseOrderDelivery { get; set; }
+	}
 	
 	
 	/// <summary>

@@ -13,6 +13,21 @@ create sub-class and re-declare overriding methods to achieve desired functional
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IPurchaseOrderLineItemBase : Welririx.Core.Business.IComponent
+	{
+		string Description { get; set; }
+		PurchaseOrderItemType LineItemType { get; set; }
+		Welririx.Inventory.IPartCatalog PartCatalog { get; }
+		int POLineNumber { get; }
+		Welririx.Inventory.MaterialsManagement.IPurchaseOrder PurchaseOrder { get; }
+		Welririx.Inventory.MaterialsManagement.IPurchaseOrderDeliveryCollection PurchaseOrderDeliveries { get; }
+		int PurchaseOrderLineItemKey { get; set; }
+		double QuantityOrdered { get; set; }
+		double QuantityPerUOP { get; set; }
+		double QuantityReceived { get; set; }
+		decimal UnitCost { get; }
+		Welririx.Inventory.IUnitOfMeasure UnitOfPurchase { get; }
+	}
     /// <summary>
     /// Represents a single line item within a purchase order.
     /// </summary>

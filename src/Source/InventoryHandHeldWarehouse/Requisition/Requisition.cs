@@ -4,12 +4,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Client;
-using Welririx.Attachments;
-using Welririx.Common;
-using Welririx.Common.Business;
-using Welririx.Diagnostics;
-using Welririx.Static;
 using Welririx.Core.Attributes;
 
 using Welririx.Resources;
@@ -19,6 +13,10 @@ using Welririx.Inventory;
 
 namespace Welririx.Inventory.MaterialsManagement
 {	
+	public interface IRequisitionBase : IComponent
+	{
+		int RequisitionKey { get; set; }
+	}
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class RequisitionBase : Welririx.Core.Business.Component, IRequisitionBase
 	{

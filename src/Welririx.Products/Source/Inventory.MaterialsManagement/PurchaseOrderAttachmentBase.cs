@@ -10,6 +10,9 @@ namespace Welririx.Inventory.MaterialsManagement
 	using Welririx.Core.Attachments;
 	#endregion Using Directives
 
+	public interface IPurchaseOrderAttachmentBase : IComponent
+	{
+	}
 	/// <summary>Table containing the link data between a purchase order and a document.  Each record is an individual purchase order attachment.</summary>
 	/// <remarks><para /></remarks>
 	[System.CodeDom.Compiler.GeneratedCode("Contoso Code Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -3,8 +3,9 @@ namespace Welririx.Inventory.MaterialsManagement
 	using System;
 	using System.Runtime.Serialization;
 	using Welririx.Core;
-	using Welririx.Core.Collections;
-	using Welririx.Core.Utilities;
+	public interface ILineItemStatusHistoryCollection : ILineItemStatusHistoryCollectionBase
+	{
+	}
 	/// <summary>
 	/// This a custom business entity collection for LineItemStatusHistory CLASS.
 	/// <para>

@@ -3,18 +3,14 @@ namespace Welririx.Inventory.MaterialsManagement
 	using System;
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
-	using System.ComponentModel;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.Collections;
-	using Welririx.Core.Utilities;
-	using Welririx.Core.Utilities.Construction;
-	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Localization;
-	using Welririx.Persistence;
 
+	public interface ILineItemStatusHistoryCollectionBase : IComponentCollection
+	{
+	}
 	/// <summary>
 	/// This a business entity collection for LineItemStatusHistory CLASS.
 	/// <para>

@@ -6,17 +6,17 @@ namespace Welririx.Inventory.MaterialsManagement {
 	using System.CodeDom.Compiler;
 	using Welririx.Core;
 	using Welririx.Core.Data;
-	using Welririx.Core.Logging;
-	using Welririx.Core.Security;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.Query;
 	using Welririx.Core.Attributes;
 
 
 using Welririx.Resources;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Resources;
 
+	public interface IPurchaseOrderBase : IComponent
+	{
+		int PurchaseOrderKey { get; set; }
+		IPurchaseOrderLineItemCollection PurchaseOrderLineItems { get; }
+	}
 /// <summary>
 /// Base object for the PurchaseOrder business component.
 /// </summary>

@@ -4,11 +4,14 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Globalization;
 using System.Runtime.Serialization;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface ILineItemSingleCollectionBase : IComponentCollection
+	{
+		int Requisition { get; set; }
+	}
 	/// <remarks>
 	/// A LineItemSingle is a collection for a specialized pick item.
 	/// </remarks>

@@ -4,16 +4,13 @@ namespace Welririx.Inventory.MaterialsManagement
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
 	using Welririx.Core;
-	using Welririx.Persistence;
-	using Welririx.Core.Interface;
 	using Welririx.Core.Business;
-	using Welririx.Core.Utilities;
-	using Welririx.Core.Collections;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Data.Validation;
-	using Welririx.Core.Localization;
 	
+	public interface ILineItemStatusHistory : ILineItemStatusHistoryBase
+	{
+		Result AddLineItemStatusHistory();
+	}
 	/// <summary>
 	/// This a custom business entity for LineItemStatusHistory CLASS.
 	/// <para>

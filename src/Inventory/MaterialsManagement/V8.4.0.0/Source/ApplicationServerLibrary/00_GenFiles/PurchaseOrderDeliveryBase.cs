@@ -6,12 +6,22 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Resources;
-using Welririx.Attachments.Business;
 
 using Welririx.Inventory.MaterialsManagement;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IPurchaseOrderDeliveryBase : IComponent
+	{
+		int DeliveryNumber { get; }
+		PurchaseOrderStatus DeliveryStatus { get; set; }
+		decimal DeliveryTotal { get; }
+		IPurchaseOrder PurchaseOrder { get; }
+		int PurchaseOrderDeliveryKey { get; set; }
+		IPurchaseOrderLineItem PurchaseOrderLineItem { get; }
+		IPurchaseOrderRequestCollection PurchaseOrderRequests { get; }
+		double Quantity { get; set; }
+	}
 	#region Class
 	/// <summary>
     /// This a generated class for the corresponding table/view. It is NOT

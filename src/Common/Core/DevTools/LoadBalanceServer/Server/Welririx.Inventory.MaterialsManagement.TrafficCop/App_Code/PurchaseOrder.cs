@@ -7,6 +7,10 @@ using Welririx.Core.Business;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IPurchaseOrder : IPurchaseOrderBase
+	{
+		Result UpdatePurchaseOrderStatus();
+	}
 	/// <summary>
 	/// This class manages all PurchaseOrder information.  
 	/// </summary>

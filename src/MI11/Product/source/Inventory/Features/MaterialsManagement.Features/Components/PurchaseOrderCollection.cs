@@ -5,6 +5,9 @@ using System.Runtime.Serialization;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IPurchaseOrderCollection : IPurchaseOrderCollectionBase
+	{
+	}
 	/// <summary>
 	/// The PurchaseOrderCollection component.
 	/// PurchaseOrderCollection Enhanced methods of actual PurchaseOrderCollection

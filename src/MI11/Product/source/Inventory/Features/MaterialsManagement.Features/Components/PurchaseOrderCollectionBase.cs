@@ -8,6 +8,9 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface IPurchaseOrderCollectionBase : IComponentCollection
+	{
+	}
 	/// <summary>
 	/// The PurchaseOrderCollectionBase component.
 	/// </summary>

@@ -1,22 +1,16 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Welririx.Core.Culture;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Data.SqlClient;
-using Welririx.Core.Business.Exceptions;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Utility;
 using Welririx.Inventory;
-using Welririx.Inventory.Data;
 using Welririx.Inventory.MaterialsManagement;
-using Welririx.Inventory.MaterialsManagement.Business;
-using Welririx.Inventory.MaterialsManagement.Data;
-using Welririx.Inventory.MaterialsManagement.Culture;
 
 namespace Welririx.Inventory.MaterialsManagement
 {
+	public interface ILineItemSingleCollection : ILineItemSingleCollectionBase
+	{
+	}
 	/// <summary>
 	/// Collection for storing multiple <see cref="ILineItemSingle"/> objects.
 	/// </summary>
