@@ -316,7 +316,7 @@ namespace Welririx.Core.Business
 						throw new ArgumentException("No " + aPath[i] + " in " + oTable.CommonID, "oOperatives");
 					if (i == aPath.Length - 1)
 					{
-						string[] aOperators = { " = ", " = ", " <> ", " <> ", " > " };
+						string[] aOperators = { " = ", " <> ", " > " };
 						string sOperator = aOperators[(int)oOperative.Comparison];
 						oConditions.Add(sAlias + "." + oColumn.Name + sOperator + "$p" + oParameters.Count);
 						oParameters.Add(oOperative.Value);
