@@ -488,8 +488,11 @@ namespace Welririx.Core.Business
 			return oResult + SaveChildCollections();
 		}
 
+		/// <summary>Deletes the row; an unloaded component reads it first, so its values are still known after the delete.</summary>
 		protected Result DeleteInternal()
 		{
+			if (CanAutoLoad(null))
+				LoadByKey();
 			List<object> oParameters = new List<object>();
 			try
 			{
