@@ -447,7 +447,7 @@ namespace Welririx.Core.Business
 			return oLoad.IsSuccess ? oResult : oResult + oLoad;
 		}
 
-		/// <summary>Updates the changed columns of the row, with MODBY/MODDTTM.</summary>
+		/// <summary>Updates the changed columns of the row, with MODBY/MODDTTM; as after Add, the child collections are read again when next used.</summary>
 		protected Result UpdateInternal()
 		{
 			if (CanAutoLoad(null))
@@ -485,7 +485,9 @@ namespace Welririx.Core.Business
 				return new Result(2032, ResultSeverity.Error, e);
 			}
 			oData.ClearFlags(false);
-			return oResult + SaveChildCollections();
+			oResult += SaveChildCollections();
+			m_oCollections.Clear();
+			return oResult;
 		}
 
 		protected Result DeleteInternal()
