@@ -24,6 +24,7 @@ namespace Welririx.Core.Business
 		private Dictionary<string, IComponent> m_oCollections = new Dictionary<string, IComponent>();
 		private bool m_bIsLoaded;
 		private bool m_bLoadTried;
+		private bool m_bFilled;
 		private Component m_oParent;
 		private string m_sParentRole;
 		#endregion
@@ -255,6 +256,9 @@ namespace Welririx.Core.Business
 				else
 					oData.SetNotNull(sColumn);
 			}
+			if (m_bFilled)
+				m_oCollections.Clear();	// a row read again has its child collections read again too
+			m_bFilled = true;
 			m_bIsLoaded = true;
 			m_bLoadTried = true;
 			m_oLinks.Clear();
