@@ -529,9 +529,24 @@ namespace Welririx.Core.Business
 				return oResult;
 			foreach (IComponent oCollection in m_oCollections.Values)
 			{
-				oResult += ((ComponentCollection)oCollection).SaveItems();
+				oResult += ((ComponentCollection)oCollection).SaveItems(this);
 				if (!oResult.IsSuccess)
 					break;
+			}
+			return oResult;
+		}
+
+		/// <summary>Gives the columns that link this component to its parent (ParentLinkages) the parent's key values; a collection filters by them.</summary>
+		internal Result TakeParentKey(Component oParent)
+		{
+			Result oResult = Result.Success;
+			foreach (DBParentLinkage oLinkage in ParentLinkages)
+			{
+				if (!string.Equals(oLinkage.ParentTable, oParent.m_sTableName, StringComparison.OrdinalIgnoreCase))
+					continue;
+				oResult += SetDataValue(oLinkage.ChildColumn, oParent.Field(oLinkage.ParentKeyColumn).GetValue(oParent.UnderlyingDataStore));
+				if (this is ComponentCollection)
+					UnderlyingDataStore.SetDirty(oLinkage.ChildColumn);
 			}
 			return oResult;
 		}
@@ -594,6 +609,8 @@ namespace Welririx.Core.Business
 			oKept[role] = child;
 			if (oKept == m_oLinks)
 				Adopt(child, role);
+			else
+				((Component)child).TakeParentKey(this);
 			return new Result(ResultCode.CONTINUE, ResultSeverity.NotSpecified, "");
 		}
 

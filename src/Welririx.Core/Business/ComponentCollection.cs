@@ -53,6 +53,13 @@ namespace Welririx.Core.Business
 				Load();
 		}
 
+		/// <summary>Puts a new component into the collection; it is saved with the collection (see SaveItems).</summary>
+		public void AddItem(IComponent oItem)
+		{
+			LoadWhenNotLoaded();
+			m_oItems.Add(oItem);
+		}
+
 		public void SetOrderBy(string commonId, OrderByDirection direction)
 		{
 			m_oOrderBy.Add("t0." + Schema().FindColumn(commonId).Name + (direction == OrderByDirection.Descending ? " DESC" : ""));
@@ -97,12 +104,14 @@ namespace Welririx.Core.Business
 		#endregion
 
 		#region Saving
-		/// <summary>Saves the items: new ones added, changed ones updated.</summary>
-		internal Result SaveItems()
+		/// <summary>Saves the items: new ones added, changed ones updated; with a parent, each item first takes its key (ParentLinkages).</summary>
+		internal Result SaveItems(Component oParent)
 		{
 			Result oResult = Result.Success;
 			foreach (IComponent oItem in m_oItems)
 			{
+				if (oParent != null)
+					oResult += ((Component)oItem).TakeParentKey(oParent);
 				oResult += ((Component)oItem).SaveItem();
 				if (!oResult.IsSuccess)
 					break;
@@ -120,7 +129,7 @@ namespace Welririx.Core.Business
 			Result oResult = BeginTransaction("U_" + m_sTableName + "_Collection");
 			if (oResult.IsSuccess)
 			{
-				oResult = SaveItems();
+				oResult = SaveItems(null);
 				oResult += oResult.IsSuccess ? CommitTransaction("U_" + m_sTableName + "_Collection") : RollBackTransaction("U_" + m_sTableName + "_Collection");
 			}
 			return oResult;

@@ -55,6 +55,7 @@ namespace Welririx.Core.Business
 		Result Load();
 		Result Load(DBOperativeCollection oOperatives);
 		void SetOrderBy(string sCommonID, OrderByDirection eDirection);
+		void AddItem(IComponent oItem);
 	}
 
 	/// <summary>The data store of a component: one public field per column, with dirty and null flags.</summary>
