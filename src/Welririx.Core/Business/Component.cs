@@ -419,8 +419,7 @@ namespace Welririx.Core.Business
 			{
 				if (oKeys.Count == 1 && Field(oKeys[0]).FieldType == typeof(int) && IsEmptyValue(Field(oKeys[0]).GetValue(oData)))
 				{
-					using (SqliteCommand oCommand = DataServices.CreateCommand("SELECT COALESCE(MAX(" + oKeys[0] + "), 1) + 1 FROM " + oTable.QualifiedName, null))
-						Field(oKeys[0]).SetValue(oData, Convert.ToInt32(oCommand.ExecuteScalar()));
+					Field(oKeys[0]).SetValue(oData, DataServices.NextKey(oTable, oKeys[0]));
 					oData.SetNotNull(oKeys[0]);
 				}
 				Stamp("ADDBY", "ADDDTTM");

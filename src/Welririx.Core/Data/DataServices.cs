@@ -81,7 +81,23 @@ namespace Welririx.Core.Data
 					oScript.ExecuteNonQuery();
 				}
 			}
+			using (SqliteCommand oSequences = oConnection.CreateCommand())
+			{
+				oSequences.CommandText = "CREATE TABLE IF NOT EXISTS KEYSEQUENCE (TABLENAME TEXT PRIMARY KEY, LASTKEY INTEGER NOT NULL)";
+				oSequences.ExecuteNonQuery();
+			}
 			m_oConnection = oConnection;
+		}
+
+		/// <summary>A new integer key (> 1) for the table, never one given before, even when its row was deleted since.</summary>
+		public static int NextKey(SchemaTable oTable, string sKeyColumn)
+		{
+			List<object> oParameters = new List<object> { oTable.QualifiedName };
+			string sSql = "SELECT MAX(COALESCE((SELECT LASTKEY FROM KEYSEQUENCE WHERE TABLENAME = $p0), 1), COALESCE((SELECT MAX(" + sKeyColumn + ") FROM " + oTable.QualifiedName + "), 1)) + 1";
+			using (SqliteCommand oCommand = CreateCommand(sSql, oParameters))
+				oParameters.Add(Convert.ToInt32(oCommand.ExecuteScalar()));
+			Execute("INSERT OR REPLACE INTO KEYSEQUENCE (TABLENAME, LASTKEY) VALUES ($p0, $p1)", oParameters);
+			return (int)oParameters[1];
 		}
 		#endregion
 
