@@ -28,7 +28,7 @@ namespace Welririx.Inventory.MaterialsManagement.Tests
 			Requisition oChanged = New<Requisition>("Requisition");
 			oChanged.RequisitionKey = oRequisition.RequisitionKey;
 			Assert.Equal("Dock 2", oChanged.DeliveryInformation);
-			foreach (ILineItemSingle oLine in oChanged.LineItems) // lines first: a new requisition may take a deleted key (max + 1)
+			foreach (ILineItemSingle oLine in oChanged.LineItems)
 				Assert.True(oLine.Delete().IsSuccess);
 			Assert.True(oChanged.Delete().IsSuccess);
 			Assert.True(oChanged.LoadByKey().IsNoDataFound);
