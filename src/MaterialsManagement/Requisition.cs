@@ -174,7 +174,7 @@ namespace Welririx.Inventory.MaterialsManagement
 						break;
 					case RequisitionStatus.CancelledRequisition:
 						{
-							if (nStatusIndex > 2)
+							if (nStatusIndex > 7)
 							{
 								nStatusIndex = 7;
 							}
@@ -243,7 +243,7 @@ namespace Welririx.Inventory.MaterialsManagement
 
 			foreach (ILineItemSingle oLineItem in LineItems)
 			{
-				if (needDate >= oLineItem.NeedDate)
+				if (needDate >= oLineItem.NeedDate && oLineItem.NeedDate != NullDefault.DateTimeDefault)
 				{
 					needDate = oLineItem.NeedDate;
 				}
