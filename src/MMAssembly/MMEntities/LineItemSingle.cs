@@ -390,7 +390,7 @@ namespace Welririx.Inventory.MaterialsManagement
                     result += this.Update();
                 }
             }
-            else if (this.RequestType == RequisitionRequestType.Transfer)
+            else if (this.RequestType == RequisitionRequestType.Transfer && (this.Status == RequisitionStatus.Accepted || this.Status == RequisitionStatus.TransferredToStore || this.Status == RequisitionStatus.Complete))
             {
                 if (this.Quantity <= this.QuantityAccepted)
                 {
