@@ -307,9 +307,9 @@ namespace Welririx.Inventory.MaterialsManagement
 								}
 								else
 								{
-									receivedAmt = po.QuantityOrdered;
-									po.QuantityReceived -= po.QuantityOrdered;
-									unreceived -= po.QuantityOrdered;
+									receivedAmt = po.QuantityReceived;
+									po.QuantityReceived -= receivedAmt;
+									unreceived -= receivedAmt;
 									doFlag = true;
 								}
 								result += po.UpdatePurchaseOrderRequest();
