@@ -170,15 +170,22 @@ namespace Welririx.Inventory.MaterialsManagement {
 				retVal += tempPOReq.LoadByKey();
 
 				double qty = 0.0;
+				double qtyStock = 0.0;
 
 				if (retVal.IsSuccess) {
 					qty = this.QuantityOrdered - tempPOReq.QuantityOrdered;
+
+					// The change in BUOM for the requisition line, as in Add
+					qtyStock = qty;
+					if(this.PurchaseOrderDelivery.PurchaseOrderLineItem.QuantityPerUOP > 0) {
+						qtyStock *= this.PurchaseOrderDelivery.PurchaseOrderLineItem.QuantityPerUOP;
+					}
 
 					double availableQty = 
 						this.RequisitionLine.Quantity - 
 						this.RequisitionLine.QuantityOrdered;
 
-					if(qty > availableQty) {
+					if(qtyStock > availableQty) {
 						string msg = "NotEnoughQuantityAvailable";
 						LoadLocalString(ref msg, msg);
 						retVal = new Welririx.Core.Result(1
@@ -200,7 +207,7 @@ namespace Welririx.Inventory.MaterialsManagement {
 						retVal += this.UpdateInternal();
 
 						if(retVal.IsSuccess) {
-							this.RequisitionLine.QuantityOrdered += qty;
+							this.RequisitionLine.QuantityOrdered += qtyStock;
 							this.RequisitionLine.POLineItem = 
 								this.PurchaseOrderDelivery.PurchaseOrderLineItem;
 
