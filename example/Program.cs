@@ -4,10 +4,11 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Inventory.MaterialsManagement;
+using Welririx.Resources;
 
 namespace Welririx.Example
 {
-	/// <summary>Runs the code tables through ServerApplication.NewComponent on a fresh database.</summary>
+	/// <summary>Runs the code tables and a purchase through ServerApplication.NewComponent on a fresh database.</summary>
 	public static class Program
 	{
 		public static void Main()
@@ -48,6 +49,51 @@ namespace Welririx.Example
 			oDeleted.Code = "NET60";
 			Console.WriteLine("Load NET60 again: no data found = " + oDeleted.LoadByKey().IsNoDataFound);
 			#endregion
+
+			#region Purchasing: a requisition line approved, put onto a purchase order and received
+			IEmployee oEmployee = (IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", oUser);
+			oEmployee.EmployeeID = "E100";	// the user's employee, named in the line's status history
+			Console.WriteLine("Add employee E100: " + oEmployee.Add());
+			Requisition oRequisition = (Requisition)ServerApplication.NewComponent("Welririx.Inventory.MaterialsManagement.Requisition", oUser);
+			oRequisition.Requester = oEmployee;
+			oRequisition.ProcessCollectionsRecursively = true;
+			LineItemSingle oLine = (LineItemSingle)ServerApplication.NewComponent("Welririx.Inventory.MaterialsManagement.LineItemSingle", oUser);
+			oLine.LineItem = 1;
+			oLine.RequestType = RequisitionRequestType.Purchase;
+			oLine.ItemType = RequisitionItemType.Text;
+			oLine.Description = "Safety gloves";
+			oLine.Quantity = 10;
+			oRequisition.LineItems.AddItem(oLine);
+			Console.WriteLine("Add requisition with a purchase line of 10: " + oRequisition.Add());
+			Console.WriteLine("Submit: " + oRequisition.SubmitRequisition() + "; approve: " + oRequisition.ApproveRequisition());
+			LineItemSingleCollection oLines = (LineItemSingleCollection)ServerApplication.NewComponent("Welririx.Inventory.MaterialsManagement.LineItemSingleCollection", oUser);
+			oLines.Requisition = oRequisition.RequisitionKey;
+			PrintLine(oLines);
+
+			PurchaseOrder oPO = (PurchaseOrder)ServerApplication.NewComponent("Welririx.Inventory.MaterialsManagement.PurchaseOrder", oUser);
+			Console.WriteLine("Add purchase order: " + oPO.Add() + "; put the approved lines onto it: " + oPO.AddRequisitionLineItem(oLines));
+			PrintLine(oLines);
+			foreach (PurchaseOrderDelivery oDelivery in oPO.PurchaseOrderDeliveries)
+				foreach (double dReceived in new[] { 4.0, 6.0 })
+				{
+					Console.WriteLine("Receive " + dReceived + " of the delivery's " + oDelivery.Quantity + ": " + oDelivery.ReceiptTransaction(1, dReceived)
+						+ "; delivery " + Names(oDelivery.DeliveryStatus) + ", purchase order " + Names(((PurchaseOrder)oDelivery.PurchaseOrder).POStatus));
+					PrintLine(oLines);
+				}
+			#endregion
+		}
+
+		private static void PrintLine(LineItemSingleCollection oLines)
+		{
+			oLines.Load();
+			foreach (ILineItemSingle oLine in oLines)
+				Console.WriteLine("  requisition line " + oLine.LineItem + ": " + Names(oLine.Status) + ", ordered " + oLine.QuantityOrdered + ", received " + oLine.QuantityReceived);
+		}
+
+		/// <summary>The names of a status: names sharing one stored code are one value.</summary>
+		private static string Names(Enum eStatus)
+		{
+			return string.Join("/", Array.FindAll(Enum.GetNames(eStatus.GetType()), s => Enum.Parse(eStatus.GetType(), s).Equals(eStatus)));
 		}
 	}
 }
