@@ -51,7 +51,7 @@ namespace Welririx.Inventory.MaterialsManagement.Tests
 		}
 
 		[Fact]
-		public void RequestOrdersTheLineInStockUnitsAndIsCancelledWithIt()
+		public void RequestOrdersTheLineInStockUnitsIsCancelledWithItAndDeleted()
 		{
 			ILineItemSingle oLine = ApprovedLines(Line(1, RequisitionRequestType.Purchase, null, 10)).Cast<ILineItemSingle>().Single();
 			PurchaseOrderDelivery oDelivery = Delivery(5, 2);	// five packs of two
@@ -69,6 +69,11 @@ namespace Welririx.Inventory.MaterialsManagement.Tests
 			oRequests.PurchaseOrderDelivery = oDelivery.PurchaseOrderDeliveryKey;
 			Assert.True(oRequests.CancelPurchaseOrderRequests().IsSuccess);
 			Assert.Equal(RequisitionStatus.Canceled, Saved<LineItemSingle>("LineItemSingle", oLine.LineItemSingleKey).Status);
+
+			Assert.True(Request(oDelivery, oLine, 0).Delete().IsSuccess);	// gives the line its units back and unlinks it
+			oLine = Saved<LineItemSingle>("LineItemSingle", oLine.LineItemSingleKey);
+			Assert.Equal(0, oLine.QuantityOrdered);
+			Assert.Equal(1, oLine.POLineItem.PurchaseOrderLineItemKey);
 		}
 
 		[Fact]

@@ -152,8 +152,17 @@ namespace Welririx.Core.Business
 		protected void NotifyParent()
 		{
 			PropertyInfo oProperty = m_oParent == null ? null : Array.Find(m_oParent.GetType().GetProperties(), p => p.Name == m_sParentRole);
-			if (oProperty != null)
-				oProperty.GetValue(m_oParent);
+			if (oProperty == null)
+				return;
+			IComponentData oData = m_oParent.UnderlyingDataStore;
+			FieldInfo[] aFields = oData.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance);
+			object[] aBefore = Array.ConvertAll(aFields, f => f.GetValue(oData));
+			oProperty.GetValue(m_oParent);
+			for (int i = 0; i < aFields.Length; i++)
+			{
+				if (!object.Equals(aBefore[i], aFields[i].GetValue(oData)))
+					oData.SetDirty(aFields[i].Name);	// the parent's link column took the new key: it is saved with the parent
+			}
 		}
 
 		protected void InternalOnPropertyChanged(string column, object value)
