@@ -14,10 +14,7 @@ namespace Welririx.Inventory.MaterialsManagement.Tests
 		/// <summary>Status changes write the user's employee into the line's history: each test has its own, saved.</summary>
 		public PurchaseOrderRequestTests()
 		{
-			IEmployee oEmployee = (IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", User);
-			oEmployee.EmployeeID = NewCode("E");
-			Assert.True(oEmployee.Add().IsSuccess);
-			m_oUser = new UserInfo("TESTER", oEmployee.EmployeeID);
+			m_oUser = new UserInfo("TESTER", NewEmployee().EmployeeID);
 		}
 
 		[Fact]
@@ -168,14 +165,6 @@ namespace Welririx.Inventory.MaterialsManagement.Tests
 			T oComponent = Mine<T>(sClass);
 			oComponent.SetDataValue(sClass == "PurchaseOrder" ? "PURCHASEORDERKEY" : sClass == "PurchaseOrderLineItem" ? "POLINEITEMKEY" : sClass == "LineItemSingle" ? "LINEITEMSINGLEKEY" : "PODELIVERYKEY", nKey);
 			return oComponent;
-		}
-
-		private static IPartCatalog NewPart()
-		{
-			IPartCatalog oPart = (IPartCatalog)ServerApplication.NewComponent("Welririx.Inventory.PartCatalog", User);
-			oPart.PartNumber = NewCode("P");
-			Assert.True(oPart.Add().IsSuccess);
-			return oPart;
 		}
 
 		/// <summary>A requisition line, already approved (the approval workflow is not what these tests are about); text when no part.</summary>

@@ -179,28 +179,12 @@ namespace Welririx.Inventory.MaterialsManagement.Tests
 			return oLine;
 		}
 
-		private static IEmployee NewEmployee()
-		{
-			IEmployee oEmployee = Make<IEmployee>("Welririx.Resources.Employee");
-			oEmployee.EmployeeID = NewCode("E");
-			Assert.True(oEmployee.Add().IsSuccess);
-			return oEmployee;
-		}
-
 		private static IStockArea NewStockArea()
 		{
 			IStockArea oArea = Make<IStockArea>("Welririx.Inventory.StockArea");
 			oArea.StockArea = NewCode("A");
 			Assert.True(oArea.Add().IsSuccess);
 			return oArea;
-		}
-
-		private static IPartCatalog NewPart()
-		{
-			IPartCatalog oPart = Make<IPartCatalog>("Welririx.Inventory.PartCatalog");
-			oPart.PartNumber = NewCode("P");
-			Assert.True(oPart.Add().IsSuccess);
-			return oPart;
 		}
 
 		private static void NewStockInformation(IPartCatalog oPart, IStockArea oArea, bool bCanBeOrdered, double dOnHand, double dAvailable)

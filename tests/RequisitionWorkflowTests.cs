@@ -167,9 +167,7 @@ namespace Welririx.Inventory.MaterialsManagement.Tests
 
 		private static UserInfo NewUser(params string[] aAccessNames)
 		{
-			IEmployee oEmployee = (IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", User);
-			oEmployee.EmployeeID = NewCode("E");
-			Assert.True(oEmployee.Add().IsSuccess);
+			IEmployee oEmployee = NewEmployee();
 			return new UserInfo("U" + oEmployee.EmployeeID, oEmployee.EmployeeID, aAccessNames);
 		}
 

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using Welririx.Core;
 using Welririx.Core.Data;
+using Welririx.Resources;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -34,6 +35,24 @@ namespace Welririx.Inventory.MaterialsManagement.Tests
 		protected static T New<T>(string sClass, UserInfo oUser = null)
 		{
 			return (T)ServerApplication.NewComponent("Welririx.Inventory.MaterialsManagement." + sClass, oUser ?? User);
+		}
+
+		/// <summary>A saved employee, for the requesters, buyers and users whose changes write history.</summary>
+		protected static IEmployee NewEmployee()
+		{
+			IEmployee oEmployee = (IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", User);
+			oEmployee.EmployeeID = NewCode("E");
+			Assert.True(oEmployee.Add().IsSuccess);
+			return oEmployee;
+		}
+
+		/// <summary>A saved part with its own part number.</summary>
+		protected static IPartCatalog NewPart()
+		{
+			IPartCatalog oPart = (IPartCatalog)ServerApplication.NewComponent("Welririx.Inventory.PartCatalog", User);
+			oPart.PartNumber = NewCode("P");
+			Assert.True(oPart.Add().IsSuccess);
+			return oPart;
 		}
 	}
 }
