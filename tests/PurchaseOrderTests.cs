@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Core.Data;
 using Welririx.Resources;
 using Xunit;
 
@@ -207,6 +208,24 @@ namespace Welririx.Inventory.MaterialsManagement.Tests
 			Assert.Equal(9015999, Saved<PurchaseOrderLineItem>("PurchaseOrderLineItem", oLine.PurchaseOrderLineItemKey).Delete().Code);
 			Assert.False(Saved<PurchaseOrderLineItem>("PurchaseOrderLineItem", oLine.PurchaseOrderLineItemKey).LoadByKey().IsNoDataFound);
 			Assert.False(Saved<PurchaseOrderDelivery>("PurchaseOrderDelivery", oDelivery.PurchaseOrderDeliveryKey).LoadByKey().IsNoDataFound);
+		}
+
+		[Fact]
+		public void RefusedDeliveryLeavesNoTransactionOpen()
+		{
+			PurchaseOrderLineItem oLine = NewLine(NewPurchaseOrder().PurchaseOrderKey, 2m);
+			PurchaseOrderDelivery oDelivery = New<PurchaseOrderDelivery>("PurchaseOrderDelivery");
+			oDelivery.PurchaseOrderLineItem.PurchaseOrderLineItemKey = oLine.PurchaseOrderLineItemKey;
+			oDelivery.SetDataValue("SHIPMETHOD", NewCode("S"));	// names no shipment method
+			Assert.Equal(9017003, oDelivery.Add().Code);
+
+			IComponentCode oAfter = New<IComponentCode>("PaymentTerms");
+			oAfter.Code = NewCode("A");
+			Assert.True(oAfter.Add().IsSuccess);
+			DataServices.DatabaseFolder = DataServices.DatabaseFolder;	// closes the connection: what was not committed is gone
+			IComponentCode oKept = New<IComponentCode>("PaymentTerms");
+			oKept.Code = oAfter.Code;
+			Assert.False(oKept.LoadByKey().IsNoDataFound);
 		}
 	}
 }

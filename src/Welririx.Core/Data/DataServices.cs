@@ -58,7 +58,7 @@ namespace Welririx.Core.Data
 			if (string.IsNullOrEmpty(sFolder))
 				throw new InvalidOperationException("No database folder: set " + DatabaseFolderSetting + " or DataServices.DatabaseFolder.");
 			Directory.CreateDirectory(sFolder);
-			SqliteConnection oConnection = new SqliteConnection("Data Source=" + Path.Combine(sFolder, "Welririx.db"));
+			SqliteConnection oConnection = new SqliteConnection("Data Source=" + Path.Combine(sFolder, "Welririx.db") + ";Pooling=False");
 			oConnection.Open();
 			Assembly oAssembly = typeof(DataServices).Assembly;
 			List<string> oScripts = new List<string>(oAssembly.GetManifestResourceNames());

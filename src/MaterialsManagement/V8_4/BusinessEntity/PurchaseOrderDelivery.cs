@@ -440,6 +440,8 @@ namespace Welririx.Inventory.MaterialsManagement
                             result += this.RollBackTransaction("AddPODelivery");
                         }
                     }
+                    else
+                        result += this.RollBackTransaction("AddPODelivery");
                 }
                 catch (Exception e)
                 {
@@ -498,6 +500,8 @@ namespace Welririx.Inventory.MaterialsManagement
                             else
                                 result += this.RollBackTransaction("UpdatePODelivery");
                         }
+                        else
+                            result += this.RollBackTransaction("UpdatePODelivery");
                     }
                 }
                 catch (Exception e)
