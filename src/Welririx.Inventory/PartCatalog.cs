@@ -352,12 +352,10 @@ namespace Welririx.Inventory
 		{
 			Result oResult = Result.Success;
 
-			// Use this for performance reasons. It caches the table.
 			if (m_SchemaTable == null)
 			{
 				lock (m_SchemaTableSync)
 				{
-					// Double checked: another thread may have built it while this one waited for the lock.
 					if (m_SchemaTable == null)
 					{
 						oTable = new SchemaTable();
@@ -369,137 +367,21 @@ namespace Welririx.Inventory
 						oTable.Moniker = "Welririx.Inventory.PartCatalog";
 						oTable.TableType = TableType.Master;
 
-						var dummyADDBY = new SchemaColumn
-							{
-								Name = "ADDBY",
-								CommonID = "AddedBy",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ADDBY", dummyADDBY);
-
-						var dummyADDDTTM = new SchemaColumn
-							{
-								Name = "ADDDTTM",
-								CommonID = "AddedDateTime",
-								DataType = "T",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "GETDATE()",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ADDDTTM", dummyADDDTTM);
-
-						var dummyISDELETED = new SchemaColumn
-							{
-								Name = "ISDELETED",
-								CommonID = "IsDeleted",
-								DataType = "I",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "0",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ISDELETED", dummyISDELETED);
-
-						var dummyLASTPURDT = new SchemaColumn
-							{
-								Name = "LASTPURDT",
-								CommonID = "LastPurchasedDate",
-								DataType = "T",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("LASTPURDT", dummyLASTPURDT);
-
-						var dummyMODBY = new SchemaColumn
-							{
-								Name = "MODBY",
-								CommonID = "LastModifiedBy",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("MODBY", dummyMODBY);
-
-						var dummyMODDTTM = new SchemaColumn
-							{
-								Name = "MODDTTM",
-								CommonID = "LastModifiedDateTime",
-								DataType = "T",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("MODDTTM", dummyMODDTTM);
-
-						var dummyPRTKEY = new SchemaColumn
-							{
-								Name = "PRTKEY",
-								CommonID = "PartKey",
-								DataType = "I",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false,
-								Key = "PRIMARY",
-								RefTable = "ZEQ_PRTCAT"
-							};
+						oTable.AddColumn("ADDBY", "AddedBy", "V", 30, "");
+						oTable.AddColumn("ADDDTTM", "AddedDateTime", "T", 0, "GETDATE()");
+						oTable.AddColumn("ISDELETED", "IsDeleted", "I", 0, "0");
+						oTable.AddColumn("LASTPURDT", "LastPurchasedDate", "T", 0, "");
+						oTable.AddColumn("MODBY", "LastModifiedBy", "V", 30, "");
+						oTable.AddColumn("MODDTTM", "LastModifiedDateTime", "T", 0, "");
+						SchemaColumn oPRTKEY = oTable.AddColumn("PRTKEY", "PartKey", "I", 0, "");
+						oPRTKEY.Key = "PRIMARY";
+						oPRTKEY.RefTable = "ZEQ_PRTCAT";
 						oTable.PrimaryKeyColl.Add("PRTKEY");
-						oTable.Columns.Add("PRTKEY", dummyPRTKEY);
-
-						var dummyPRTNO = new SchemaColumn
-							{
-								Name = "PRTNO",
-								CommonID = "PartNumber",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 1,
-								ShowSearchOrder = 1,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("PRTNO", dummyPRTNO);
-
-						var dummySTKUOM = new SchemaColumn
-							{
-								Name = "STKUOM",
-								CommonID = "StockUnitOfMeasure",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 10,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = " ",
-								HasCheckConstraint = false,
-								FKey = "Inventory.INVENTORYUOM",
-								FKeyColName = "CODE",
-								FKeyAsCommonID = "Inventory.UnitOfMeasure"
-							};
-						oTable.Columns.Add("STKUOM", dummySTKUOM);
+						oTable.AddColumn("PRTNO", "PartNumber", "V", 30, "");
+						SchemaColumn oSTKUOM = oTable.AddColumn("STKUOM", "StockUnitOfMeasure", "V", 10, " ");
+						oSTKUOM.FKey = "Inventory.INVENTORYUOM";
+						oSTKUOM.FKeyColName = "CODE";
+						oSTKUOM.FKeyAsCommonID = "Inventory.UnitOfMeasure";
 
 						m_SchemaTable = oTable;
 					}

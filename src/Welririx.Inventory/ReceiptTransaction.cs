@@ -175,12 +175,10 @@ namespace Welririx.Inventory
 		{
 			Result oResult = Result.Success;
 
-			// Use this for performance reasons. It caches the table.
 			if (m_SchemaTable == null)
 			{
 				lock (m_SchemaTableSync)
 				{
-					// Double checked: another thread may have built it while this one waited for the lock.
 					if (m_SchemaTable == null)
 					{
 						oTable = new SchemaTable();
@@ -192,95 +190,18 @@ namespace Welririx.Inventory
 						oTable.Moniker = "Welririx.Inventory.ReceiptTransaction";
 						oTable.TableType = TableType.Standard;
 
-						var dummyADDBY = new SchemaColumn
-							{
-								Name = "ADDBY",
-								CommonID = "AddedBy",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ADDBY", dummyADDBY);
-
-						var dummyADDDTTM = new SchemaColumn
-							{
-								Name = "ADDDTTM",
-								CommonID = "AddedDateTime",
-								DataType = "T",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "GETDATE()",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ADDDTTM", dummyADDDTTM);
-
-						var dummyMODBY = new SchemaColumn
-							{
-								Name = "MODBY",
-								CommonID = "LastModifiedBy",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("MODBY", dummyMODBY);
-
-						var dummyMODDTTM = new SchemaColumn
-							{
-								Name = "MODDTTM",
-								CommonID = "LastModifiedDateTime",
-								DataType = "T",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("MODDTTM", dummyMODDTTM);
-
-						var dummyPODELIVERYKEY = new SchemaColumn
-							{
-								Name = "PODELIVERYKEY",
-								CommonID = "PurchaseOrderDelivery",
-								DataType = "I",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "1",
-								HasCheckConstraint = false,
-								FKey = "Inventory.MaterialsManagement.PODELIVERY",
-								FKeyColName = "PODELIVERYKEY",
-								FKeyAsCommonID = "Inventory.MaterialsManagement.PurchaseOrderDelivery"
-							};
-						oTable.Columns.Add("PODELIVERYKEY", dummyPODELIVERYKEY);
-
-						var dummyPRTRECEIPTKEY = new SchemaColumn
-							{
-								Name = "PRTRECEIPTKEY",
-								CommonID = "ReceiptTransactionKey",
-								DataType = "I",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false,
-								Key = "PRIMARY",
-								RefTable = "ZEQ_PRTRECEIPT"
-							};
+						oTable.AddColumn("ADDBY", "AddedBy", "V", 30, "");
+						oTable.AddColumn("ADDDTTM", "AddedDateTime", "T", 0, "GETDATE()");
+						oTable.AddColumn("MODBY", "LastModifiedBy", "V", 30, "");
+						oTable.AddColumn("MODDTTM", "LastModifiedDateTime", "T", 0, "");
+						SchemaColumn oPODELIVERYKEY = oTable.AddColumn("PODELIVERYKEY", "PurchaseOrderDelivery", "I", 0, "1");
+						oPODELIVERYKEY.FKey = "Inventory.MaterialsManagement.PODELIVERY";
+						oPODELIVERYKEY.FKeyColName = "PODELIVERYKEY";
+						oPODELIVERYKEY.FKeyAsCommonID = "Inventory.MaterialsManagement.PurchaseOrderDelivery";
+						SchemaColumn oPRTRECEIPTKEY = oTable.AddColumn("PRTRECEIPTKEY", "ReceiptTransactionKey", "I", 0, "");
+						oPRTRECEIPTKEY.Key = "PRIMARY";
+						oPRTRECEIPTKEY.RefTable = "ZEQ_PRTRECEIPT";
 						oTable.PrimaryKeyColl.Add("PRTRECEIPTKEY");
-						oTable.Columns.Add("PRTRECEIPTKEY", dummyPRTRECEIPTKEY);
 
 						m_SchemaTable = oTable;
 					}

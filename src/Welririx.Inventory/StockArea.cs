@@ -220,12 +220,10 @@ namespace Welririx.Inventory
 		{
 			Result oResult = Result.Success;
 
-			// Use this for performance reasons. It caches the table.
 			if (m_SchemaTable == null)
 			{
 				lock (m_SchemaTableSync)
 				{
-					// Double checked: another thread may have built it while this one waited for the lock.
 					if (m_SchemaTable == null)
 					{
 						oTable = new SchemaTable();
@@ -237,106 +235,16 @@ namespace Welririx.Inventory
 						oTable.Moniker = "Welririx.Inventory.StockArea";
 						oTable.TableType = TableType.Master;
 
-						var dummyADDBY = new SchemaColumn
-							{
-								Name = "ADDBY",
-								CommonID = "AddedBy",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ADDBY", dummyADDBY);
-
-						var dummyADDDTTM = new SchemaColumn
-							{
-								Name = "ADDDTTM",
-								CommonID = "AddedDateTime",
-								DataType = "T",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "GETDATE()",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ADDDTTM", dummyADDDTTM);
-
-						var dummyISDELETED = new SchemaColumn
-							{
-								Name = "ISDELETED",
-								CommonID = "IsDeleted",
-								DataType = "I",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "0",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ISDELETED", dummyISDELETED);
-
-						var dummyMODBY = new SchemaColumn
-							{
-								Name = "MODBY",
-								CommonID = "LastModifiedBy",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("MODBY", dummyMODBY);
-
-						var dummyMODDTTM = new SchemaColumn
-							{
-								Name = "MODDTTM",
-								CommonID = "LastModifiedDateTime",
-								DataType = "T",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("MODDTTM", dummyMODDTTM);
-
-						var dummySTKAREAKEY = new SchemaColumn
-							{
-								Name = "STKAREAKEY",
-								CommonID = "StockAreaKey",
-								DataType = "I",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false,
-								Key = "PRIMARY",
-								RefTable = "ZEQ_PRTAREA"
-							};
+						oTable.AddColumn("ADDBY", "AddedBy", "V", 30, "");
+						oTable.AddColumn("ADDDTTM", "AddedDateTime", "T", 0, "GETDATE()");
+						oTable.AddColumn("ISDELETED", "IsDeleted", "I", 0, "0");
+						oTable.AddColumn("MODBY", "LastModifiedBy", "V", 30, "");
+						oTable.AddColumn("MODDTTM", "LastModifiedDateTime", "T", 0, "");
+						SchemaColumn oSTKAREAKEY = oTable.AddColumn("STKAREAKEY", "StockAreaKey", "I", 0, "");
+						oSTKAREAKEY.Key = "PRIMARY";
+						oSTKAREAKEY.RefTable = "ZEQ_PRTAREA";
 						oTable.PrimaryKeyColl.Add("STKAREAKEY");
-						oTable.Columns.Add("STKAREAKEY", dummySTKAREAKEY);
-
-						var dummySTOCKAREA = new SchemaColumn
-							{
-								Name = "STOCKAREA",
-								CommonID = "StockArea",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 10,
-								UseSearchOrder = 1,
-								ShowSearchOrder = 1,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("STOCKAREA", dummySTOCKAREA);
+						oTable.AddColumn("STOCKAREA", "StockArea", "V", 10, "");
 
 						m_SchemaTable = oTable;
 					}

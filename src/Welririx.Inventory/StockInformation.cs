@@ -373,12 +373,10 @@ namespace Welririx.Inventory
 		{
 			Result oResult = Result.Success;
 
-			// Use this for performance reasons. It caches the table.
 			if (m_SchemaTable == null)
 			{
 				lock (m_SchemaTableSync)
 				{
-					// Double checked: another thread may have built it while this one waited for the lock.
 					if (m_SchemaTable == null)
 					{
 						oTable = new SchemaTable();
@@ -390,199 +388,31 @@ namespace Welririx.Inventory
 						oTable.Moniker = "Welririx.Inventory.StockInformation";
 						oTable.TableType = TableType.Standard;
 
-						var dummyADDBY = new SchemaColumn
-							{
-								Name = "ADDBY",
-								CommonID = "AddedBy",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ADDBY", dummyADDBY);
-
-						var dummyADDDTTM = new SchemaColumn
-							{
-								Name = "ADDDTTM",
-								CommonID = "AddedDateTime",
-								DataType = "T",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "GETDATE()",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ADDDTTM", dummyADDDTTM);
-
-						var dummyCANBEORDERED = new SchemaColumn
-							{
-								Name = "CANBEORDERED",
-								CommonID = "CanBeOrdered",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 1,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "Y",
-								HasCheckConstraint = true
-							};
-						oTable.Columns.Add("CANBEORDERED", dummyCANBEORDERED);
-
-						var dummyISDELETED = new SchemaColumn
-							{
-								Name = "ISDELETED",
-								CommonID = "IsDeleted",
-								DataType = "I",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "0",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ISDELETED", dummyISDELETED);
-
-						var dummyMODBY = new SchemaColumn
-							{
-								Name = "MODBY",
-								CommonID = "LastModifiedBy",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("MODBY", dummyMODBY);
-
-						var dummyMODDTTM = new SchemaColumn
-							{
-								Name = "MODDTTM",
-								CommonID = "LastModifiedDateTime",
-								DataType = "T",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("MODDTTM", dummyMODDTTM);
-
-						var dummyPRIMARYLOC = new SchemaColumn
-							{
-								Name = "PRIMARYLOC",
-								CommonID = "PrimaryLocation",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 1,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "N",
-								HasCheckConstraint = true
-							};
-						oTable.Columns.Add("PRIMARYLOC", dummyPRIMARYLOC);
-
-						var dummyPRTKEY = new SchemaColumn
-							{
-								Name = "PRTKEY",
-								CommonID = "Part",
-								DataType = "I",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "1",
-								HasCheckConstraint = false,
-								FKey = "Inventory.PRTCAT",
-								FKeyColName = "PRTKEY",
-								FKeyAsCommonID = "Inventory.PartCatalog"
-							};
-						oTable.Columns.Add("PRTKEY", dummyPRTKEY);
-
-						var dummyPRTLOCKEY = new SchemaColumn
-							{
-								Name = "PRTLOCKEY",
-								CommonID = "StockLocation",
-								DataType = "I",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "1",
-								HasCheckConstraint = false,
-								FKey = "Inventory.PRTLOC",
-								FKeyColName = "PRTLOCKEY",
-								FKeyAsCommonID = "Inventory.StockLocation"
-							};
-						oTable.Columns.Add("PRTLOCKEY", dummyPRTLOCKEY);
-
-						var dummyPRTSTKINFOKEY = new SchemaColumn
-							{
-								Name = "PRTSTKINFOKEY",
-								CommonID = "StockInformationKey",
-								DataType = "I",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false,
-								Key = "PRIMARY",
-								RefTable = "ZEQ_PRTSTKINFO"
-							};
+						oTable.AddColumn("ADDBY", "AddedBy", "V", 30, "");
+						oTable.AddColumn("ADDDTTM", "AddedDateTime", "T", 0, "GETDATE()");
+						oTable.AddColumn("CANBEORDERED", "CanBeOrdered", "V", 1, "Y");
+						oTable.AddColumn("ISDELETED", "IsDeleted", "I", 0, "0");
+						oTable.AddColumn("MODBY", "LastModifiedBy", "V", 30, "");
+						oTable.AddColumn("MODDTTM", "LastModifiedDateTime", "T", 0, "");
+						oTable.AddColumn("PRIMARYLOC", "PrimaryLocation", "V", 1, "N");
+						SchemaColumn oPRTKEY = oTable.AddColumn("PRTKEY", "Part", "I", 0, "1");
+						oPRTKEY.FKey = "Inventory.PRTCAT";
+						oPRTKEY.FKeyColName = "PRTKEY";
+						oPRTKEY.FKeyAsCommonID = "Inventory.PartCatalog";
+						SchemaColumn oPRTLOCKEY = oTable.AddColumn("PRTLOCKEY", "StockLocation", "I", 0, "1");
+						oPRTLOCKEY.FKey = "Inventory.PRTLOC";
+						oPRTLOCKEY.FKeyColName = "PRTLOCKEY";
+						oPRTLOCKEY.FKeyAsCommonID = "Inventory.StockLocation";
+						SchemaColumn oPRTSTKINFOKEY = oTable.AddColumn("PRTSTKINFOKEY", "StockInformationKey", "I", 0, "");
+						oPRTSTKINFOKEY.Key = "PRIMARY";
+						oPRTSTKINFOKEY.RefTable = "ZEQ_PRTSTKINFO";
 						oTable.PrimaryKeyColl.Add("PRTSTKINFOKEY");
-						oTable.Columns.Add("PRTSTKINFOKEY", dummyPRTSTKINFOKEY);
-
-						var dummyQTYAVAILABLE = new SchemaColumn
-							{
-								Name = "QTYAVAILABLE",
-								CommonID = "QuantityAvailable",
-								DataType = "F",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("QTYAVAILABLE", dummyQTYAVAILABLE);
-
-						var dummyQTYONHAND = new SchemaColumn
-							{
-								Name = "QTYONHAND",
-								CommonID = "QuantityOnHand",
-								DataType = "F",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("QTYONHAND", dummyQTYONHAND);
-
-						var dummySTKAREAKEY = new SchemaColumn
-							{
-								Name = "STKAREAKEY",
-								CommonID = "StockArea",
-								DataType = "I",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "1",
-								HasCheckConstraint = false,
-								FKey = "Inventory.PRTAREA",
-								FKeyColName = "STKAREAKEY",
-								FKeyAsCommonID = "Inventory.StockArea"
-							};
-						oTable.Columns.Add("STKAREAKEY", dummySTKAREAKEY);
+						oTable.AddColumn("QTYAVAILABLE", "QuantityAvailable", "F", 0, "");
+						oTable.AddColumn("QTYONHAND", "QuantityOnHand", "F", 0, "");
+						SchemaColumn oSTKAREAKEY = oTable.AddColumn("STKAREAKEY", "StockArea", "I", 0, "1");
+						oSTKAREAKEY.FKey = "Inventory.PRTAREA";
+						oSTKAREAKEY.FKeyColName = "STKAREAKEY";
+						oSTKAREAKEY.FKeyAsCommonID = "Inventory.StockArea";
 
 						m_SchemaTable = oTable;
 					}

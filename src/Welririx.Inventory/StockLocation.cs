@@ -177,12 +177,10 @@ namespace Welririx.Inventory
 		{
 			Result oResult = Result.Success;
 
-			// Use this for performance reasons. It caches the table.
 			if (m_SchemaTable == null)
 			{
 				lock (m_SchemaTableSync)
 				{
-					// Double checked: another thread may have built it while this one waited for the lock.
 					if (m_SchemaTable == null)
 					{
 						oTable = new SchemaTable();
@@ -194,106 +192,16 @@ namespace Welririx.Inventory
 						oTable.Moniker = "Welririx.Inventory.StockLocation";
 						oTable.TableType = TableType.Standard;
 
-						var dummyADDBY = new SchemaColumn
-							{
-								Name = "ADDBY",
-								CommonID = "AddedBy",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ADDBY", dummyADDBY);
-
-						var dummyADDDTTM = new SchemaColumn
-							{
-								Name = "ADDDTTM",
-								CommonID = "AddedDateTime",
-								DataType = "T",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "GETDATE()",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ADDDTTM", dummyADDDTTM);
-
-						var dummyISDELETED = new SchemaColumn
-							{
-								Name = "ISDELETED",
-								CommonID = "IsDeleted",
-								DataType = "I",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "0",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ISDELETED", dummyISDELETED);
-
-						var dummyLOCATION = new SchemaColumn
-							{
-								Name = "LOCATION",
-								CommonID = "Location",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 1,
-								ShowSearchOrder = 1,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("LOCATION", dummyLOCATION);
-
-						var dummyMODBY = new SchemaColumn
-							{
-								Name = "MODBY",
-								CommonID = "LastModifiedBy",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("MODBY", dummyMODBY);
-
-						var dummyMODDTTM = new SchemaColumn
-							{
-								Name = "MODDTTM",
-								CommonID = "LastModifiedDateTime",
-								DataType = "T",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("MODDTTM", dummyMODDTTM);
-
-						var dummyPRTLOCKEY = new SchemaColumn
-							{
-								Name = "PRTLOCKEY",
-								CommonID = "StockLocationKey",
-								DataType = "I",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false,
-								Key = "PRIMARY",
-								RefTable = "ZEQ_PRTLOC"
-							};
+						oTable.AddColumn("ADDBY", "AddedBy", "V", 30, "");
+						oTable.AddColumn("ADDDTTM", "AddedDateTime", "T", 0, "GETDATE()");
+						oTable.AddColumn("ISDELETED", "IsDeleted", "I", 0, "0");
+						oTable.AddColumn("LOCATION", "Location", "V", 30, "");
+						oTable.AddColumn("MODBY", "LastModifiedBy", "V", 30, "");
+						oTable.AddColumn("MODDTTM", "LastModifiedDateTime", "T", 0, "");
+						SchemaColumn oPRTLOCKEY = oTable.AddColumn("PRTLOCKEY", "StockLocationKey", "I", 0, "");
+						oPRTLOCKEY.Key = "PRIMARY";
+						oPRTLOCKEY.RefTable = "ZEQ_PRTLOC";
 						oTable.PrimaryKeyColl.Add("PRTLOCKEY");
-						oTable.Columns.Add("PRTLOCKEY", dummyPRTLOCKEY);
 
 						m_SchemaTable = oTable;
 					}

@@ -171,12 +171,10 @@ namespace Welririx.Resources
 		{
 			Result oResult = Result.Success;
 
-			// Use this for performance reasons. It caches the table.
 			if (m_SchemaTable == null)
 			{
 				lock (m_SchemaTableSync)
 				{
-					// Double checked: another thread may have built it while this one waited for the lock.
 					if (m_SchemaTable == null)
 					{
 						oTable = new SchemaTable();
@@ -188,78 +186,14 @@ namespace Welririx.Resources
 						oTable.Moniker = "Welririx.Resources.Vendor";
 						oTable.TableType = TableType.Master;
 
-						var dummyADDBY = new SchemaColumn
-							{
-								Name = "ADDBY",
-								CommonID = "AddedBy",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ADDBY", dummyADDBY);
-
-						var dummyADDDTTM = new SchemaColumn
-							{
-								Name = "ADDDTTM",
-								CommonID = "AddedDateTime",
-								DataType = "T",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "GETDATE()",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ADDDTTM", dummyADDDTTM);
-
-						var dummyMODBY = new SchemaColumn
-							{
-								Name = "MODBY",
-								CommonID = "LastModifiedBy",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("MODBY", dummyMODBY);
-
-						var dummyMODDTTM = new SchemaColumn
-							{
-								Name = "MODDTTM",
-								CommonID = "LastModifiedDateTime",
-								DataType = "T",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("MODDTTM", dummyMODDTTM);
-
-						var dummyVENDKEY = new SchemaColumn
-							{
-								Name = "VENDKEY",
-								CommonID = "VendorKey",
-								DataType = "I",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false,
-								Key = "PRIMARY",
-								RefTable = "ZEQ_VEND"
-							};
+						oTable.AddColumn("ADDBY", "AddedBy", "V", 30, "");
+						oTable.AddColumn("ADDDTTM", "AddedDateTime", "T", 0, "GETDATE()");
+						oTable.AddColumn("MODBY", "LastModifiedBy", "V", 30, "");
+						oTable.AddColumn("MODDTTM", "LastModifiedDateTime", "T", 0, "");
+						SchemaColumn oVENDKEY = oTable.AddColumn("VENDKEY", "VendorKey", "I", 0, "");
+						oVENDKEY.Key = "PRIMARY";
+						oVENDKEY.RefTable = "ZEQ_VEND";
 						oTable.PrimaryKeyColl.Add("VENDKEY");
-						oTable.Columns.Add("VENDKEY", dummyVENDKEY);
 
 						m_SchemaTable = oTable;
 					}

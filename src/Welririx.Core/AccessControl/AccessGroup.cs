@@ -175,12 +175,10 @@ namespace Welririx.Core.AccessControl
 		{
 			Result oResult = Result.Success;
 
-			// Use this for performance reasons. It caches the table.
 			if (m_SchemaTable == null)
 			{
 				lock (m_SchemaTableSync)
 				{
-					// Double checked: another thread may have built it while this one waited for the lock.
 					if (m_SchemaTable == null)
 					{
 						oTable = new SchemaTable();
@@ -192,92 +190,15 @@ namespace Welririx.Core.AccessControl
 						oTable.Moniker = "Welririx.Core.AccessControl.AccessGroup";
 						oTable.TableType = TableType.Master;
 
-						var dummyACCESSGROUPKEY = new SchemaColumn
-							{
-								Name = "ACCESSGROUPKEY",
-								CommonID = "AccessGroupKey",
-								DataType = "I",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false,
-								Key = "PRIMARY",
-								RefTable = "ZEQ_ACCESSGROUP"
-							};
+						SchemaColumn oACCESSGROUPKEY = oTable.AddColumn("ACCESSGROUPKEY", "AccessGroupKey", "I", 0, "");
+						oACCESSGROUPKEY.Key = "PRIMARY";
+						oACCESSGROUPKEY.RefTable = "ZEQ_ACCESSGROUP";
 						oTable.PrimaryKeyColl.Add("ACCESSGROUPKEY");
-						oTable.Columns.Add("ACCESSGROUPKEY", dummyACCESSGROUPKEY);
-
-						var dummyADDBY = new SchemaColumn
-							{
-								Name = "ADDBY",
-								CommonID = "AddedBy",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ADDBY", dummyADDBY);
-
-						var dummyADDDTTM = new SchemaColumn
-							{
-								Name = "ADDDTTM",
-								CommonID = "AddedDateTime",
-								DataType = "T",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "GETDATE()",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ADDDTTM", dummyADDDTTM);
-
-						var dummyFOLDERPATH = new SchemaColumn
-							{
-								Name = "FOLDERPATH",
-								CommonID = "FolderPath",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 255,
-								UseSearchOrder = 1,
-								ShowSearchOrder = 1,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("FOLDERPATH", dummyFOLDERPATH);
-
-						var dummyMODBY = new SchemaColumn
-							{
-								Name = "MODBY",
-								CommonID = "LastModifiedBy",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("MODBY", dummyMODBY);
-
-						var dummyMODDTTM = new SchemaColumn
-							{
-								Name = "MODDTTM",
-								CommonID = "LastModifiedDateTime",
-								DataType = "T",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("MODDTTM", dummyMODDTTM);
+						oTable.AddColumn("ADDBY", "AddedBy", "V", 30, "");
+						oTable.AddColumn("ADDDTTM", "AddedDateTime", "T", 0, "GETDATE()");
+						oTable.AddColumn("FOLDERPATH", "FolderPath", "V", 255, "");
+						oTable.AddColumn("MODBY", "LastModifiedBy", "V", 30, "");
+						oTable.AddColumn("MODDTTM", "LastModifiedDateTime", "T", 0, "");
 
 						m_SchemaTable = oTable;
 					}

@@ -286,12 +286,10 @@ namespace Welririx.Core.AccessControl
 		{
 			Result oResult = Result.Success;
 
-			// Use this for performance reasons. It caches the table.
 			if (m_SchemaTable == null)
 			{
 				lock (m_SchemaTableSync)
 				{
-					// Double checked: another thread may have built it while this one waited for the lock.
 					if (m_SchemaTable == null)
 					{
 						oTable = new SchemaTable();
@@ -303,113 +301,22 @@ namespace Welririx.Core.AccessControl
 						oTable.Moniker = "Welririx.Core.AccessControl.AccessItem";
 						oTable.TableType = TableType.Standard;
 
-						var dummyACCESSGROUPKEY = new SchemaColumn
-							{
-								Name = "ACCESSGROUPKEY",
-								CommonID = "AccessGroup",
-								DataType = "I",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "1",
-								HasCheckConstraint = false,
-								Key = "UNIQUE",
-								FKey = "Core.AccessControl.ACCESSGROUP",
-								FKeyColName = "ACCESSGROUPKEY",
-								FKeyAsCommonID = "Core.AccessControl.AccessGroup"
-							};
+						SchemaColumn oACCESSGROUPKEY = oTable.AddColumn("ACCESSGROUPKEY", "AccessGroup", "I", 0, "1");
+						oACCESSGROUPKEY.Key = "UNIQUE";
+						oACCESSGROUPKEY.FKey = "Core.AccessControl.ACCESSGROUP";
+						oACCESSGROUPKEY.FKeyColName = "ACCESSGROUPKEY";
+						oACCESSGROUPKEY.FKeyAsCommonID = "Core.AccessControl.AccessGroup";
 						oTable.UniqueConstraintColl.Add("AccessGroup");
-						oTable.Columns.Add("ACCESSGROUPKEY", dummyACCESSGROUPKEY);
-
-						var dummyACCESSITEMKEY = new SchemaColumn
-							{
-								Name = "ACCESSITEMKEY",
-								CommonID = "AccessItemKey",
-								DataType = "I",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false,
-								Key = "PRIMARY",
-								RefTable = "ZEQ_ACCESSITEM"
-							};
+						SchemaColumn oACCESSITEMKEY = oTable.AddColumn("ACCESSITEMKEY", "AccessItemKey", "I", 0, "");
+						oACCESSITEMKEY.Key = "PRIMARY";
+						oACCESSITEMKEY.RefTable = "ZEQ_ACCESSITEM";
 						oTable.PrimaryKeyColl.Add("ACCESSITEMKEY");
-						oTable.Columns.Add("ACCESSITEMKEY", dummyACCESSITEMKEY);
-
-						var dummyACCESSNAME = new SchemaColumn
-							{
-								Name = "ACCESSNAME",
-								CommonID = "AccessName",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 100,
-								UseSearchOrder = 1,
-								ShowSearchOrder = 1,
-								DefaultValue = "",
-								HasCheckConstraint = false,
-								Key = "UNIQUE"
-							};
+						oTable.AddColumn("ACCESSNAME", "AccessName", "V", 100, "").Key = "UNIQUE";
 						oTable.UniqueConstraintColl.Add("AccessName");
-						oTable.Columns.Add("ACCESSNAME", dummyACCESSNAME);
-
-						var dummyADDBY = new SchemaColumn
-							{
-								Name = "ADDBY",
-								CommonID = "AddedBy",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ADDBY", dummyADDBY);
-
-						var dummyADDDTTM = new SchemaColumn
-							{
-								Name = "ADDDTTM",
-								CommonID = "AddedDateTime",
-								DataType = "T",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "GETDATE()",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ADDDTTM", dummyADDDTTM);
-
-						var dummyMODBY = new SchemaColumn
-							{
-								Name = "MODBY",
-								CommonID = "LastModifiedBy",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("MODBY", dummyMODBY);
-
-						var dummyMODDTTM = new SchemaColumn
-							{
-								Name = "MODDTTM",
-								CommonID = "LastModifiedDateTime",
-								DataType = "T",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("MODDTTM", dummyMODDTTM);
+						oTable.AddColumn("ADDBY", "AddedBy", "V", 30, "");
+						oTable.AddColumn("ADDDTTM", "AddedDateTime", "T", 0, "GETDATE()");
+						oTable.AddColumn("MODBY", "LastModifiedBy", "V", 30, "");
+						oTable.AddColumn("MODDTTM", "LastModifiedDateTime", "T", 0, "");
 
 						m_SchemaTable = oTable;
 					}

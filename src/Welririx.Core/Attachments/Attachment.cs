@@ -178,12 +178,10 @@ namespace Welririx.Core.Attachments
 		{
 			Result oResult = Result.Success;
 
-			// Use this for performance reasons. It caches the table.
 			if (m_SchemaTable == null)
 			{
 				lock (m_SchemaTableSync)
 				{
-					// Double checked: another thread may have built it while this one waited for the lock.
 					if (m_SchemaTable == null)
 					{
 						oTable = new SchemaTable();
@@ -195,106 +193,16 @@ namespace Welririx.Core.Attachments
 						oTable.Moniker = "Welririx.Core.Attachments.Attachment";
 						oTable.TableType = TableType.Standard;
 
-						var dummyADDBY = new SchemaColumn
-							{
-								Name = "ADDBY",
-								CommonID = "AddedBy",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ADDBY", dummyADDBY);
-
-						var dummyADDDTTM = new SchemaColumn
-							{
-								Name = "ADDDTTM",
-								CommonID = "AddedDateTime",
-								DataType = "T",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "GETDATE()",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("ADDDTTM", dummyADDDTTM);
-
-						var dummyATTCHMTKEY = new SchemaColumn
-							{
-								Name = "ATTCHMTKEY",
-								CommonID = "AttachmentKey",
-								DataType = "I",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false,
-								Key = "PRIMARY",
-								RefTable = "ZEQ_ATTCHMT"
-							};
+						oTable.AddColumn("ADDBY", "AddedBy", "V", 30, "");
+						oTable.AddColumn("ADDDTTM", "AddedDateTime", "T", 0, "GETDATE()");
+						SchemaColumn oATTCHMTKEY = oTable.AddColumn("ATTCHMTKEY", "AttachmentKey", "I", 0, "");
+						oATTCHMTKEY.Key = "PRIMARY";
+						oATTCHMTKEY.RefTable = "ZEQ_ATTCHMT";
 						oTable.PrimaryKeyColl.Add("ATTCHMTKEY");
-						oTable.Columns.Add("ATTCHMTKEY", dummyATTCHMTKEY);
-
-						var dummyDESCRIPTION = new SchemaColumn
-							{
-								Name = "DESCRIPTION",
-								CommonID = "Description",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 500,
-								UseSearchOrder = 2,
-								ShowSearchOrder = 2,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("DESCRIPTION", dummyDESCRIPTION);
-
-						var dummyFILENAME = new SchemaColumn
-							{
-								Name = "FILENAME",
-								CommonID = "FileName",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 255,
-								UseSearchOrder = 1,
-								ShowSearchOrder = 1,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("FILENAME", dummyFILENAME);
-
-						var dummyMODBY = new SchemaColumn
-							{
-								Name = "MODBY",
-								CommonID = "LastModifiedBy",
-								DataType = "V",
-								ParentObject = oTable,
-								Length = 30,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("MODBY", dummyMODBY);
-
-						var dummyMODDTTM = new SchemaColumn
-							{
-								Name = "MODDTTM",
-								CommonID = "LastModifiedDateTime",
-								DataType = "T",
-								ParentObject = oTable,
-								Length = 0,
-								UseSearchOrder = 0,
-								ShowSearchOrder = 0,
-								DefaultValue = "",
-								HasCheckConstraint = false
-							};
-						oTable.Columns.Add("MODDTTM", dummyMODDTTM);
+						oTable.AddColumn("DESCRIPTION", "Description", "V", 500, "");
+						oTable.AddColumn("FILENAME", "FileName", "V", 255, "");
+						oTable.AddColumn("MODBY", "LastModifiedBy", "V", 30, "");
+						oTable.AddColumn("MODDTTM", "LastModifiedDateTime", "T", 0, "");
 
 						m_SchemaTable = oTable;
 					}

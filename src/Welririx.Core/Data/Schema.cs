@@ -56,6 +56,22 @@ namespace Welririx.Core.Data
 			SchemaColumn oByName;
 			return Columns.TryGetValue(sCommonIDOrName, out oByName) ? oByName : null;
 		}
+
+		/// <summary>Makes a column of this table with the given values, adds it to Columns under its name and returns it.</summary>
+		public SchemaColumn AddColumn(string name, string commonId, string dataType, int length, string defaultValue)
+		{
+			SchemaColumn oColumn = new SchemaColumn
+			{
+				Name = name,
+				CommonID = commonId,
+				DataType = dataType,
+				ParentObject = this,
+				Length = length,
+				DefaultValue = defaultValue
+			};
+			Columns.Add(name, oColumn);
+			return oColumn;
+		}
 	}
 	#endregion
 
