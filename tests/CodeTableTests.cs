@@ -76,6 +76,11 @@ namespace Welririx.Inventory.MaterialsManagement.Tests
 			Assert.Equal(1, oSearch.Count);
 			foreach (IPaymentTerms oFound in oSearch)
 				Assert.Equal(sCode, oFound.Code);
+
+			PaymentTermsCollection oDelete = New<PaymentTermsCollection>("PaymentTermsCollection");
+			oDelete.Code = sCode;
+			Assert.True(oDelete.Delete().IsSuccess);	// not read first: the rows of its filter are deleted all the same
+			Assert.True(oSearch.Load().IsNoDataFound);
 		}
 
 		[Fact]

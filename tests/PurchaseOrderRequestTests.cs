@@ -37,6 +37,7 @@ namespace Welririx.Inventory.MaterialsManagement.Tests
 				Assert.Equal(PurchaseOrderStatus.Open, oDelivery.DeliveryStatus);
 				Assert.Equal(oPOLine.QuantityOrdered, oDelivery.Quantity);
 				Assert.Equal(oDelivery.Quantity, oDelivery.PurchaseOrderRequests.Cast<IPurchaseOrderRequest>().Sum(r => r.QuantityOrdered));
+				Assert.Equal(oDelivery.Quantity, oDelivery.PurchaseOrderRequests.Cast<PurchaseOrderRequest>().Sum(r => r.PartsOrdered));	// one part a unit, or no unit of purchase (text)
 			}
 			oLines.Load();
 			foreach (ILineItemSingle oLine in oLines)

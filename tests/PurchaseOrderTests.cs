@@ -102,6 +102,7 @@ namespace Welririx.Inventory.MaterialsManagement.Tests
 			PurchaseOrderLineItem oSecond = NewLine(oPO.PurchaseOrderKey, 3m);
 			Assert.Equal(1, oFirst.POLineNumber);
 			Assert.Equal(2, oSecond.POLineNumber);
+			Assert.Equal("Pending", oSecond.LineItemStatus);	// no deliveries yet
 			NewDelivery(oFirst, 4, PurchaseOrderStatus.Open);
 			NewDelivery(oFirst, 6, PurchaseOrderStatus.Received);
 			NewDelivery(oSecond, 1, PurchaseOrderStatus.Received);

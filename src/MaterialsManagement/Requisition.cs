@@ -376,7 +376,7 @@ namespace Welririx.Inventory.MaterialsManagement
 			Boolean bValid = true;
 
 			oResult = oResult + ValidateLineItems(out bValid);
-			if (bValid)
+			if (bValid && oResult.IsSuccess)
 			{
 				oResult = oResult + BeginTransaction("A_1145_8977");
 				try
@@ -401,6 +401,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				}
 				catch (Exception e)
 				{
+					oResult = oResult + RollBackTransaction("A_1145_8977");
 					oResult = oResult + new Result(2031, ResultSeverity.Error, e);
 				}
 			}
@@ -417,7 +418,7 @@ namespace Welririx.Inventory.MaterialsManagement
 			Boolean bValid = true;
 
 			oResult = oResult + ValidateLineItems(out bValid);
-			if (bValid)
+			if (bValid && oResult.IsSuccess)
 			{
 				oResult = BeginTransaction("U_1145_8977");
 				if (oResult.IsSuccess)

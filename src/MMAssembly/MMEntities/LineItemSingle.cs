@@ -32,7 +32,6 @@ namespace Welririx.Inventory.MaterialsManagement
         public LineItemSingle(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
             : base(info, context)
         {
-            this.Status = RequisitionStatus.Pending;
         }
 
 		#region LineItem Status Methods

@@ -180,7 +180,7 @@ namespace Welririx.Inventory.MaterialsManagement
             }
             else
             {
-                sresult = System.Enum.GetName(typeof(PurchaseOrderStatus), PurchaseOrderStatus.PartialyReceived);
+                sresult = System.Enum.GetName(typeof(PurchaseOrderStatus), PurchaseOrderStatus.Pending);
             }
             return sresult;
         }
@@ -287,25 +287,28 @@ namespace Welririx.Inventory.MaterialsManagement
             {
                 result = base.BeginTransaction("D_1145_9015");
 
-                try
+                if (result.IsSuccess == true)
                 {
-
-                    result = base.DeleteInternal();
-
-                    if (result.IsSuccess)
+                    try
                     {
-                        result = base.CommitTransaction("D_1145_9015");
+
+                        result = base.DeleteInternal();
+
+                        if (result.IsSuccess)
+                        {
+                            result = base.CommitTransaction("D_1145_9015");
+                        }
+                        else
+                        {
+                            result = result + base.RollBackTransaction("D_1145_9015");
+                        }
+
                     }
-                    else
+                    catch (Exception e)
                     {
                         result = result + base.RollBackTransaction("D_1145_9015");
+                        result = result + new Result(2033, ResultSeverity.ApplicationError, e);
                     }
-
-                }
-                catch (Exception e)
-                {
-                    result = result + base.RollBackTransaction("D_1145_9015");
-                    result = result + new Result(2033, ResultSeverity.ApplicationError, e);
                 }
 
             }

@@ -140,7 +140,7 @@ namespace Welririx.Core.Business
 			Result oResult = BeginTransaction("D_" + m_sTableName + "_Collection");
 			if (oResult.IsSuccess)
 			{
-				foreach (IComponent oItem in m_oItems)
+				foreach (IComponent oItem in this)	// a collection not read yet reads the rows of its filter first
 				{
 					oResult += ((Component)oItem).DeleteItem();
 					if (!oResult.IsSuccess)

@@ -2053,7 +2053,7 @@ namespace Welririx.Inventory.MaterialsManagement
 						if ((string)value != _lineItemSingleBaseData.DESCRIPTION_SEARCH) {
 							_lineItemSingleBaseData.SetDirty("DESCRIPTION_SEARCH");
 							_lineItemSingleBaseData.DESCRIPTION_SEARCH = (string)value;
-							InternalOnPropertyChanged("DESCRIPTION", _lineItemSingleBaseData.DESCRIPTION);
+							InternalOnPropertyChanged("DESCRIPTION_SEARCH", _lineItemSingleBaseData.DESCRIPTION_SEARCH);
 						}
 						if (IsEmptyValue(value)) {
 							_lineItemSingleBaseData.SetNull("DESCRIPTION_SEARCH");

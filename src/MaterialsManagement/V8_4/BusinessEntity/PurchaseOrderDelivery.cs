@@ -119,7 +119,7 @@ namespace Welririx.Inventory.MaterialsManagement
 
 				if( result.IsSuccess )
 				{
-					this.PurchaseOrder.UpdatePurchaseOrderStatus();
+					result += this.PurchaseOrder.UpdatePurchaseOrderStatus();
 				}
 
 				if (result.IsSuccess)

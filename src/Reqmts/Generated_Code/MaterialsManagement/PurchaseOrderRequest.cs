@@ -33,8 +33,10 @@ namespace Welririx.Inventory.MaterialsManagement {
 		public double PartsOrdered {
 			get {
 				double retVal = Welririx.Core.Business.NullDefault.DoubleDefault;
-				retVal = QuantityOrdered 
-					* PurchaseOrderDelivery.PurchaseOrderLineItem.QuantityPerUOP;
+				retVal = QuantityOrdered;
+				if(PurchaseOrderDelivery.PurchaseOrderLineItem.QuantityPerUOP > 0) {
+					retVal *= PurchaseOrderDelivery.PurchaseOrderLineItem.QuantityPerUOP;
+				}
 				return retVal;
 			}
 			set {

@@ -1520,7 +1520,7 @@ namespace Welririx.Inventory.MaterialsManagement
 						{
 							_requisitionBaseData.SetDirty("DELIVERYINSTR_SEARCH");
 							_requisitionBaseData.DELIVERYINSTR_SEARCH = (string)value;
-							this.InternalOnPropertyChanged("DELIVERYINSTR", _requisitionBaseData.DELIVERYINSTR);
+							this.InternalOnPropertyChanged("DELIVERYINSTR_SEARCH", _requisitionBaseData.DELIVERYINSTR_SEARCH);
 						}
 	
 						if(IsEmptyValue(value))

@@ -112,7 +112,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				//if they are a combination of closed and received then set status to received
 				this.POStatus = PurchaseOrderStatus.Received;
 
-                this.UpdateLineItemLastPurchasedDate();
+                oResult = oResult + this.UpdateLineItemLastPurchasedDate();
 			}
 
 			oResult = oResult + this.Update();
@@ -136,11 +136,11 @@ namespace Welririx.Inventory.MaterialsManagement
 					IPartCatalog oPartCatalog = (IPartCatalog) ServerApplication.NewComponent("Welririx.Inventory.PartCatalog", this.UserInfo);
 					oPartCatalog.PartKey = iPartKey;
 					oResult = oResult + oPartCatalog.LoadByKey();
-					if(oResult.IsSuccess)
+					if(oResult.IsSuccess && oPartCatalog.IsLoaded)
 					{
 						oPartCatalog.LastPurchasedDate = System.DateTime.Today;
+						oResult = oResult + oPartCatalog.Update();
 					}
-					oPartCatalog.Update();
 				}
 			}
 
@@ -194,112 +194,120 @@ namespace Welririx.Inventory.MaterialsManagement
 
 			if (oResult.IsSuccess) 
 			{
-				int iCounter = 0;
-				double dQty;
-				int iKey;
-				foreach (object szPart in alParts)
+				try
 				{
-					dQty = Converter.CastToDouble(alNewQtys[iCounter]);
-					iKey = Converter.CastToInt(alKeys[iCounter]);
-					iCounter ++;
-
-					oPOLineItem.Clear();
-
-					ILineItemSingle oLineItemSingle = ServerApplication.NewComponent("Welririx.Inventory.MaterialsManagement.LineItemSingle", this.UserInfo) as ILineItemSingle;
-					oLineItemSingle.LineItemSingleKey = iKey;
-
-					oResult = oResult + oLineItemSingle.Load();
-
-					oPOLineItem.PurchaseOrder.PurchaseOrderKey = PurchaseOrderKey;
-
-					foreach (ILineItemSingle oLISingle1 in oLISC)
+					int iCounter = 0;
+					double dQty;
+					int iKey;
+					foreach (object szPart in alParts)
 					{
-						if (oLISingle1.LineItemSingleKey == iKey)
+						dQty = Converter.CastToDouble(alNewQtys[iCounter]);
+						iKey = Converter.CastToInt(alKeys[iCounter]);
+						iCounter ++;
+
+						oPOLineItem.Clear();
+
+						ILineItemSingle oLineItemSingle = ServerApplication.NewComponent("Welririx.Inventory.MaterialsManagement.LineItemSingle", this.UserInfo) as ILineItemSingle;
+						oLineItemSingle.LineItemSingleKey = iKey;
+
+						oResult = oResult + oLineItemSingle.Load();
+
+						oPOLineItem.PurchaseOrder.PurchaseOrderKey = PurchaseOrderKey;
+
+						foreach (ILineItemSingle oLISingle1 in oLISC)
 						{
-							oPOLineItem.Description = oLISingle1.Description;
-						}
-					}
-
-					if (oLineItemSingle.IsLoaded)
-					{
-						switch (oLineItemSingle.ItemType)
-						{
-							case RequisitionItemType.Part :
-								oPOLineItem.LineItemType = PurchaseOrderItemType.Part;
-								oPOLineItem.PartCatalog.PartKey = oLineItemSingle.Part.PartKey;
-								oResult = oResult + oPOLineItem.PartCatalog.LoadByKey();
-								oPOLineItem.UnitOfPurchase.Code = oPOLineItem.PartCatalog.StockUnitOfMeasure.Code;
-								oPOLineItem.QuantityPerUOP = 1;
-								break;
-							case RequisitionItemType.Service :
-								oPOLineItem.LineItemType = PurchaseOrderItemType.Service;
-								break;
-							case RequisitionItemType.Capital :
-								oPOLineItem.LineItemType = PurchaseOrderItemType.Capital;
-								break;
-							case RequisitionItemType.Text :
-								oPOLineItem.LineItemType = PurchaseOrderItemType.Text;
-								break;
-							default :
-								break;
-						} //switch
-					}
-
-					if (oResult.IsSuccess && !oResult.IsNoDataFound && PurchaseOrderKey > 1)
-					{
-                                            oResult = oPOLineItem.Add();
-					}
-
-
-
-					oPODelivery.Clear();
-
-					oPODelivery.PurchaseOrder.PurchaseOrderKey = PurchaseOrderKey;
-					oPODelivery.PurchaseOrderLineItem.PurchaseOrderLineItemKey = oPOLineItem.PurchaseOrderLineItemKey;
-					oPODelivery.DeliveryStatus = PurchaseOrderStatus.Open;
-					oPODelivery.Quantity = dQty;
-
-					if (oResult.IsSuccess && !oResult.IsNoDataFound && oPOLineItem.PurchaseOrderLineItemKey > 1)
-					{
-                                            oResult = oPODelivery.Add();
-					}
-
-
-					foreach (ILineItemSingle oLISingle2 in oLISC)
-					{
-						String sLineItemName = "";
-						if (oLISingle2.Part.PartKey > 1)
-						{
-							sLineItemName = "P" + oLISingle2.Part.PartKey.ToString();
-						}
-						else
-						{
-							sLineItemName = oLISingle2.Description;
-						}
-
-						if (sLineItemName == szPart.ToString())
-						{
-							oPORequest = (IPurchaseOrderRequest) ServerApplication.NewComponent("Welririx.Inventory.MaterialsManagement.PurchaseOrderRequest", this.UserInfo);
-
-							oPORequest.PurchaseOrderDelivery.PurchaseOrderDeliveryKey = oPODelivery.PurchaseOrderDeliveryKey;
-							oPORequest.QuantityOrdered = oLISingle2.Quantity - oLISingle2.QuantityOrdered;
-							oPORequest.RequisitionLine.LineItemSingleKey = oLISingle2.LineItemSingleKey;
-							
-							if (oResult.IsSuccess && !oResult.IsNoDataFound && oPODelivery.PurchaseOrderDeliveryKey > 1 && oPORequest.QuantityOrdered > 0)
+							if (oLISingle1.LineItemSingleKey == iKey)
 							{
-								oResult = oPORequest.Add();
+								oPOLineItem.Description = oLISingle1.Description;
+							}
+						}
+
+						if (oLineItemSingle.IsLoaded)
+						{
+							switch (oLineItemSingle.ItemType)
+							{
+								case RequisitionItemType.Part :
+									oPOLineItem.LineItemType = PurchaseOrderItemType.Part;
+									oPOLineItem.PartCatalog.PartKey = oLineItemSingle.Part.PartKey;
+									oResult = oResult + oPOLineItem.PartCatalog.LoadByKey();
+									oPOLineItem.UnitOfPurchase.Code = oPOLineItem.PartCatalog.StockUnitOfMeasure.Code;
+									oPOLineItem.QuantityPerUOP = 1;
+									break;
+								case RequisitionItemType.Service :
+									oPOLineItem.LineItemType = PurchaseOrderItemType.Service;
+									break;
+								case RequisitionItemType.Capital :
+									oPOLineItem.LineItemType = PurchaseOrderItemType.Capital;
+									break;
+								case RequisitionItemType.Text :
+									oPOLineItem.LineItemType = PurchaseOrderItemType.Text;
+									break;
+								default :
+									break;
+							} //switch
+						}
+
+						if (oResult.IsSuccess && !oResult.IsNoDataFound && PurchaseOrderKey > 1)
+						{
+	                                            oResult = oPOLineItem.Add();
+						}
+
+
+
+						oPODelivery.Clear();
+
+						oPODelivery.PurchaseOrder.PurchaseOrderKey = PurchaseOrderKey;
+						oPODelivery.PurchaseOrderLineItem.PurchaseOrderLineItemKey = oPOLineItem.PurchaseOrderLineItemKey;
+						oPODelivery.DeliveryStatus = PurchaseOrderStatus.Open;
+						oPODelivery.Quantity = dQty;
+
+						if (oResult.IsSuccess && !oResult.IsNoDataFound && oPOLineItem.PurchaseOrderLineItemKey > 1)
+						{
+	                                            oResult = oPODelivery.Add();
+						}
+
+
+						foreach (ILineItemSingle oLISingle2 in oLISC)
+						{
+							String sLineItemName = "";
+							if (oLISingle2.Part.PartKey > 1)
+							{
+								sLineItemName = "P" + oLISingle2.Part.PartKey.ToString();
+							}
+							else
+							{
+								sLineItemName = oLISingle2.Description;
+							}
+
+							if (sLineItemName == szPart.ToString())
+							{
+								oPORequest = (IPurchaseOrderRequest) ServerApplication.NewComponent("Welririx.Inventory.MaterialsManagement.PurchaseOrderRequest", this.UserInfo);
+
+								oPORequest.PurchaseOrderDelivery.PurchaseOrderDeliveryKey = oPODelivery.PurchaseOrderDeliveryKey;
+								oPORequest.QuantityOrdered = oLISingle2.Quantity - oLISingle2.QuantityOrdered;
+								oPORequest.RequisitionLine.LineItemSingleKey = oLISingle2.LineItemSingleKey;
+							
+								if (oResult.IsSuccess && !oResult.IsNoDataFound && oPODelivery.PurchaseOrderDeliveryKey > 1 && oPORequest.QuantityOrdered > 0)
+								{
+									oResult = oPORequest.Add();
+								}
 							}
 						}
 					}
-				}
 
-				if (oResult.IsSuccess) 
-				{
-                    oResult = oResult + base.CommitTransaction("AddReqLineItemToPO");
+					if (oResult.IsSuccess) 
+					{
+	                    oResult = oResult + base.CommitTransaction("AddReqLineItemToPO");
+					}
+					else
+					{
+	                    oResult = oResult + base.RollBackTransaction("AddReqLineItemToPO");
+					}
 				}
-				else
+				catch (Exception oEx)
 				{
-                    oResult = oResult + base.RollBackTransaction("AddReqLineItemToPO");
+					oResult = oResult + base.RollBackTransaction("AddReqLineItemToPO");
+					oResult = oResult + new Result(2031, ResultSeverity.Error, oEx);
 				}
 			}
 
@@ -404,23 +412,26 @@ namespace Welririx.Inventory.MaterialsManagement
 			{
 				oResult = base.BeginTransaction("D_1145_9013");
 
-				try
+				if (oResult.IsSuccess)
 				{
-					oResult = base.DeleteInternal();
-
-					if (oResult.IsSuccess)
+					try
 					{
-						oResult = base.CommitTransaction("D_1145_9013");
+						oResult = base.DeleteInternal();
+
+						if (oResult.IsSuccess)
+						{
+							oResult = base.CommitTransaction("D_1145_9013");
+						}
+						else
+						{
+							oResult = oResult + base.RollBackTransaction("D_1145_9013");
+						}
 					}
-					else
+					catch (Exception oEx)
 					{
 						oResult = oResult + base.RollBackTransaction("D_1145_9013");
+						oResult = oResult + new Result(2033, ResultSeverity.Error, oEx);
 					}
-				}
-				catch (Exception oEx)
-				{
-					oResult = oResult + base.RollBackTransaction("D_1145_9013");
-					oResult = oResult + new Result(2033, ResultSeverity.Error, oEx);
 				}
 			}
 
