@@ -23,8 +23,6 @@ namespace Welririx.Core
 	#region ResultCode
 	public static class ResultCode
 	{
-		public const long CONTINUE = 30;
-		public const long CONTINUE_OPERATION = 30;
 		public const long ComponentLoadedWithDefaultKey = 30;
 		public const long ComponentInvalidValue = 28011;
 		public const long RecordNotFound = 28012;

@@ -254,7 +254,7 @@ namespace Welririx.Inventory
 				IComponent oChild = null;
 				Result oResult = GetChild("Welririx.Inventory.StockInformationCollection", "PartStockInformation", ref oChild);
 
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
 					((IStockInformationCollection)oChild).Part = _partCatalogData.PRTKEY;
 				}
@@ -282,7 +282,7 @@ namespace Welririx.Inventory
 					_partCatalogData.SetNotNull("STKUOM");
 				}
 				oResult = GetChild("Welririx.Inventory.UnitOfMeasure", "StockUnitOfMeasure", ref oChild, true);
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
 					((IComponentCode)oChild).Code = _partCatalogData.STKUOM;
 				}

@@ -303,7 +303,7 @@ namespace Welririx.Inventory
 					_stockInformationData.SetNotNull("STKAREAKEY");
 				}
 				oResult = GetChild("Welririx.Inventory.StockArea", "StockArea", ref oChild, true);
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
 					((IStockAreaBase)oChild).StockAreaKey = _stockInformationData.STKAREAKEY;
 				}

@@ -175,7 +175,7 @@ namespace Welririx.Core.AccessControl
 					_accessItemData.SetNotNull("ACCESSGROUPKEY");
 				}
 				oResult = GetChild("Welririx.Core.AccessControl.AccessGroup", "AccessGroup", ref oChild, true);
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
 					((IAccessGroupBase)oChild).AccessGroupKey = _accessItemData.ACCESSGROUPKEY;
 				}

@@ -628,7 +628,7 @@ namespace Welririx.Core.Business
 				Adopt(child, role);
 			else
 				((Component)child).TakeParentKey(this);
-			return new Result(ResultCode.CONTINUE, ResultSeverity.NotSpecified, "");
+			return new Result(ResultCode.ComponentLoadedWithDefaultKey, ResultSeverity.NotSpecified, "");
 		}
 
 		protected Result SetChild(string moniker, string role, IComponent child)

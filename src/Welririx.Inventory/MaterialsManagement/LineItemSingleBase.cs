@@ -96,7 +96,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					_lineItemSingleBaseData.SetNotNull("DELIVERYCNTCT");
 				}
 				result = GetChild("Welririx.Resources.Contact", "DeliveryContact", ref child, true);
-				if (result[0].Code == 30L) {
+				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey) {
 					((Welririx.Resources.IContactBase)child).ContactKey = _lineItemSingleBaseData.DELIVERYCNTCT;
 				} else if (child != null) {
 					_lineItemSingleBaseData.DELIVERYCNTCT = ((Welririx.Resources.IContactBase)child).ContactKey;
@@ -342,7 +342,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					_lineItemSingleBaseData.SetNotNull("PRTKEY");
 				}
 				result = GetChild("Welririx.Inventory.PartCatalog", "Part", ref child, true);
-				if (result[0].Code == 30L) {
+				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey) {
 					((Welririx.Inventory.IPartCatalogBase)child).PartKey = _lineItemSingleBaseData.PRTKEY;
 				} else if (child != null) {
 					_lineItemSingleBaseData.PRTKEY = ((Welririx.Inventory.IPartCatalogBase)child).PartKey;
@@ -384,7 +384,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					_lineItemSingleBaseData.SetNotNull("POLINEITEMKEY");
 				}
 				result = GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderLineItem", "POLineItem", ref child, true);
-				if (result[0].Code == 30L) {
+				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey) {
 					((Welririx.Inventory.MaterialsManagement.IPurchaseOrderLineItemBase)child).PurchaseOrderLineItemKey = _lineItemSingleBaseData.POLINEITEMKEY;
 				} else if (child != null) {
 					_lineItemSingleBaseData.POLINEITEMKEY = ((Welririx.Inventory.MaterialsManagement.IPurchaseOrderLineItemBase)child).PurchaseOrderLineItemKey;
@@ -623,7 +623,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					_lineItemSingleBaseData.SetNotNull("REQUISITIONKEY");
 				}
 				result = GetChild("Welririx.Inventory.MaterialsManagement.Requisition", "Requisition", ref child, true);
-				if (result[0].Code == 30L) {
+				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey) {
 					((Welririx.Inventory.MaterialsManagement.IRequisitionBase)child).RequisitionKey = _lineItemSingleBaseData.REQUISITIONKEY;
 				} else if (child != null) {
 					_lineItemSingleBaseData.REQUISITIONKEY = ((Welririx.Inventory.MaterialsManagement.IRequisitionBase)child).RequisitionKey;
@@ -699,7 +699,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					_lineItemSingleBaseData.SetNotNull("SUGGESTEDBUYER");
 				}
 				result = GetChild("Welririx.Resources.Employee", "SuggestedBuyer", ref child, true);
-				if (result[0].Code == 30L) {
+				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey) {
 					((Welririx.Resources.IEmployeeBase)child).EmployeeID = _lineItemSingleBaseData.SUGGESTEDBUYER;
 				} else if (child != null) {
 					_lineItemSingleBaseData.SUGGESTEDBUYER = ((Welririx.Resources.IEmployeeBase)child).EmployeeID;
@@ -741,7 +741,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					_lineItemSingleBaseData.SetNotNull("SUGGESTEDMFGRKEY");
 				}
 				result = GetChild("Welririx.Resources.Manufacturer", "SuggestedManufacturer", ref child, true);
-				if (result[0].Code == 30L) {
+				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey) {
 					((Welririx.Resources.IManufacturerBase)child).ManufacturerKey = _lineItemSingleBaseData.SUGGESTEDMFGRKEY;
 				} else if (child != null) {
 					_lineItemSingleBaseData.SUGGESTEDMFGRKEY = ((Welririx.Resources.IManufacturerBase)child).ManufacturerKey;
@@ -783,7 +783,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					_lineItemSingleBaseData.SetNotNull("SUGGESTEDMFGRPRT");
 				}
 				result = GetChild("Welririx.Inventory.ManufacturerCatalog", "SuggestedManufacturerPart", ref child, true);
-				if (result[0].Code == 30L) {
+				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey) {
 					((Welririx.Inventory.IManufacturerCatalogBase)child).ManufacturerCatalogKey = _lineItemSingleBaseData.SUGGESTEDMFGRPRT;
 				} else if (child != null) {
 					_lineItemSingleBaseData.SUGGESTEDMFGRPRT = ((Welririx.Inventory.IManufacturerCatalogBase)child).ManufacturerCatalogKey;
@@ -825,7 +825,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					_lineItemSingleBaseData.SetNotNull("SUGGESTEDVENDORKEY");
 				}
 				result = GetChild("Welririx.Resources.Vendor", "SuggestedVendor", ref child, true);
-				if (result[0].Code == 30L) {
+				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey) {
 					((Welririx.Resources.IVendorBase)child).VendorKey = _lineItemSingleBaseData.SUGGESTEDVENDORKEY;
 				} else if (child != null) {
 					_lineItemSingleBaseData.SUGGESTEDVENDORKEY = ((Welririx.Resources.IVendorBase)child).VendorKey;
@@ -867,7 +867,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					_lineItemSingleBaseData.SetNotNull("SUGGESTEDVENDORPRT");
 				}
 				result = GetChild("Welririx.Inventory.VendorCatalog", "SuggestedVendorPart", ref child, true);
-				if (result[0].Code == 30L) {
+				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey) {
 					((Welririx.Inventory.IVendorCatalogBase)child).VendorCatalogKey = _lineItemSingleBaseData.SUGGESTEDVENDORPRT;
 				} else if (child != null) {
 					_lineItemSingleBaseData.SUGGESTEDVENDORPRT = ((Welririx.Inventory.IVendorCatalogBase)child).VendorCatalogKey;
@@ -909,7 +909,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					_lineItemSingleBaseData.SetNotNull("SUGGESTEDVENDORSITE");
 				}
 				result = GetChild("Welririx.Resources.Contact", "SuggestedVendorSite", ref child, true);
-				if (result[0].Code == 30L) {
+				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey) {
 					((Welririx.Resources.IContactBase)child).ContactKey = _lineItemSingleBaseData.SUGGESTEDVENDORSITE;
 				} else if (child != null) {
 					_lineItemSingleBaseData.SUGGESTEDVENDORSITE = ((Welririx.Resources.IContactBase)child).ContactKey;
@@ -951,7 +951,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					_lineItemSingleBaseData.SetNotNull("SUPPLIERSTKAREAKEY");
 				}
 				result = GetChild("Welririx.Inventory.StockArea", "SupplierStockArea", ref child, true);
-				if (result[0].Code == 30L) {
+				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey) {
 					((Welririx.Inventory.IStockAreaBase)child).StockAreaKey = _lineItemSingleBaseData.SUPPLIERSTKAREAKEY;
 				} else if (child != null) {
 					_lineItemSingleBaseData.SUPPLIERSTKAREAKEY = ((Welririx.Inventory.IStockAreaBase)child).StockAreaKey;
@@ -993,7 +993,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					_lineItemSingleBaseData.SetNotNull("PRTUOM");
 				}
 				result = GetChild("Welririx.Inventory.UnitOfMeasure", "UnitOfStock", ref child, true);
-				if (result[0].Code == 30L) {
+				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey) {
 					((Welririx.Core.Business.IComponentCode)child).Code = _lineItemSingleBaseData.PRTUOM;
 				} else if (child != null) {
 					_lineItemSingleBaseData.PRTUOM = ((Welririx.Core.Business.IComponentCode)child).Code;
@@ -1059,7 +1059,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					result = result.Add(new Result(8979000L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "DeliveryContact" })));
 					result = result.Add(innerResult);
 				} else if (IsDirty("DELIVERYCNTCT") && !DeliveryContact.IsEffective && ((IReadOnlyComponent)DeliveryContact).IsLoaded)
-					result = result.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "DeliveryContact" })));
+					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "DeliveryContact" })));
 				else
 					this.DeliveryContact = DeliveryContact; // This will yield the correct parental ID.
 			}
@@ -1069,7 +1069,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					result = result.Add(new Result(8979003L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Part" })));
 					result = result.Add(innerResult);
 				} else if (IsDirty("PRTKEY") && !Part.IsEffective && ((IReadOnlyComponent)Part).IsLoaded)
-					result = result.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "Part" })));
+					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "Part" })));
 				else
 					this.Part = Part; // This will yield the correct parental ID.
 			}
@@ -1079,7 +1079,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					result = result.Add(new Result(8979014L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "POLineItem" })));
 					result = result.Add(innerResult);
 				} else if (IsDirty("POLINEITEMKEY") && !POLineItem.IsEffective && ((IReadOnlyComponent)POLineItem).IsLoaded)
-					result = result.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "POLineItem" })));
+					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "POLineItem" })));
 				else
 					this.POLineItem = POLineItem; // This will yield the correct parental ID.
 			}
@@ -1089,7 +1089,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					result = result.Add(new Result(8979005L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Requisition" })));
 					result = result.Add(innerResult);
 				} else if (IsDirty("REQUISITIONKEY") && !this.Requisition.IsEffective && ((IReadOnlyComponent)this.Requisition).IsLoaded)
-					result = result.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "Requisition" })));
+					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "Requisition" })));
 				else
 					this.Requisition = this.Requisition; // This will yield the correct parental ID.
 			}
@@ -1099,7 +1099,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					result = result.Add(new Result(8979007L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "SuggestedBuyer" })));
 					result = result.Add(innerResult);
 				} else if (IsDirty("SUGGESTEDBUYER") && !SuggestedBuyer.IsEffective && ((IReadOnlyComponent)SuggestedBuyer).IsLoaded)
-					result = result.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SuggestedBuyer" })));
+					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SuggestedBuyer" })));
 				else
 					this.SuggestedBuyer = SuggestedBuyer; // This will yield the correct parental ID.
 			}
@@ -1109,7 +1109,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					result = result.Add(new Result(8979008L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "SuggestedManufacturer" })));
 					result = result.Add(innerResult);
 				} else if (IsDirty("SUGGESTEDMFGRKEY") && !SuggestedManufacturer.IsEffective && ((IReadOnlyComponent)SuggestedManufacturer).IsLoaded)
-					result = result.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SuggestedManufacturer" })));
+					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SuggestedManufacturer" })));
 				else
 					this.SuggestedManufacturer = SuggestedManufacturer; // This will yield the correct parental ID.
 			}
@@ -1119,7 +1119,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					result = result.Add(new Result(8979009L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "SuggestedManufacturerPart" })));
 					result = result.Add(innerResult);
 				} else if (IsDirty("SUGGESTEDMFGRPRT") && !SuggestedManufacturerPart.IsEffective && ((IReadOnlyComponent)SuggestedManufacturerPart).IsLoaded)
-					result = result.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SuggestedManufacturerPart" })));
+					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SuggestedManufacturerPart" })));
 				else
 					this.SuggestedManufacturerPart = SuggestedManufacturerPart; // This will yield the correct parental ID.
 			}
@@ -1129,7 +1129,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					result = result.Add(new Result(8979010L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "SuggestedVendor" })));
 					result = result.Add(innerResult);
 				} else if (IsDirty("SUGGESTEDVENDORKEY") && !SuggestedVendor.IsEffective && ((IReadOnlyComponent)SuggestedVendor).IsLoaded)
-					result = result.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SuggestedVendor" })));
+					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SuggestedVendor" })));
 				else
 					this.SuggestedVendor = SuggestedVendor; // This will yield the correct parental ID.
 			}
@@ -1139,7 +1139,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					result = result.Add(new Result(8979011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "SuggestedVendorPart" })));
 					result = result.Add(innerResult);
 				} else if (IsDirty("SUGGESTEDVENDORPRT") && !SuggestedVendorPart.IsEffective && ((IReadOnlyComponent)SuggestedVendorPart).IsLoaded)
-					result = result.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SuggestedVendorPart" })));
+					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SuggestedVendorPart" })));
 				else
 					this.SuggestedVendorPart = SuggestedVendorPart; // This will yield the correct parental ID.
 			}
@@ -1149,7 +1149,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					result = result.Add(new Result(8979012L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "SuggestedVendorSite" })));
 					result = result.Add(innerResult);
 				} else if (IsDirty("SUGGESTEDVENDORSITE") && !SuggestedVendorSite.IsEffective && ((IReadOnlyComponent)SuggestedVendorSite).IsLoaded)
-					result = result.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SuggestedVendorSite" })));
+					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SuggestedVendorSite" })));
 				else
 					this.SuggestedVendorSite = SuggestedVendorSite; // This will yield the correct parental ID.
 			}
@@ -1159,7 +1159,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					result = result.Add(new Result(8979013L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "SupplierStockArea" })));
 					result = result.Add(innerResult);
 				} else if (IsDirty("SUPPLIERSTKAREAKEY") && !SupplierStockArea.IsEffective && ((IReadOnlyComponent)SupplierStockArea).IsLoaded)
-					result = result.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SupplierStockArea" })));
+					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SupplierStockArea" })));
 				else
 					this.SupplierStockArea = SupplierStockArea; // This will yield the correct parental ID.
 			}
@@ -1169,7 +1169,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					result = result.Add(new Result(8979004L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "UnitOfStock" })));
 					result = result.Add(innerResult);
 				} else if (IsDirty("PRTUOM") && !UnitOfStock.IsEffective && ((IReadOnlyComponent)UnitOfStock).IsLoaded)
-					result = result.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "UnitOfStock" })));
+					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "UnitOfStock" })));
 				else
 					this.UnitOfStock = UnitOfStock; // This will yield the correct parental ID.
 			}
@@ -1977,7 +1977,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("ADDBY");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("ADDDTTM"):
@@ -1994,7 +1994,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("ADDDTTM");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("COMMENTS"):
@@ -2011,7 +2011,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("COMMENTS");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("DELIVERYCNTCT"):
@@ -2028,7 +2028,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("DELIVERYCNTCT");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("DESCRIPTION"):
@@ -2045,7 +2045,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("DESCRIPTION");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("DESCRIPTION_SEARCH"):
@@ -2061,7 +2061,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("DESCRIPTION_SEARCH");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("ESTUNITPRICE"):
@@ -2078,7 +2078,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("ESTUNITPRICE");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("EXTLINENUMBER"):
@@ -2095,7 +2095,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("EXTLINENUMBER");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("EXTREQID"):
@@ -2112,7 +2112,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("EXTREQID");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("ITEMTYPE"):
@@ -2131,7 +2131,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("ITEMTYPE");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("LINEITEM"):
@@ -2152,7 +2152,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("LINEITEM");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("LINEITEMSINGLEKEY"):
@@ -2172,7 +2172,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("LINEITEMSINGLEKEY");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("MODBY"):
@@ -2189,7 +2189,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("MODBY");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("MODDTTM"):
@@ -2206,7 +2206,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("MODDTTM");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("NEEDDT"):
@@ -2223,7 +2223,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("NEEDDT");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("POLINEITEMKEY"):
@@ -2240,7 +2240,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("POLINEITEMKEY");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("PRTKEY"):
@@ -2257,7 +2257,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("PRTKEY");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("PRTUOM"):
@@ -2274,7 +2274,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("PRTUOM");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("QTY"):
@@ -2291,7 +2291,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("QTY");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("QTYACCEPTED"):
@@ -2308,7 +2308,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("QTYACCEPTED");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("QTYINTRANSIT"):
@@ -2325,7 +2325,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("QTYINTRANSIT");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("QTYISSUED"):
@@ -2342,7 +2342,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("QTYISSUED");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("QTYORDERED"):
@@ -2359,7 +2359,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("QTYORDERED");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("QTYRECEIVED"):
@@ -2376,7 +2376,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("QTYRECEIVED");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("QTYRESERVED"):
@@ -2393,7 +2393,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("QTYRESERVED");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("REQUESTTYPE"):
@@ -2412,7 +2412,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("REQUESTTYPE");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("REQUISITIONKEY"):
@@ -2433,7 +2433,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("REQUISITIONKEY");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("STATUS"):
@@ -2452,7 +2452,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("STATUS");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("SUGGESTEDBUYER"):
@@ -2469,7 +2469,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("SUGGESTEDBUYER");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("SUGGESTEDMFGRKEY"):
@@ -2486,7 +2486,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("SUGGESTEDMFGRKEY");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("SUGGESTEDMFGRPRT"):
@@ -2503,7 +2503,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("SUGGESTEDMFGRPRT");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("SUGGESTEDVENDORKEY"):
@@ -2520,7 +2520,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("SUGGESTEDVENDORKEY");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("SUGGESTEDVENDORPRT"):
@@ -2537,7 +2537,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("SUGGESTEDVENDORPRT");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("SUGGESTEDVENDORSITE"):
@@ -2554,7 +2554,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("SUGGESTEDVENDORSITE");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 					}
 					break;
 				case ("SUPPLIERSTKAREAKEY"):
@@ -2571,7 +2571,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							_lineItemSingleBaseData.SetNotNull("SUPPLIERSTKAREAKEY");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 					}
 					break;
 				default:

@@ -577,7 +577,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					else
 					{
 						objRetVal = new Result(
-							28011, // AppsError
+							ResultCode.ComponentInvalidValue, // AppsError
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
@@ -606,7 +606,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					else
 					{
 						objRetVal = new Result(
-							28011, // AppsError
+							ResultCode.ComponentInvalidValue, // AppsError
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
@@ -633,7 +633,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					else
 					{
 						objRetVal = new Result(
-							28011, // AppsError
+							ResultCode.ComponentInvalidValue, // AppsError
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
@@ -665,7 +665,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					else
 					{
 						objRetVal = new Result(
-							28011, // AppsError
+							ResultCode.ComponentInvalidValue, // AppsError
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
@@ -692,7 +692,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					else
 					{
 						objRetVal = new Result(
-							28011, // AppsError
+							ResultCode.ComponentInvalidValue, // AppsError
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
@@ -719,7 +719,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					else
 					{
 						objRetVal = new Result(
-							28011, // AppsError
+							ResultCode.ComponentInvalidValue, // AppsError
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
@@ -746,7 +746,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					else
 					{
 						objRetVal = new Result(
-							28011, // AppsError
+							ResultCode.ComponentInvalidValue, // AppsError
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
@@ -773,7 +773,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					else
 					{
 						objRetVal = new Result(
-							28011, // AppsError
+							ResultCode.ComponentInvalidValue, // AppsError
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
@@ -800,7 +800,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					else
 					{
 						objRetVal = new Result(
-							28011, // AppsError
+							ResultCode.ComponentInvalidValue, // AppsError
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
@@ -827,7 +827,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					else
 					{
 						objRetVal = new Result(
-							28011, // AppsError
+							ResultCode.ComponentInvalidValue, // AppsError
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}

@@ -217,7 +217,7 @@ namespace Welririx.Inventory.MaterialsManagement
                 // Get the IComponent
                 oResult = GetChild("Welririx.Resources.Employee", "ChangeUser", ref oIComponent, true);
                 // if the result wasn't success, we are missing if record check for weird mutli part return 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
                 {
                     ((IEmployee)oIComponent).EmployeeID = _lineItemStatusHistoryBaseData.CHANGEUSR;
                 }
@@ -629,7 +629,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				}
 					break;
@@ -663,7 +663,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 				}
 					break;
@@ -697,7 +697,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 				}
 					break;
@@ -731,7 +731,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				}
 					break;
@@ -765,7 +765,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				}
 					break;
@@ -799,7 +799,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				}
 					break;
@@ -833,7 +833,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				}
 					break;
@@ -867,7 +867,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				}
 					break;
@@ -901,7 +901,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 				}
 					break;
@@ -935,7 +935,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				}
 					break;
@@ -1005,7 +1005,7 @@ namespace Welririx.Inventory.MaterialsManagement
                 }
                 else if (IsDirty("CHANGEUSR") && !((IComponent)ChangeUser).IsEffective && ((IReadOnlyComponent)ChangeUser).IsLoaded)
                 {
-			        oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "ChangeUser")));
+			        oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "ChangeUser")));
                 }
                 else
                 {

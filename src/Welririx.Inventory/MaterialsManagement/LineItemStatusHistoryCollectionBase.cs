@@ -292,7 +292,7 @@ public class LineItemStatusHistoryCollectionBase : ComponentCollection, ILineIte
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.String).FullName, System.Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.String).FullName, System.Convert.ToString(value)));
 					}
 				}
 				break;
@@ -320,7 +320,7 @@ public class LineItemStatusHistoryCollectionBase : ComponentCollection, ILineIte
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).FullName, System.Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).FullName, System.Convert.ToString(value)));
 					}
 				}
 				break;

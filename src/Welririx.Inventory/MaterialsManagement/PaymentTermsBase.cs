@@ -231,7 +231,7 @@ namespace Welririx.Inventory.MaterialsManagement
 			if (!(value is T))
 			{
 				string[] args = new string[] { name, typeof(T).FullName, Convert.ToString(value) };
-				return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", args));
+				return new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", args));
 			}
 
 			T newValue = (T)value;

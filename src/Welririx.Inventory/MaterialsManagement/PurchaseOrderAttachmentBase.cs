@@ -40,7 +40,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					this._purchaseOrderAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 				}
 				theResult = base.GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref theComponent, true);
-				if (theResult[0].Code == 30L)
+				if (theResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
 					// ComponentType was created but a registered type was not found.
 					((IAttachment)theComponent).AttachmentKey = this._purchaseOrderAttachmentBaseData.ATTCHMTKEY;
@@ -146,7 +146,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					this._purchaseOrderAttachmentBaseData.SetNotNull("PURCHASEORDER");
 				}
 				theResult = base.GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrder", "PurchaseOrder", ref theComponent, true);
-				if (theResult[0].Code == 30L)
+				if (theResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
 					// ComponentType was created but a registered type was not found.
 					((IPurchaseOrder)theComponent).PurchaseOrderKey = this._purchaseOrderAttachmentBaseData.PURCHASEORDER;
@@ -239,7 +239,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				else
 				{
 					if (this.IsDirty("ATTCHMTKEY") && !this.Attachment.IsEffective && this.Attachment.IsLoaded)
-						theResult = theResult.Add(new Result(2029L, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", "Attachment")));
+						theResult = theResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", "Attachment")));
 					else
 						this.Attachment = this.Attachment; // Force the validation to be called
 				}
@@ -255,7 +255,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				else
 				{
 					if (this.IsDirty("PURCHASEORDER") && !this.PurchaseOrder.IsEffective && this.PurchaseOrder.IsLoaded)
-						theResult = theResult.Add(new Result(2029L, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", "PurchaseOrder")));
+						theResult = theResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", "PurchaseOrder")));
 					else
 						this.PurchaseOrder = this.PurchaseOrder; // Force the validation to be called
 				}
@@ -484,7 +484,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							this._purchaseOrderAttachmentBaseData.SetNotNull("ADDBY");
 					}
 					else
-						theResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						theResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "ADDDTTM":
 					if (this.CanAutoLoad(name)) this.LoadByKey();
@@ -502,7 +502,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							this._purchaseOrderAttachmentBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						theResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						theResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					break;
 				case "ATTCHMTKEY":
 					if (value is int)
@@ -523,7 +523,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							this._purchaseOrderAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 					}
 					else
-						theResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						theResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					break;
 				case "DEFATTCHMT":
 					if (this.CanAutoLoad(name)) this.LoadByKey();
@@ -541,7 +541,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							this._purchaseOrderAttachmentBaseData.SetNotNull("DEFATTCHMT");
 					}
 					else
-						theResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						theResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "MODBY":
 					if (this.CanAutoLoad(name)) this.LoadByKey();
@@ -559,7 +559,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							this._purchaseOrderAttachmentBaseData.SetNotNull("MODBY");
 					}
 					else
-						theResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						theResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "MODDTTM":
 					if (this.CanAutoLoad(name)) this.LoadByKey();
@@ -577,7 +577,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							this._purchaseOrderAttachmentBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						theResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						theResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					break;
 				case "PURCHASEORDER":
 					if (value is int)
@@ -598,7 +598,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							this._purchaseOrderAttachmentBaseData.SetNotNull("PURCHASEORDER");
 					}
 					else
-						theResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						theResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					break;
 				default:
 					theResult = base.SetDataValue(name, value);

@@ -265,7 +265,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						rst = new Result(28011L, ResultSeverity.Error, (this.LoadLocalString("Component_ErrorInvalidValue",new String[3] {name,"System.Int32",Convert.ToString(value)})));
+						rst = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, (this.LoadLocalString("Component_ErrorInvalidValue",new String[3] {name,"System.Int32",Convert.ToString(value)})));
 					}
 
 					break;
@@ -295,7 +295,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						rst = new Result(28011L, ResultSeverity.Error, (this.LoadLocalString("Component_ErrorInvalidValue",new String[3] {name,"System.Int32",Convert.ToString(value)})));
+						rst = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, (this.LoadLocalString("Component_ErrorInvalidValue",new String[3] {name,"System.Int32",Convert.ToString(value)})));
 					}
 
 					break;

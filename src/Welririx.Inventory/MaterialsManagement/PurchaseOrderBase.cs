@@ -54,7 +54,7 @@ using Welririx.Resources;
 					this._purchaseOrderBaseData.SetNotNull("BUYER");
 				}
 							oResult = GetChild("Welririx.Resources.Employee", "Buyer", ref oComp, true);
-							if (oResult[0].Code == 30)
+							if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 							{
 								((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)oComp).EmployeeID = this._purchaseOrderBaseData.BUYER;
 							}
@@ -182,7 +182,7 @@ using Welririx.Resources;
 					this._purchaseOrderBaseData.SetNotNull("FOBTERMS");
 				}
 							oResult = GetChild("Welririx.Inventory.MaterialsManagement.FOBTerms", "FOBTerms", ref oComp, true);
-							if (oResult[0].Code == 30)
+							if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 							{
 								((IComponentCode)(IFOBTerms)oComp).Code = this._purchaseOrderBaseData.FOBTERMS;
 							}
@@ -238,7 +238,7 @@ using Welririx.Resources;
 					this._purchaseOrderBaseData.SetNotNull("INVOICEDBY");
 				}
 							oResult = GetChild("Welririx.Inventory.MaterialsManagement.FreightInvoiced", "FreightInvoicedBy", ref oComp, true);
-							if (oResult[0].Code == 30)
+							if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 							{
 								((IComponentCode)(IFreightInvoiced)oComp).Code = this._purchaseOrderBaseData.INVOICEDBY;
 							}
@@ -297,7 +297,7 @@ using Welririx.Resources;
 					this._purchaseOrderBaseData.SetNotNull("INVOICECNTC");
 				}
 							oResult = GetChild("Welririx.Resources.Contact", "InvoiceContact", ref oComp, true);
-							if (oResult[0].Code == 30)
+							if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 							{
 								((Welririx.Resources.IContactBase)(Welririx.Resources.IContact)oComp).ContactKey = this._purchaseOrderBaseData.INVOICECNTC;
 							}
@@ -353,7 +353,7 @@ using Welririx.Resources;
 					this._purchaseOrderBaseData.SetNotNull("PAYMENTTERMS");
 				}
 							oResult = GetChild("Welririx.Inventory.MaterialsManagement.PaymentTerms", "PaymentTerms", ref oComp, true);
-							if (oResult[0].Code == 30)
+							if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 							{
 								((IComponentCode)(IPaymentTerms)oComp).Code = this._purchaseOrderBaseData.PAYMENTTERMS;
 							}
@@ -412,7 +412,7 @@ using Welririx.Resources;
 					this._purchaseOrderBaseData.SetNotNull("POCNTC");
 				}
 							oResult = GetChild("Welririx.Resources.Contact", "POContact", ref oComp, true);
-							if (oResult[0].Code == 30)
+							if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 							{
 								((Welririx.Resources.IContactBase)(Welririx.Resources.IContact)oComp).ContactKey = this._purchaseOrderBaseData.POCNTC;
 							}
@@ -539,7 +539,7 @@ using Welririx.Resources;
     	get {
             IComponent oComp = null;
             Result oResult = GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderAttachmentCollection", "PurchaseOrderAttachments", ref oComp);
-			if (oResult[0].Code == 30)
+			if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 			{
             	((IPurchaseOrderAttachmentCollectionBase)(IPurchaseOrderAttachmentCollection)oComp).PurchaseOrder = this._purchaseOrderBaseData.PURCHASEORDERKEY;
 			}
@@ -557,7 +557,7 @@ using Welririx.Resources;
     	get {
             IComponent oComp = null;
             Result oResult = GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderDeliveryCollection", "PurchaseOrderDeliveries", ref oComp);
-			if (oResult[0].Code == 30)
+			if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 			{
             	((IPurchaseOrderDeliveryCollectionBase)(IPurchaseOrderDeliveryCollection)oComp).PurchaseOrder = this._purchaseOrderBaseData.PURCHASEORDERKEY;
 			}
@@ -624,7 +624,7 @@ using Welririx.Resources;
     	get {
             IComponent oComp = null;
             Result oResult = GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderLineItemCollection", "PurchaseOrderLineItems", ref oComp);
-			if (oResult[0].Code == 30)
+			if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 			{
             	((IPurchaseOrderLineItemCollectionBase)(IPurchaseOrderLineItemCollection)oComp).PurchaseOrder = this._purchaseOrderBaseData.PURCHASEORDERKEY;
 			}
@@ -689,7 +689,7 @@ using Welririx.Resources;
 					this._purchaseOrderBaseData.SetNotNull("VENDOR");
 				}
 							oResult = GetChild("Welririx.Resources.Vendor", "Vendor", ref oComp, true);
-							if (oResult[0].Code == 30)
+							if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 							{
 								((Welririx.Resources.IVendorBase)(Welririx.Resources.IVendor)oComp).VendorKey = this._purchaseOrderBaseData.VENDOR;
 							}
@@ -748,7 +748,7 @@ using Welririx.Resources;
 					this._purchaseOrderBaseData.SetNotNull("VENDORCNTC");
 				}
 							oResult = GetChild("Welririx.Resources.Contact", "VendorContact", ref oComp, true);
-							if (oResult[0].Code == 30)
+							if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 							{
 								((Welririx.Resources.IContactBase)(Welririx.Resources.IContact)oComp).ContactKey = this._purchaseOrderBaseData.VENDORCNTC;
 							}
@@ -842,7 +842,7 @@ using Welririx.Resources;
 							}
 							else if (IsDirty("BUYER") && ((IComponent)Buyer).IsEffective == false && ((IReadOnlyComponent)Buyer).IsLoaded)
 							{
-								oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Buyer")));
+								oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Buyer")));
 							}
 							else
 							{
@@ -860,7 +860,7 @@ using Welririx.Resources;
 							}
 							else if (IsDirty("FOBTERMS") && ((IComponent)this.FOBTerms).IsEffective == false && ((IReadOnlyComponent)this.FOBTerms).IsLoaded)
 							{
-								oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "FOBTerms")));
+								oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "FOBTerms")));
 							}
 							else
 							{
@@ -878,7 +878,7 @@ using Welririx.Resources;
 							}
 							else if (IsDirty("INVOICEDBY") && ((IComponent)FreightInvoicedBy).IsEffective == false && ((IReadOnlyComponent)FreightInvoicedBy).IsLoaded)
 							{
-								oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "FreightInvoicedBy")));
+								oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "FreightInvoicedBy")));
 							}
 							else
 							{
@@ -896,7 +896,7 @@ using Welririx.Resources;
 							}
 							else if (IsDirty("INVOICECNTC") && ((IComponent)InvoiceContact).IsEffective == false && ((IReadOnlyComponent)InvoiceContact).IsLoaded)
 							{
-								oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "InvoiceContact")));
+								oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "InvoiceContact")));
 							}
 							else
 							{
@@ -914,7 +914,7 @@ using Welririx.Resources;
 							}
 							else if (IsDirty("PAYMENTTERMS") && ((IComponent)this.PaymentTerms).IsEffective == false && ((IReadOnlyComponent)this.PaymentTerms).IsLoaded)
 							{
-								oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "PaymentTerms")));
+								oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "PaymentTerms")));
 							}
 							else
 							{
@@ -932,7 +932,7 @@ using Welririx.Resources;
 							}
 							else if (IsDirty("POCNTC") && ((IComponent)POContact).IsEffective == false && ((IReadOnlyComponent)POContact).IsLoaded)
 							{
-								oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "POContact")));
+								oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "POContact")));
 							}
 							else
 							{
@@ -950,7 +950,7 @@ using Welririx.Resources;
 							}
 							else if (IsDirty("VENDOR") && ((IComponent)Vendor).IsEffective == false && ((IReadOnlyComponent)Vendor).IsLoaded)
 							{
-								oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Vendor")));
+								oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Vendor")));
 							}
 							else
 							{
@@ -968,7 +968,7 @@ using Welririx.Resources;
 							}
 							else if (IsDirty("VENDORCNTC") && ((IComponent)VendorContact).IsEffective == false && ((IReadOnlyComponent)VendorContact).IsLoaded)
 							{
-								oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "VendorContact")));
+								oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "VendorContact")));
 							}
 							else
 							{
@@ -1537,7 +1537,7 @@ using Welririx.Resources;
 				}
 				else
 				{
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "ADDDTTM":
@@ -1561,7 +1561,7 @@ using Welririx.Resources;
 				}
 				else
 				{
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			case "BUYER":
@@ -1585,7 +1585,7 @@ using Welririx.Resources;
 				}
 				else
 				{
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "COMMENTS":
@@ -1609,7 +1609,7 @@ using Welririx.Resources;
 				}
 				else
 				{
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "EXTID":
@@ -1633,7 +1633,7 @@ using Welririx.Resources;
 				}
 				else
 				{
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "FOBTERMS":
@@ -1657,7 +1657,7 @@ using Welririx.Resources;
 				}
 				else
 				{
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "INVOICECNTC":
@@ -1681,7 +1681,7 @@ using Welririx.Resources;
 				}
 				else
 				{
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			case "INVOICEDBY":
@@ -1705,7 +1705,7 @@ using Welririx.Resources;
 				}
 				else
 				{
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "MODBY":
@@ -1729,7 +1729,7 @@ using Welririx.Resources;
 				}
 				else
 				{
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "MODDTTM":
@@ -1753,7 +1753,7 @@ using Welririx.Resources;
 				}
 				else
 				{
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			case "PAYMENTTERMS":
@@ -1777,7 +1777,7 @@ using Welririx.Resources;
 				}
 				else
 				{
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "POCNTC":
@@ -1801,7 +1801,7 @@ using Welririx.Resources;
 				}
 				else
 				{
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			case "PODTTM":
@@ -1825,7 +1825,7 @@ using Welririx.Resources;
 				}
 				else
 				{
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			case "POSTATUS":
@@ -1855,7 +1855,7 @@ using Welririx.Resources;
 				}
 				else
 				{
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "PURCHASEORDERKEY":
@@ -1885,7 +1885,7 @@ using Welririx.Resources;
 				}
 				else
 				{
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			case "REFERENCENUMBER":
@@ -1909,7 +1909,7 @@ using Welririx.Resources;
 				}
 				else
 				{
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "VENDOR":
@@ -1933,7 +1933,7 @@ using Welririx.Resources;
 				}
 				else
 				{
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			case "VENDORCNTC":
@@ -1957,7 +1957,7 @@ using Welririx.Resources;
 				}
 				else
 				{
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					oResult = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
     	 default:

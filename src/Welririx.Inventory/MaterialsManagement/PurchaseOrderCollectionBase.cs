@@ -567,7 +567,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oReturnValue = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}//is expected type
 					break;
 				case "FOBTERMS":
@@ -594,7 +594,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oReturnValue = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}//is expected type
 					break;
 				case "INVOICEDBY":
@@ -621,7 +621,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oReturnValue = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}//is expected type
 					break;
 				case "INVOICECNTC":
@@ -648,7 +648,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oReturnValue = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}//is expected type
 					break;
 				case "PAYMENTTERMS":
@@ -675,7 +675,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oReturnValue = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}//is expected type
 					break;
 				case "POCNTC":
@@ -702,7 +702,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oReturnValue = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}//is expected type
 					break;
 				case "PURCHASEORDERKEY":
@@ -728,7 +728,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oReturnValue = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}//is expected type
 					break;
 				case "VENDOR":
@@ -755,7 +755,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oReturnValue = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}//is expected type
 					break;
 				case "VENDORCNTC":
@@ -782,7 +782,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oReturnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oReturnValue = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}//is expected type
 					break;
 				default:

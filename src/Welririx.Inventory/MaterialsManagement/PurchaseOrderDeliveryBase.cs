@@ -137,7 +137,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				}
 
 				result = GetChild("Welririx.Resources.Contact", "DeliveryContact", ref component, true);
-				if (result[0].Code == ResultCode.CONTINUE_OPERATION)
+				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
 					((IContactBase)(IContact)component).ContactKey = _purchaseOrderDeliveryBaseData.DELIVERYCNTC;
 				}
@@ -523,7 +523,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				}
 
 				result = GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrder", "PurchaseOrder", ref component, true);
-				if (result[0].Code == ResultCode.CONTINUE_OPERATION)
+				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
 					((IPurchaseOrderBase)(IPurchaseOrder)component).PurchaseOrderKey = _purchaseOrderDeliveryBaseData.PURCHASEORDER;
 				}
@@ -626,7 +626,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				}
 
 				result = GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderLineItem", "PurchaseOrderLineItem", ref component, true);
-				if (result[0].Code == ResultCode.CONTINUE_OPERATION)
+				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
 					((IPurchaseOrderLineItemBase)(IPurchaseOrderLineItem)component).PurchaseOrderLineItemKey = _purchaseOrderDeliveryBaseData.POLINEITEMKEY;
 				}
@@ -678,7 +678,7 @@ namespace Welririx.Inventory.MaterialsManagement
 			{
 				IComponent child = null;
 				Result result = GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderRequestCollection", "PurchaseOrderRequests", ref child);
-				if (result[0].Code == ResultCode.CONTINUE_OPERATION)
+				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
                 {
 					((IPurchaseOrderRequestCollectionBase)(IPurchaseOrderRequestCollection)child).PurchaseOrderDelivery = _purchaseOrderDeliveryBaseData.PODELIVERYKEY;
 				}
@@ -787,7 +787,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				}
 
 				result = GetChild("Welririx.Inventory.MaterialsManagement.ShipmentMethod", "ShipmentMethod", ref component, true);
-				if (result[0].Code == ResultCode.CONTINUE_OPERATION)
+				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
 					((IComponentCode)(IShipmentMethod)component).Code = _purchaseOrderDeliveryBaseData.SHIPMETHOD;
 				}
@@ -877,7 +877,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				}
 				else if (IsDirty("DELIVERYCNTC") && DeliveryContact.IsEffective == false && DeliveryContact.IsLoaded == true)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "DeliveryContact" )));
+					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "DeliveryContact" )));
 				}
 				else
 					DeliveryContact = DeliveryContact;
@@ -893,7 +893,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				}
 				else if (IsDirty("PURCHASEORDER") && PurchaseOrder.IsEffective == false && PurchaseOrder.IsLoaded == true)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "PurchaseOrder" )));
+					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "PurchaseOrder" )));
 				}
 				else
 					PurchaseOrder = PurchaseOrder;
@@ -909,7 +909,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				}
 				else if (IsDirty("POLINEITEMKEY") && PurchaseOrderLineItem.IsEffective == false && PurchaseOrderLineItem.IsLoaded == true)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "PurchaseOrderLineItem" )));
+					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "PurchaseOrderLineItem" )));
 				}
 				else
 					PurchaseOrderLineItem = PurchaseOrderLineItem;
@@ -925,7 +925,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				}
 				else if (IsDirty("SHIPMETHOD") && ShipmentMethod.IsEffective == false && ShipmentMethod.IsLoaded == true)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ShipmentMethod" )));
+					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ShipmentMethod" )));
 				}
 				else
 					ShipmentMethod = ShipmentMethod;
@@ -1438,7 +1438,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -1459,7 +1459,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "COMMENTS":
@@ -1480,7 +1480,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "DELIVERYCNTC":
@@ -1501,7 +1501,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "DELIVERYSTATUS":
@@ -1526,7 +1526,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}					
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "DELIVERYTOTAL":
@@ -1547,7 +1547,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 					}
 					break;
 				case "ESTSHIPCOST":
@@ -1568,7 +1568,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 					}
 					break;
 				case "ESTTAXRATE":
@@ -1589,7 +1589,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -1610,7 +1610,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -1631,7 +1631,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "NEEDDTTM":
@@ -1652,7 +1652,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "PODELIVERYKEY":
@@ -1675,7 +1675,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "PODELIVERYNUMBER":
@@ -1696,7 +1696,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "POLINEITEMKEY":
@@ -1717,7 +1717,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "PROMISEDTTM":
@@ -1738,7 +1738,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "PURCHASEORDER":
@@ -1759,7 +1759,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "QTY":
@@ -1780,7 +1780,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "QTYRECEIVED":
@@ -1801,7 +1801,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "SHIPMETHOD":
@@ -1822,7 +1822,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "TAXABLE":
@@ -1843,7 +1843,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 

@@ -471,7 +471,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					#region Validation...
 					if(!(value is int))
 					{	
-						return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						return new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}				
 
 				#endregion
@@ -496,7 +496,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					#region Validation...
 					if(!(value is int))
 					{	
-						return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						return new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}				
 
 				#endregion
@@ -525,7 +525,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					#region Validation...
 					if(!(value is int))
 					{	
-						return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						return new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}				
 
 				#endregion
@@ -551,7 +551,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					#region Validation...
 					if(!(value is int))
 					{	
-						return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						return new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}				
 
 				#endregion
@@ -577,7 +577,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					#region Validation...
 					if(!(value is string))
 					{	
-						return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						return new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}				
 
 				#endregion

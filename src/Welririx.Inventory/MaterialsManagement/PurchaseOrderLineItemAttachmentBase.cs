@@ -104,7 +104,7 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 					}
 				
 				sqlResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref resultAttachment, true);
-				if (sqlResult[0].Code == 30)
+				if (sqlResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 					((IAttachment) resultAttachment).AttachmentKey = (Int32) _purchaseOrderLineItemAttachmentBaseData.ATTCHMTKEY;
 				else if (resultAttachment != null)
 				{
@@ -214,7 +214,7 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 					}
 				
 				sqlResult = GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderLineItem", "PurchaseOrderLineItem", ref resultPurchaseOrderLineItem, true);
-				if (sqlResult[0].Code == 30)
+				if (sqlResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 					((IPurchaseOrderLineItem) resultPurchaseOrderLineItem).PurchaseOrderLineItemKey = (Int32) _purchaseOrderLineItemAttachmentBaseData.PURCHASEORDERLINEITEM;
 				else if (resultPurchaseOrderLineItem != null)
 				{
@@ -321,7 +321,7 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 				}
 				else if (IsDirty("ATTCHMTKEY") && !((IComponent)Attachment).IsEffective && ((IReadOnlyComponent)Attachment).IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.IncorrectValue, LoadLocalString("Component_ErrorNotEffective", new string[] {"Attachment"})));
+					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.IncorrectValue, LoadLocalString("Component_ErrorNotEffective", new string[] {"Attachment"})));
 				}
 				else
 				{
@@ -338,7 +338,7 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 				}
 				else if (IsDirty("PURCHASEORDERLINEITEM") && !((IComponent)this.PurchaseOrderLineItem).IsEffective && ((IReadOnlyComponent)this.PurchaseOrderLineItem).IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.IncorrectValue, LoadLocalString("Component_ErrorNotEffective", new string[] {"PurchaseOrderLineItem"})));
+					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.IncorrectValue, LoadLocalString("Component_ErrorNotEffective", new string[] {"PurchaseOrderLineItem"})));
 				}
 				else
 				{
@@ -638,7 +638,7 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 					}
 					else
 					{				
-						result = new Result(28011, ResultSeverity.NotSpecified, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",Convert.ToString(value)}));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.NotSpecified, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",Convert.ToString(value)}));
 					}
 					
 					break;
@@ -669,7 +669,7 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 					}
 					else
 					{				
-						result = new Result(28011, ResultSeverity.NotSpecified, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",Convert.ToString(value)}));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.NotSpecified, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",Convert.ToString(value)}));
 					}
 					
 					break;
@@ -701,7 +701,7 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 					}
 					else
 					{				
-						result = new Result(28011, ResultSeverity.NotSpecified, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Int32",Convert.ToString(value)}));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.NotSpecified, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Int32",Convert.ToString(value)}));
 					}
 					
 					break;
@@ -732,7 +732,7 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 					}
 					else
 					{				
-						result = new Result(28011, ResultSeverity.NotSpecified, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",Convert.ToString(value)}));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.NotSpecified, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",Convert.ToString(value)}));
 					}
 					
 					break;
@@ -763,7 +763,7 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 					}
 					else
 					{				
-						result = new Result(28011, ResultSeverity.NotSpecified, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",Convert.ToString(value)}));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.NotSpecified, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.String",Convert.ToString(value)}));
 					}
 					
 					break;
@@ -794,7 +794,7 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 					}
 					else
 					{				
-						result = new Result(28011, ResultSeverity.NotSpecified, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",Convert.ToString(value)}));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.NotSpecified, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.DateTime",Convert.ToString(value)}));
 					}
 					
 					break;
@@ -826,7 +826,7 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 					}
 					else
 					{				
-						result = new Result(28011, ResultSeverity.NotSpecified, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Int32",Convert.ToString(value)}));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.NotSpecified, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Int32",Convert.ToString(value)}));
 					}
 					
 					break;

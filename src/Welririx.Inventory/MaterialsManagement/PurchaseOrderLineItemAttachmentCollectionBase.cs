@@ -243,7 +243,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 					
@@ -272,7 +272,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Abort, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -167,7 +167,7 @@ namespace Welririx.Inventory.MaterialsManagement
                 resultReturn = GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderDelivery", "PurchaseOrderDelivery", ref component, true);
 
                 //  for No Null Record, create null record if child not exists
-                if (resultReturn[0].Code == 30)
+                if (resultReturn[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
                     ((IPurchaseOrderDeliveryBase)((IPurchaseOrderDelivery)component)).PurchaseOrderDeliveryKey = this._purchaseOrderRequestBaseData.PODELIVERYKEY;
                 //  normal
                 else if (component != null)
@@ -339,7 +339,7 @@ namespace Welririx.Inventory.MaterialsManagement
                 resultReturn = GetChild("Welririx.Inventory.MaterialsManagement.LineItemSingle", "RequisitionLine", ref component, true);
 
                 //  for No Null Record, create null record if child not exists
-                if (resultReturn[0].Code == 30)
+                if (resultReturn[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
                     ((ILineItemSingleBase)((ILineItemSingle)component)).LineItemSingleKey = this._purchaseOrderRequestBaseData.REQUISITIONLINE;
                 //  normal
                 else if (component != null)
@@ -452,7 +452,7 @@ namespace Welririx.Inventory.MaterialsManagement
 			    // if the key is bypassed, and it is not effective
 			    else if (IsDirty("PODELIVERYKEY") && !this.PurchaseOrderDelivery.IsEffective && this.PurchaseOrderDelivery.IsLoaded)
 			    {
-				    resultReturn = resultReturn.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective",
+				    resultReturn = resultReturn.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective",
                                        new string[] { "PurchaseOrderDelivery" })));
 			    }
 			    else
@@ -478,7 +478,7 @@ namespace Welririx.Inventory.MaterialsManagement
 			    // if the key is bypassed, and it is not effective
 			    else if (IsDirty("REQUISITIONLINE") && !this.RequisitionLine.IsEffective && this.RequisitionLine.IsLoaded)
 			    {
-				    resultReturn = resultReturn.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective",
+				    resultReturn = resultReturn.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective",
                                        new string[] { "RequisitionLine" })));
 			    }
 			    else
@@ -791,7 +791,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						resultReturn = new Result(28011, ResultSeverity.Error,
+						resultReturn = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -821,7 +821,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						resultReturn = new Result(28011, ResultSeverity.Error,
+						resultReturn = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
@@ -851,7 +851,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						resultReturn = new Result(28011, ResultSeverity.Error,
+						resultReturn = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -881,7 +881,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						resultReturn = new Result(28011, ResultSeverity.Error,
+						resultReturn = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
@@ -915,7 +915,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						resultReturn = new Result(28011, ResultSeverity.Error,
+						resultReturn = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
@@ -945,7 +945,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						resultReturn = new Result(28011, ResultSeverity.Error,
+						resultReturn = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
@@ -975,7 +975,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						resultReturn = new Result(28011, ResultSeverity.Error,
+						resultReturn = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
@@ -1009,7 +1009,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						resultReturn = new Result(28011, ResultSeverity.Error,
+						resultReturn = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;

@@ -172,7 +172,7 @@ namespace Welririx.Inventory.MaterialsManagement {
 						}
 					}
 					else {
-						_result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+						_result = new Welririx.Core.Result(Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                         name, 
                         "System.Int32", 
                         System.Convert.ToString(value)}));
@@ -196,7 +196,7 @@ namespace Welririx.Inventory.MaterialsManagement {
 						}
 					}
 					else {
-						_result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+						_result = new Welririx.Core.Result(Welririx.Core.ResultCode.ComponentInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                         name, 
                         "System.Int32", 
                         System.Convert.ToString(value)}));

@@ -671,7 +671,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						returnValue = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						returnValue = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "ADDDTTM" :
@@ -696,7 +696,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						returnValue = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						returnValue = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				case "AMOUNT" :
@@ -720,7 +720,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						returnValue = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value) }));
+						returnValue = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value) }));
 					}
 					break;
 				case "APPROVALTYPE" :
@@ -748,7 +748,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						returnValue = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						returnValue = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "DESCRIPTION" :
@@ -773,7 +773,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						returnValue = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						returnValue = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "MODBY" :
@@ -798,7 +798,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						returnValue = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						returnValue = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "MODDTTM" :
@@ -823,7 +823,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						returnValue = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						returnValue = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				case "NAME" :
@@ -854,7 +854,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						returnValue = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						returnValue = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "REQAPPROVALLEVELKEY" :
@@ -880,7 +880,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						returnValue = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						returnValue = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				default:

@@ -920,7 +920,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oResult = (new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))));
+						oResult = (new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))));
 					}
 					break;
 
@@ -949,7 +949,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oResult = (new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))));
+						oResult = (new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))));
 					}
 					break;
 
@@ -977,7 +977,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oResult = (new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))));
+						oResult = (new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))));
 					}
 					break;
 
@@ -1006,7 +1006,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oResult = (new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))));
+						oResult = (new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))));
 					}
 					break;
 
@@ -1035,7 +1035,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						oResult = (new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))));
+						oResult = (new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))));
 					}
 					break;
 

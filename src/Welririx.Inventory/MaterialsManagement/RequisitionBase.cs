@@ -191,7 +191,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					_requisitionBaseData.SetNotNull("BGTNO");
 				}
 				res = GetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", ref c, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
 					((IBudgetNumberBase)((IBudgetNumber)c)).BudgetNumberKey = _requisitionBaseData.BGTNO;
 				}
@@ -250,7 +250,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					_requisitionBaseData.SetNotNull("DELIVERYCNTCT");
 				}
 				res = GetChild("Welririx.Resources.Contact", "DeliveryContact", ref c, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
 					((IContactBase)((IContact)c)).ContactKey = _requisitionBaseData.DELIVERYCNTCT;
 				}
@@ -349,7 +349,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					_requisitionBaseData.SetNotNull("GRPPROJKEY");
 				}
 				res = GetChild("Welririx.WorkManagement.GroupProject", "GroupProject", ref c, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
 					((IGroupProjectBase)((IGroupProject)c)).GroupProjectKey = _requisitionBaseData.GRPPROJKEY;
 				}
@@ -399,7 +399,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				IComponent c = null;
 				Result res = GetChild("Welririx.Inventory.MaterialsManagement.LineItemSingleCollection", "LineItems", ref c);
 
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
 					((ILineItemSingleCollectionBase)((ILineItemSingleCollection)c)).Requisition = _requisitionBaseData.REQUISITIONKEY;
 				}
@@ -464,7 +464,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					_requisitionBaseData.SetNotNull("REQUESTER");
 				}
 				res = GetChild("Welririx.Resources.Employee", "Requester", ref c, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
 					((IEmployeeBase)((IEmployee)c)).EmployeeID = _requisitionBaseData.REQUESTER;
 				}
@@ -523,7 +523,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					_requisitionBaseData.SetNotNull("REQUESTINGSAKEY");
 				}
 				res = GetChild("Welririx.Inventory.StockArea", "RequestingStockArea", ref c, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
 					((IStockAreaBase)((IStockArea)c)).StockAreaKey = _requisitionBaseData.REQUESTINGSAKEY;
 				}
@@ -668,7 +668,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					_requisitionBaseData.SetNotNull("SERVNO");
 				}
 				res = GetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", ref c, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
 					((IServiceRequestBase)((IServiceRequest)c)).ServiceRequestNumber = _requisitionBaseData.SERVNO;
 				}
@@ -727,7 +727,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					_requisitionBaseData.SetNotNull("WOKEY");
 				}
 				res = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref c, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
 					((IWorkOrderBase)((IWorkOrder)c)).WorkOrderNumber = _requisitionBaseData.WOKEY;
 				}
@@ -822,7 +822,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				}
 				else if (this.IsDirty("BGTNO") && !this.BudgetNumber.IsEffective && this.BudgetNumber.IsLoaded)
 				{
-					res = res.Add(new Result(2029, ResultSeverity.FATAL, 
+					res = res.Add(new Result(CoreMessages.COR2029, ResultSeverity.FATAL, 
 						LoadLocalString("Component_ErrorNotEffective", new string[]{"BudgetNumber"})));
 				}
 				else
@@ -840,7 +840,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				}
 				else if (this.IsDirty("DELIVERYCNTCT") && !this.DeliveryContact.IsEffective && this.DeliveryContact.IsLoaded)
 				{
-					res = res.Add(new Result(2029, ResultSeverity.FATAL, 
+					res = res.Add(new Result(CoreMessages.COR2029, ResultSeverity.FATAL, 
 						LoadLocalString("Component_ErrorNotEffective", new string[]{"DeliveryContact"})));
 				}
 				else
@@ -858,7 +858,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				}
 				else if (this.IsDirty("GRPPROJKEY") && !this.GroupProject.IsEffective && this.GroupProject.IsLoaded)
 				{
-					res = res.Add(new Result(2029, ResultSeverity.FATAL, 
+					res = res.Add(new Result(CoreMessages.COR2029, ResultSeverity.FATAL, 
 						LoadLocalString("Component_ErrorNotEffective", new string[]{"GroupProject"})));
 				}
 				else
@@ -876,7 +876,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				}
 				else if (this.IsDirty("REQUESTER") && !this.Requester.IsEffective && this.Requester.IsLoaded)
 				{
-					res = res.Add(new Result(2029, ResultSeverity.FATAL, 
+					res = res.Add(new Result(CoreMessages.COR2029, ResultSeverity.FATAL, 
 						LoadLocalString("Component_ErrorNotEffective", new string[]{"Requester"})));
 				}
 				else
@@ -894,7 +894,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				}
 				else if (this.IsDirty("REQUESTINGSAKEY") && !this.RequestingStockArea.IsEffective && this.RequestingStockArea.IsLoaded)
 				{
-					res = res.Add(new Result(2029, ResultSeverity.FATAL, 
+					res = res.Add(new Result(CoreMessages.COR2029, ResultSeverity.FATAL, 
 						LoadLocalString("Component_ErrorNotEffective", new string[]{"RequestingStockArea"})));
 				}
 				else
@@ -912,7 +912,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				}
 				else if (this.IsDirty("SERVNO") && !this.ServiceRequest.IsEffective && this.ServiceRequest.IsLoaded)
 				{
-					res = res.Add(new Result(2029, ResultSeverity.FATAL, 
+					res = res.Add(new Result(CoreMessages.COR2029, ResultSeverity.FATAL, 
 						LoadLocalString("Component_ErrorNotEffective", new string[]{"ServiceRequest"})));
 				}
 				else
@@ -930,7 +930,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				}
 				else if (this.IsDirty("WOKEY") && !this.WorkOrder.IsEffective && this.WorkOrder.IsLoaded)
 				{
-					res = res.Add(new Result(2029, ResultSeverity.FATAL, 
+					res = res.Add(new Result(CoreMessages.COR2029, ResultSeverity.FATAL, 
 						LoadLocalString("Component_ErrorNotEffective", new string[]{"WorkOrder"})));
 				}
 				else
@@ -1406,7 +1406,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						res = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "ADDDTTM":
@@ -1432,7 +1432,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						res = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "BGTNO":
@@ -1458,7 +1458,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						res = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "DELIVERYCNTCT":
@@ -1484,7 +1484,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						res = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "DELIVERYINSTR":
@@ -1510,7 +1510,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						res = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "DELIVERYINSTR_SEARCH":
@@ -1534,7 +1534,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						res = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "GRPPROJKEY":
@@ -1560,7 +1560,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						res = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "MODBY":
@@ -1586,7 +1586,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						res = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "MODDTTM":
@@ -1612,7 +1612,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						res = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "NEEDDT":
@@ -1638,7 +1638,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						res = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "REQSTATUS":
@@ -1670,7 +1670,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						res = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "REQUESTER":
@@ -1696,7 +1696,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						res = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "REQUESTINGSAKEY":
@@ -1722,7 +1722,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						res = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "REQUISITIONKEY":
@@ -1749,7 +1749,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						res = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "SERVNO":
@@ -1775,7 +1775,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						res = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "WOKEY":
@@ -1801,7 +1801,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						res = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 			default:

@@ -435,7 +435,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name ,"System.String",Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name ,"System.String",Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -459,7 +459,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name ,"System.DateTime",Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name ,"System.DateTime",Convert.ToString(value)));
 					}
 					break;
 				case "CODE":
@@ -485,7 +485,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name ,"System.String",Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name ,"System.String",Convert.ToString(value)));
 					}
 					break;
 				case "DESCRIPT":
@@ -509,7 +509,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name ,"System.String",Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name ,"System.String",Convert.ToString(value)));
 					}
 					break;
 				case "EFFDATE":
@@ -533,7 +533,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name ,"System.DateTime",Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name ,"System.DateTime",Convert.ToString(value)));
 					}
 					break;
 				case "EXPDATE":
@@ -557,7 +557,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name ,"System.DateTime",Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name ,"System.DateTime",Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -581,7 +581,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name ,"System.String",Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name ,"System.String",Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -605,7 +605,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name ,"System.DateTime",Convert.ToString(value)));
+						result = new Result(ResultCode.ComponentInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name ,"System.DateTime",Convert.ToString(value)));
 					}
 					break;
 				default:
