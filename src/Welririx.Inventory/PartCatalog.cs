@@ -302,21 +302,21 @@ namespace Welririx.Inventory
 				if (
 					(value == null && _partCatalogData.STKUOM != NullDefault.StringDefault)
 					||
-					(value != null && _partCatalogData.STKUOM != ((IComponentCode)value).Code)
+					(value != null && _partCatalogData.STKUOM != value.Code)
 				)
 				{
 					_partCatalogData.SetDirty("STKUOM");
 					bChanged = true;
 				}
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.Inventory.UnitOfMeasure", "StockUnitOfMeasure");
 					_partCatalogData.STKUOM = " ";
 				}
 				else
 				{
-					SetChild("Welririx.Inventory.UnitOfMeasure", "StockUnitOfMeasure", (IComponent)value);
-					_partCatalogData.STKUOM = ((IComponentCode)value).Code;
+					SetChild("Welririx.Inventory.UnitOfMeasure", "StockUnitOfMeasure", value);
+					_partCatalogData.STKUOM = value.Code;
 				}
 				_partCatalogData.SetNotNull("STKUOM");
 				if (bChanged)

@@ -323,21 +323,21 @@ namespace Welririx.Inventory
 				if (
 					(value == null && _stockInformationData.STKAREAKEY != NullDefault.IntDefault)
 					||
-					(value != null && _stockInformationData.STKAREAKEY != ((IStockAreaBase)value).StockAreaKey)
+					(value != null && _stockInformationData.STKAREAKEY != value.StockAreaKey)
 				)
 				{
 					_stockInformationData.SetDirty("STKAREAKEY");
 					bChanged = true;
 				}
-				if (value == null || ((IStockAreaBase)value).StockAreaKey == 0)
+				if (value == null || value.StockAreaKey == 0)
 				{
 					RemoveChild("Welririx.Inventory.StockArea", "StockArea");
 					_stockInformationData.STKAREAKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.Inventory.StockArea", "StockArea", (IComponent)value);
-					_stockInformationData.STKAREAKEY = ((IStockAreaBase)value).StockAreaKey;
+					SetChild("Welririx.Inventory.StockArea", "StockArea", value);
+					_stockInformationData.STKAREAKEY = value.StockAreaKey;
 				}
 				_stockInformationData.SetNotNull("STKAREAKEY");
 				if (bChanged)

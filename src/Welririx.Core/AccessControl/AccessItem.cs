@@ -195,21 +195,21 @@ namespace Welririx.Core.AccessControl
 				if (
 					(value == null && _accessItemData.ACCESSGROUPKEY != NullDefault.IntDefault)
 					||
-					(value != null && _accessItemData.ACCESSGROUPKEY != ((IAccessGroupBase)value).AccessGroupKey)
+					(value != null && _accessItemData.ACCESSGROUPKEY != value.AccessGroupKey)
 				)
 				{
 					_accessItemData.SetDirty("ACCESSGROUPKEY");
 					bChanged = true;
 				}
-				if (value == null || ((IAccessGroupBase)value).AccessGroupKey == 0)
+				if (value == null || value.AccessGroupKey == 0)
 				{
 					RemoveChild("Welririx.Core.AccessControl.AccessGroup", "AccessGroup");
 					_accessItemData.ACCESSGROUPKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.Core.AccessControl.AccessGroup", "AccessGroup", (IComponent)value);
-					_accessItemData.ACCESSGROUPKEY = ((IAccessGroupBase)value).AccessGroupKey;
+					SetChild("Welririx.Core.AccessControl.AccessGroup", "AccessGroup", value);
+					_accessItemData.ACCESSGROUPKEY = value.AccessGroupKey;
 				}
 				_accessItemData.SetNotNull("ACCESSGROUPKEY");
 				if (bChanged)

@@ -143,7 +143,7 @@ namespace Welririx.Core.Data
 			if (value == null)
 				return DBNull.Value;
 			if (value is DateTime)
-				return ((DateTime)value) == DateTime.MinValue ? (object)DBNull.Value : ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss.FFFFFFF", CultureInfo.InvariantCulture);
+				return ((DateTime)value) == DateTime.MinValue ? DBNull.Value : ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss.FFFFFFF", CultureInfo.InvariantCulture);
 			if (value is decimal)
 				return Convert.ToDouble(value);
 			if (value is Enum)

@@ -110,17 +110,17 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (
 					(value == null && _lineItemSingleBaseData.DELIVERYCNTCT != NullDefault.IntDefault)
 					||
-					(value != null && _lineItemSingleBaseData.DELIVERYCNTCT != ((Welririx.Resources.IContactBase)value).ContactKey)
+					(value != null && _lineItemSingleBaseData.DELIVERYCNTCT != value.ContactKey)
 				) {
 					_lineItemSingleBaseData.SetDirty("DELIVERYCNTCT");
 					lPropertyChanged = true;
 				}
-				if (value == null || ((Welririx.Resources.IContactBase)value).ContactKey == 0) {
+				if (value == null || value.ContactKey == 0) {
 					RemoveChild("Welririx.Resources.Contact", "DeliveryContact");
 					_lineItemSingleBaseData.DELIVERYCNTCT = 1;
 				} else {
-					SetChild("Welririx.Resources.Contact", "DeliveryContact", (IComponent)value);
-					_lineItemSingleBaseData.DELIVERYCNTCT = ((Welririx.Resources.IContactBase)value).ContactKey;
+					SetChild("Welririx.Resources.Contact", "DeliveryContact", value);
+					_lineItemSingleBaseData.DELIVERYCNTCT = value.ContactKey;
 				}
 				_lineItemSingleBaseData.SetNotNull("DELIVERYCNTCT");
 				if (lPropertyChanged)
@@ -356,17 +356,17 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (
 					(value == null && _lineItemSingleBaseData.PRTKEY != NullDefault.IntDefault)
 					||
-					(value != null && _lineItemSingleBaseData.PRTKEY != ((Welririx.Inventory.IPartCatalogBase)value).PartKey)
+					(value != null && _lineItemSingleBaseData.PRTKEY != value.PartKey)
 				) {
 					_lineItemSingleBaseData.SetDirty("PRTKEY");
 					lPropertyChanged = true;
 				}
-				if (value == null || ((Welririx.Inventory.IPartCatalogBase)value).PartKey == 0) {
+				if (value == null || value.PartKey == 0) {
 					RemoveChild("Welririx.Inventory.PartCatalog", "Part");
 					_lineItemSingleBaseData.PRTKEY = 1;
 				} else {
-					SetChild("Welririx.Inventory.PartCatalog", "Part", (IComponent)value);
-					_lineItemSingleBaseData.PRTKEY = ((Welririx.Inventory.IPartCatalogBase)value).PartKey;
+					SetChild("Welririx.Inventory.PartCatalog", "Part", value);
+					_lineItemSingleBaseData.PRTKEY = value.PartKey;
 				}
 				_lineItemSingleBaseData.SetNotNull("PRTKEY");
 				if (lPropertyChanged)
@@ -398,17 +398,17 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (
 					(value == null && _lineItemSingleBaseData.POLINEITEMKEY != NullDefault.IntDefault)
 					||
-					(value != null && _lineItemSingleBaseData.POLINEITEMKEY != ((Welririx.Inventory.MaterialsManagement.IPurchaseOrderLineItemBase)value).PurchaseOrderLineItemKey)
+					(value != null && _lineItemSingleBaseData.POLINEITEMKEY != value.PurchaseOrderLineItemKey)
 				) {
 					_lineItemSingleBaseData.SetDirty("POLINEITEMKEY");
 					lPropertyChanged = true;
 				}
-				if (value == null || ((Welririx.Inventory.MaterialsManagement.IPurchaseOrderLineItemBase)value).PurchaseOrderLineItemKey == 0) {
+				if (value == null || value.PurchaseOrderLineItemKey == 0) {
 					RemoveChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderLineItem", "POLineItem");
 					_lineItemSingleBaseData.POLINEITEMKEY = 1;
 				} else {
-					SetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderLineItem", "POLineItem", (IComponent)value);
-					_lineItemSingleBaseData.POLINEITEMKEY = ((Welririx.Inventory.MaterialsManagement.IPurchaseOrderLineItemBase)value).PurchaseOrderLineItemKey;
+					SetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderLineItem", "POLineItem", value);
+					_lineItemSingleBaseData.POLINEITEMKEY = value.PurchaseOrderLineItemKey;
 				}
 				_lineItemSingleBaseData.SetNotNull("POLINEITEMKEY");
 				if (lPropertyChanged)
@@ -637,7 +637,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (
 					(value == null && _lineItemSingleBaseData.REQUISITIONKEY != NullDefault.IntDefault)
 					||
-					(value != null && _lineItemSingleBaseData.REQUISITIONKEY != ((Welririx.Inventory.MaterialsManagement.IRequisitionBase)value).RequisitionKey)
+					(value != null && _lineItemSingleBaseData.REQUISITIONKEY != value.RequisitionKey)
 				) {
 					_lineItemSingleBaseData.SetDirty("REQUISITIONKEY");
 					lPropertyChanged = true;
@@ -647,12 +647,12 @@ namespace Welririx.Inventory.MaterialsManagement
 						this.LineItemSingleKey = NullDefault.IntDefault;
 					}
 				}
-				if (value == null || ((Welririx.Inventory.MaterialsManagement.IRequisitionBase)value).RequisitionKey == 0) {
+				if (value == null || value.RequisitionKey == 0) {
 					RemoveChild("Welririx.Inventory.MaterialsManagement.Requisition", "Requisition");
 					_lineItemSingleBaseData.REQUISITIONKEY = 1;
 				} else {
-					SetChild("Welririx.Inventory.MaterialsManagement.Requisition", "Requisition", (IComponent)value);
-					_lineItemSingleBaseData.REQUISITIONKEY = ((Welririx.Inventory.MaterialsManagement.IRequisitionBase)value).RequisitionKey;
+					SetChild("Welririx.Inventory.MaterialsManagement.Requisition", "Requisition", value);
+					_lineItemSingleBaseData.REQUISITIONKEY = value.RequisitionKey;
 				}
 				_lineItemSingleBaseData.SetNotNull("REQUISITIONKEY");
 				if (lPropertyChanged)
@@ -713,17 +713,17 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (
 					(value == null && _lineItemSingleBaseData.SUGGESTEDBUYER != NullDefault.StringDefault)
 					||
-					(value != null && _lineItemSingleBaseData.SUGGESTEDBUYER != ((Welririx.Resources.IEmployeeBase)value).EmployeeID)
+					(value != null && _lineItemSingleBaseData.SUGGESTEDBUYER != value.EmployeeID)
 				) {
 					_lineItemSingleBaseData.SetDirty("SUGGESTEDBUYER");
 					lPropertyChanged = true;
 				}
-				if (value == null || ((Welririx.Resources.IEmployeeBase)value).EmployeeID == "") {
+				if (value == null || value.EmployeeID == "") {
 					RemoveChild("Welririx.Resources.Employee", "SuggestedBuyer");
 					_lineItemSingleBaseData.SUGGESTEDBUYER = " ";
 				} else {
-					SetChild("Welririx.Resources.Employee", "SuggestedBuyer", (IComponent)value);
-					_lineItemSingleBaseData.SUGGESTEDBUYER = ((Welririx.Resources.IEmployeeBase)value).EmployeeID;
+					SetChild("Welririx.Resources.Employee", "SuggestedBuyer", value);
+					_lineItemSingleBaseData.SUGGESTEDBUYER = value.EmployeeID;
 				}
 				_lineItemSingleBaseData.SetNotNull("SUGGESTEDBUYER");
 				if (lPropertyChanged)
@@ -755,17 +755,17 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (
 					(value == null && _lineItemSingleBaseData.SUGGESTEDMFGRKEY != NullDefault.IntDefault)
 					||
-					(value != null && _lineItemSingleBaseData.SUGGESTEDMFGRKEY != ((Welririx.Resources.IManufacturerBase)value).ManufacturerKey)
+					(value != null && _lineItemSingleBaseData.SUGGESTEDMFGRKEY != value.ManufacturerKey)
 				) {
 					_lineItemSingleBaseData.SetDirty("SUGGESTEDMFGRKEY");
 					lPropertyChanged = true;
 				}
-				if (value == null || ((Welririx.Resources.IManufacturerBase)value).ManufacturerKey == 0) {
+				if (value == null || value.ManufacturerKey == 0) {
 					RemoveChild("Welririx.Resources.Manufacturer", "SuggestedManufacturer");
 					_lineItemSingleBaseData.SUGGESTEDMFGRKEY = 1;
 				} else {
-					SetChild("Welririx.Resources.Manufacturer", "SuggestedManufacturer", (IComponent)value);
-					_lineItemSingleBaseData.SUGGESTEDMFGRKEY = ((Welririx.Resources.IManufacturerBase)value).ManufacturerKey;
+					SetChild("Welririx.Resources.Manufacturer", "SuggestedManufacturer", value);
+					_lineItemSingleBaseData.SUGGESTEDMFGRKEY = value.ManufacturerKey;
 				}
 				_lineItemSingleBaseData.SetNotNull("SUGGESTEDMFGRKEY");
 				if (lPropertyChanged)
@@ -797,17 +797,17 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (
 					(value == null && _lineItemSingleBaseData.SUGGESTEDMFGRPRT != NullDefault.IntDefault)
 					||
-					(value != null && _lineItemSingleBaseData.SUGGESTEDMFGRPRT != ((Welririx.Inventory.IManufacturerCatalogBase)value).ManufacturerCatalogKey)
+					(value != null && _lineItemSingleBaseData.SUGGESTEDMFGRPRT != value.ManufacturerCatalogKey)
 				) {
 					_lineItemSingleBaseData.SetDirty("SUGGESTEDMFGRPRT");
 					lPropertyChanged = true;
 				}
-				if (value == null || ((Welririx.Inventory.IManufacturerCatalogBase)value).ManufacturerCatalogKey == 0) {
+				if (value == null || value.ManufacturerCatalogKey == 0) {
 					RemoveChild("Welririx.Inventory.ManufacturerCatalog", "SuggestedManufacturerPart");
 					_lineItemSingleBaseData.SUGGESTEDMFGRPRT = 1;
 				} else {
-					SetChild("Welririx.Inventory.ManufacturerCatalog", "SuggestedManufacturerPart", (IComponent)value);
-					_lineItemSingleBaseData.SUGGESTEDMFGRPRT = ((Welririx.Inventory.IManufacturerCatalogBase)value).ManufacturerCatalogKey;
+					SetChild("Welririx.Inventory.ManufacturerCatalog", "SuggestedManufacturerPart", value);
+					_lineItemSingleBaseData.SUGGESTEDMFGRPRT = value.ManufacturerCatalogKey;
 				}
 				_lineItemSingleBaseData.SetNotNull("SUGGESTEDMFGRPRT");
 				if (lPropertyChanged)
@@ -839,17 +839,17 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (
 					(value == null && _lineItemSingleBaseData.SUGGESTEDVENDORKEY != NullDefault.IntDefault)
 					||
-					(value != null && _lineItemSingleBaseData.SUGGESTEDVENDORKEY != ((Welririx.Resources.IVendorBase)value).VendorKey)
+					(value != null && _lineItemSingleBaseData.SUGGESTEDVENDORKEY != value.VendorKey)
 				) {
 					_lineItemSingleBaseData.SetDirty("SUGGESTEDVENDORKEY");
 					lPropertyChanged = true;
 				}
-				if (value == null || ((Welririx.Resources.IVendorBase)value).VendorKey == 0) {
+				if (value == null || value.VendorKey == 0) {
 					RemoveChild("Welririx.Resources.Vendor", "SuggestedVendor");
 					_lineItemSingleBaseData.SUGGESTEDVENDORKEY = 1;
 				} else {
-					SetChild("Welririx.Resources.Vendor", "SuggestedVendor", (IComponent)value);
-					_lineItemSingleBaseData.SUGGESTEDVENDORKEY = ((Welririx.Resources.IVendorBase)value).VendorKey;
+					SetChild("Welririx.Resources.Vendor", "SuggestedVendor", value);
+					_lineItemSingleBaseData.SUGGESTEDVENDORKEY = value.VendorKey;
 				}
 				_lineItemSingleBaseData.SetNotNull("SUGGESTEDVENDORKEY");
 				if (lPropertyChanged)
@@ -881,17 +881,17 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (
 					(value == null && _lineItemSingleBaseData.SUGGESTEDVENDORPRT != NullDefault.IntDefault)
 					||
-					(value != null && _lineItemSingleBaseData.SUGGESTEDVENDORPRT != ((Welririx.Inventory.IVendorCatalogBase)value).VendorCatalogKey)
+					(value != null && _lineItemSingleBaseData.SUGGESTEDVENDORPRT != value.VendorCatalogKey)
 				) {
 					_lineItemSingleBaseData.SetDirty("SUGGESTEDVENDORPRT");
 					lPropertyChanged = true;
 				}
-				if (value == null || ((Welririx.Inventory.IVendorCatalogBase)value).VendorCatalogKey == 0) {
+				if (value == null || value.VendorCatalogKey == 0) {
 					RemoveChild("Welririx.Inventory.VendorCatalog", "SuggestedVendorPart");
 					_lineItemSingleBaseData.SUGGESTEDVENDORPRT = 1;
 				} else {
-					SetChild("Welririx.Inventory.VendorCatalog", "SuggestedVendorPart", (IComponent)value);
-					_lineItemSingleBaseData.SUGGESTEDVENDORPRT = ((Welririx.Inventory.IVendorCatalogBase)value).VendorCatalogKey;
+					SetChild("Welririx.Inventory.VendorCatalog", "SuggestedVendorPart", value);
+					_lineItemSingleBaseData.SUGGESTEDVENDORPRT = value.VendorCatalogKey;
 				}
 				_lineItemSingleBaseData.SetNotNull("SUGGESTEDVENDORPRT");
 				if (lPropertyChanged)
@@ -923,17 +923,17 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (
 					(value == null && _lineItemSingleBaseData.SUGGESTEDVENDORSITE != NullDefault.IntDefault)
 					||
-					(value != null && _lineItemSingleBaseData.SUGGESTEDVENDORSITE != ((Welririx.Resources.IContactBase)value).ContactKey)
+					(value != null && _lineItemSingleBaseData.SUGGESTEDVENDORSITE != value.ContactKey)
 				) {
 					_lineItemSingleBaseData.SetDirty("SUGGESTEDVENDORSITE");
 					lPropertyChanged = true;
 				}
-				if (value == null || ((Welririx.Resources.IContactBase)value).ContactKey == 0) {
+				if (value == null || value.ContactKey == 0) {
 					RemoveChild("Welririx.Resources.Contact", "SuggestedVendorSite");
 					_lineItemSingleBaseData.SUGGESTEDVENDORSITE = 1;
 				} else {
-					SetChild("Welririx.Resources.Contact", "SuggestedVendorSite", (IComponent)value);
-					_lineItemSingleBaseData.SUGGESTEDVENDORSITE = ((Welririx.Resources.IContactBase)value).ContactKey;
+					SetChild("Welririx.Resources.Contact", "SuggestedVendorSite", value);
+					_lineItemSingleBaseData.SUGGESTEDVENDORSITE = value.ContactKey;
 				}
 				_lineItemSingleBaseData.SetNotNull("SUGGESTEDVENDORSITE");
 				if (lPropertyChanged)
@@ -965,17 +965,17 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (
 					(value == null && _lineItemSingleBaseData.SUPPLIERSTKAREAKEY != NullDefault.IntDefault)
 					||
-					(value != null && _lineItemSingleBaseData.SUPPLIERSTKAREAKEY != ((Welririx.Inventory.IStockAreaBase)value).StockAreaKey)
+					(value != null && _lineItemSingleBaseData.SUPPLIERSTKAREAKEY != value.StockAreaKey)
 				) {
 					_lineItemSingleBaseData.SetDirty("SUPPLIERSTKAREAKEY");
 					lPropertyChanged = true;
 				}
-				if (value == null || ((Welririx.Inventory.IStockAreaBase)value).StockAreaKey == 0) {
+				if (value == null || value.StockAreaKey == 0) {
 					RemoveChild("Welririx.Inventory.StockArea", "SupplierStockArea");
 					_lineItemSingleBaseData.SUPPLIERSTKAREAKEY = 1;
 				} else {
-					SetChild("Welririx.Inventory.StockArea", "SupplierStockArea", (IComponent)value);
-					_lineItemSingleBaseData.SUPPLIERSTKAREAKEY = ((Welririx.Inventory.IStockAreaBase)value).StockAreaKey;
+					SetChild("Welririx.Inventory.StockArea", "SupplierStockArea", value);
+					_lineItemSingleBaseData.SUPPLIERSTKAREAKEY = value.StockAreaKey;
 				}
 				_lineItemSingleBaseData.SetNotNull("SUPPLIERSTKAREAKEY");
 				if (lPropertyChanged)
@@ -1007,17 +1007,17 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (
 					(value == null && _lineItemSingleBaseData.PRTUOM != NullDefault.StringDefault)
 					||
-					(value != null && _lineItemSingleBaseData.PRTUOM != ((Welririx.Core.Business.IComponentCode)value).Code)
+					(value != null && _lineItemSingleBaseData.PRTUOM != value.Code)
 				) {
 					_lineItemSingleBaseData.SetDirty("PRTUOM");
 					lPropertyChanged = true;
 				}
-				if (value == null || ((Welririx.Core.Business.IComponentCode)value).Code == "") {
+				if (value == null || value.Code == "") {
 					RemoveChild("Welririx.Inventory.UnitOfMeasure", "UnitOfStock");
 					_lineItemSingleBaseData.PRTUOM = " ";
 				} else {
-					SetChild("Welririx.Inventory.UnitOfMeasure", "UnitOfStock", (IComponent)value);
-					_lineItemSingleBaseData.PRTUOM = ((Welririx.Core.Business.IComponentCode)value).Code;
+					SetChild("Welririx.Inventory.UnitOfMeasure", "UnitOfStock", value);
+					_lineItemSingleBaseData.PRTUOM = value.Code;
 				}
 				_lineItemSingleBaseData.SetNotNull("PRTUOM");
 				if (lPropertyChanged)
@@ -1058,7 +1058,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (!innerResult.IsSuccess) {
 					result = result.Add(new Result(8979000L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "DeliveryContact" })));
 					result = result.Add(innerResult);
-				} else if (IsDirty("DELIVERYCNTCT") && !DeliveryContact.IsEffective && ((IReadOnlyComponent)DeliveryContact).IsLoaded)
+				} else if (IsDirty("DELIVERYCNTCT") && !DeliveryContact.IsEffective && DeliveryContact.IsLoaded)
 					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "DeliveryContact" })));
 				else
 					this.DeliveryContact = DeliveryContact; // This will yield the correct parental ID.
@@ -1068,7 +1068,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (!innerResult.IsSuccess) {
 					result = result.Add(new Result(8979003L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Part" })));
 					result = result.Add(innerResult);
-				} else if (IsDirty("PRTKEY") && !Part.IsEffective && ((IReadOnlyComponent)Part).IsLoaded)
+				} else if (IsDirty("PRTKEY") && !Part.IsEffective && Part.IsLoaded)
 					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "Part" })));
 				else
 					this.Part = Part; // This will yield the correct parental ID.
@@ -1078,7 +1078,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (!innerResult.IsSuccess) {
 					result = result.Add(new Result(8979014L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "POLineItem" })));
 					result = result.Add(innerResult);
-				} else if (IsDirty("POLINEITEMKEY") && !POLineItem.IsEffective && ((IReadOnlyComponent)POLineItem).IsLoaded)
+				} else if (IsDirty("POLINEITEMKEY") && !POLineItem.IsEffective && POLineItem.IsLoaded)
 					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "POLineItem" })));
 				else
 					this.POLineItem = POLineItem; // This will yield the correct parental ID.
@@ -1088,7 +1088,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (!innerResult.IsSuccess) {
 					result = result.Add(new Result(8979005L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Requisition" })));
 					result = result.Add(innerResult);
-				} else if (IsDirty("REQUISITIONKEY") && !this.Requisition.IsEffective && ((IReadOnlyComponent)this.Requisition).IsLoaded)
+				} else if (IsDirty("REQUISITIONKEY") && !this.Requisition.IsEffective && Requisition.IsLoaded)
 					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "Requisition" })));
 				else
 					this.Requisition = this.Requisition; // This will yield the correct parental ID.
@@ -1098,7 +1098,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (!innerResult.IsSuccess) {
 					result = result.Add(new Result(8979007L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "SuggestedBuyer" })));
 					result = result.Add(innerResult);
-				} else if (IsDirty("SUGGESTEDBUYER") && !SuggestedBuyer.IsEffective && ((IReadOnlyComponent)SuggestedBuyer).IsLoaded)
+				} else if (IsDirty("SUGGESTEDBUYER") && !SuggestedBuyer.IsEffective && SuggestedBuyer.IsLoaded)
 					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SuggestedBuyer" })));
 				else
 					this.SuggestedBuyer = SuggestedBuyer; // This will yield the correct parental ID.
@@ -1108,7 +1108,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (!innerResult.IsSuccess) {
 					result = result.Add(new Result(8979008L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "SuggestedManufacturer" })));
 					result = result.Add(innerResult);
-				} else if (IsDirty("SUGGESTEDMFGRKEY") && !SuggestedManufacturer.IsEffective && ((IReadOnlyComponent)SuggestedManufacturer).IsLoaded)
+				} else if (IsDirty("SUGGESTEDMFGRKEY") && !SuggestedManufacturer.IsEffective && SuggestedManufacturer.IsLoaded)
 					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SuggestedManufacturer" })));
 				else
 					this.SuggestedManufacturer = SuggestedManufacturer; // This will yield the correct parental ID.
@@ -1118,7 +1118,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (!innerResult.IsSuccess) {
 					result = result.Add(new Result(8979009L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "SuggestedManufacturerPart" })));
 					result = result.Add(innerResult);
-				} else if (IsDirty("SUGGESTEDMFGRPRT") && !SuggestedManufacturerPart.IsEffective && ((IReadOnlyComponent)SuggestedManufacturerPart).IsLoaded)
+				} else if (IsDirty("SUGGESTEDMFGRPRT") && !SuggestedManufacturerPart.IsEffective && SuggestedManufacturerPart.IsLoaded)
 					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SuggestedManufacturerPart" })));
 				else
 					this.SuggestedManufacturerPart = SuggestedManufacturerPart; // This will yield the correct parental ID.
@@ -1128,7 +1128,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (!innerResult.IsSuccess) {
 					result = result.Add(new Result(8979010L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "SuggestedVendor" })));
 					result = result.Add(innerResult);
-				} else if (IsDirty("SUGGESTEDVENDORKEY") && !SuggestedVendor.IsEffective && ((IReadOnlyComponent)SuggestedVendor).IsLoaded)
+				} else if (IsDirty("SUGGESTEDVENDORKEY") && !SuggestedVendor.IsEffective && SuggestedVendor.IsLoaded)
 					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SuggestedVendor" })));
 				else
 					this.SuggestedVendor = SuggestedVendor; // This will yield the correct parental ID.
@@ -1138,7 +1138,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (!innerResult.IsSuccess) {
 					result = result.Add(new Result(8979011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "SuggestedVendorPart" })));
 					result = result.Add(innerResult);
-				} else if (IsDirty("SUGGESTEDVENDORPRT") && !SuggestedVendorPart.IsEffective && ((IReadOnlyComponent)SuggestedVendorPart).IsLoaded)
+				} else if (IsDirty("SUGGESTEDVENDORPRT") && !SuggestedVendorPart.IsEffective && SuggestedVendorPart.IsLoaded)
 					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SuggestedVendorPart" })));
 				else
 					this.SuggestedVendorPart = SuggestedVendorPart; // This will yield the correct parental ID.
@@ -1148,7 +1148,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (!innerResult.IsSuccess) {
 					result = result.Add(new Result(8979012L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "SuggestedVendorSite" })));
 					result = result.Add(innerResult);
-				} else if (IsDirty("SUGGESTEDVENDORSITE") && !SuggestedVendorSite.IsEffective && ((IReadOnlyComponent)SuggestedVendorSite).IsLoaded)
+				} else if (IsDirty("SUGGESTEDVENDORSITE") && !SuggestedVendorSite.IsEffective && SuggestedVendorSite.IsLoaded)
 					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SuggestedVendorSite" })));
 				else
 					this.SuggestedVendorSite = SuggestedVendorSite; // This will yield the correct parental ID.
@@ -1158,7 +1158,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (!innerResult.IsSuccess) {
 					result = result.Add(new Result(8979013L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "SupplierStockArea" })));
 					result = result.Add(innerResult);
-				} else if (IsDirty("SUPPLIERSTKAREAKEY") && !SupplierStockArea.IsEffective && ((IReadOnlyComponent)SupplierStockArea).IsLoaded)
+				} else if (IsDirty("SUPPLIERSTKAREAKEY") && !SupplierStockArea.IsEffective && SupplierStockArea.IsLoaded)
 					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "SupplierStockArea" })));
 				else
 					this.SupplierStockArea = SupplierStockArea; // This will yield the correct parental ID.
@@ -1168,7 +1168,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				if (!innerResult.IsSuccess) {
 					result = result.Add(new Result(8979004L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "UnitOfStock" })));
 					result = result.Add(innerResult);
-				} else if (IsDirty("PRTUOM") && !UnitOfStock.IsEffective && ((IReadOnlyComponent)UnitOfStock).IsLoaded)
+				} else if (IsDirty("PRTUOM") && !UnitOfStock.IsEffective && UnitOfStock.IsLoaded)
 					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "UnitOfStock" })));
 				else
 					this.UnitOfStock = UnitOfStock; // This will yield the correct parental ID.
@@ -1470,9 +1470,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						addby.CommonID = "AddedBy";
 						addby.DataType = "V";
 						addby.ParentObject = oTable;
-						addby.Length = (short)30;
-						addby.UseSearchOrder = (short)0;
-						addby.ShowSearchOrder = (short)0;
+						addby.Length = 30;
+						addby.UseSearchOrder = 0;
+						addby.ShowSearchOrder = 0;
 						addby.DefaultValue = "";
 						addby.HasCheckConstraint = false;
 						oTable.Columns.Add("ADDBY", addby);
@@ -1482,9 +1482,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						adddttm.CommonID = "AddedDateTime";
 						adddttm.DataType = "T";
 						adddttm.ParentObject = oTable;
-						adddttm.Length = (short)0;
-						adddttm.UseSearchOrder = (short)0;
-						adddttm.ShowSearchOrder = (short)0;
+						adddttm.Length = 0;
+						adddttm.UseSearchOrder = 0;
+						adddttm.ShowSearchOrder = 0;
 						adddttm.DefaultValue = "GETDATE()";
 						adddttm.HasCheckConstraint = false;
 						oTable.Columns.Add("ADDDTTM", adddttm);
@@ -1494,9 +1494,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						comments.CommonID = "Comments";
 						comments.DataType = "N";
 						comments.ParentObject = oTable;
-						comments.Length = (short)0;
-						comments.UseSearchOrder = (short)0;
-						comments.ShowSearchOrder = (short)0;
+						comments.Length = 0;
+						comments.UseSearchOrder = 0;
+						comments.ShowSearchOrder = 0;
 						comments.DefaultValue = "";
 						comments.HasCheckConstraint = false;
 						oTable.Columns.Add("COMMENTS", comments);
@@ -1506,9 +1506,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						deliverycntct.CommonID = "DeliveryContact";
 						deliverycntct.DataType = "I";
 						deliverycntct.ParentObject = oTable;
-						deliverycntct.Length = (short)0;
-						deliverycntct.UseSearchOrder = (short)0;
-						deliverycntct.ShowSearchOrder = (short)0;
+						deliverycntct.Length = 0;
+						deliverycntct.UseSearchOrder = 0;
+						deliverycntct.ShowSearchOrder = 0;
 						deliverycntct.DefaultValue = "1";
 						deliverycntct.HasCheckConstraint = false;
 						deliverycntct.FKey = "Resources.CONTACT";
@@ -1521,9 +1521,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						description.CommonID = "Description";
 						description.DataType = "L";
 						description.ParentObject = oTable;
-						description.Length = (short)0;
-						description.UseSearchOrder = (short)2;
-						description.ShowSearchOrder = (short)2;
+						description.Length = 0;
+						description.UseSearchOrder = 2;
+						description.ShowSearchOrder = 2;
 						description.DefaultValue = "";
 						description.HasCheckConstraint = false;
 						oTable.Columns.Add("DESCRIPTION", description);
@@ -1533,9 +1533,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						description_search.CommonID = "";
 						description_search.DataType = "V";
 						description_search.ParentObject = oTable;
-						description_search.Length = (short)2000;
-						description_search.UseSearchOrder = (short)0;
-						description_search.ShowSearchOrder = (short)0;
+						description_search.Length = 2000;
+						description_search.UseSearchOrder = 0;
+						description_search.ShowSearchOrder = 0;
 						description_search.DefaultValue = "";
 						description_search.HasCheckConstraint = false;
 						oTable.Columns.Add("DESCRIPTION_SEARCH", description_search);
@@ -1545,9 +1545,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						estunitprice.CommonID = "EstimatedUnitPrice";
 						estunitprice.DataType = "F";
 						estunitprice.ParentObject = oTable;
-						estunitprice.Length = (short)0;
-						estunitprice.UseSearchOrder = (short)0;
-						estunitprice.ShowSearchOrder = (short)0;
+						estunitprice.Length = 0;
+						estunitprice.UseSearchOrder = 0;
+						estunitprice.ShowSearchOrder = 0;
 						estunitprice.DefaultValue = "";
 						estunitprice.HasCheckConstraint = false;
 						oTable.Columns.Add("ESTUNITPRICE", estunitprice);
@@ -1557,9 +1557,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						extlinenumber.CommonID = "ExternalLineNumber";
 						extlinenumber.DataType = "V";
 						extlinenumber.ParentObject = oTable;
-						extlinenumber.Length = (short)22;
-						extlinenumber.UseSearchOrder = (short)0;
-						extlinenumber.ShowSearchOrder = (short)0;
+						extlinenumber.Length = 22;
+						extlinenumber.UseSearchOrder = 0;
+						extlinenumber.ShowSearchOrder = 0;
 						extlinenumber.DefaultValue = "";
 						extlinenumber.HasCheckConstraint = false;
 						oTable.Columns.Add("EXTLINENUMBER", extlinenumber);
@@ -1569,9 +1569,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						extreqid.CommonID = "ExternalRequisitionId";
 						extreqid.DataType = "V";
 						extreqid.ParentObject = oTable;
-						extreqid.Length = (short)100;
-						extreqid.UseSearchOrder = (short)0;
-						extreqid.ShowSearchOrder = (short)0;
+						extreqid.Length = 100;
+						extreqid.UseSearchOrder = 0;
+						extreqid.ShowSearchOrder = 0;
 						extreqid.DefaultValue = "";
 						extreqid.HasCheckConstraint = false;
 						oTable.Columns.Add("EXTREQID", extreqid);
@@ -1581,9 +1581,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						itemtype.CommonID = "ItemType";
 						itemtype.DataType = "V";
 						itemtype.ParentObject = oTable;
-						itemtype.Length = (short)1;
-						itemtype.UseSearchOrder = (short)0;
-						itemtype.ShowSearchOrder = (short)3;
+						itemtype.Length = 1;
+						itemtype.UseSearchOrder = 0;
+						itemtype.ShowSearchOrder = 3;
 						itemtype.DefaultValue = "P";
 						itemtype.HasCheckConstraint = true;
 						oTable.Columns.Add("ITEMTYPE", itemtype);
@@ -1593,9 +1593,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						modby.CommonID = "LastModifiedBy";
 						modby.DataType = "V";
 						modby.ParentObject = oTable;
-						modby.Length = (short)30;
-						modby.UseSearchOrder = (short)0;
-						modby.ShowSearchOrder = (short)0;
+						modby.Length = 30;
+						modby.UseSearchOrder = 0;
+						modby.ShowSearchOrder = 0;
 						modby.DefaultValue = "";
 						modby.HasCheckConstraint = false;
 						oTable.Columns.Add("MODBY", modby);
@@ -1605,9 +1605,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						moddttm.CommonID = "LastModifiedDateTime";
 						moddttm.DataType = "T";
 						moddttm.ParentObject = oTable;
-						moddttm.Length = (short)0;
-						moddttm.UseSearchOrder = (short)0;
-						moddttm.ShowSearchOrder = (short)0;
+						moddttm.Length = 0;
+						moddttm.UseSearchOrder = 0;
+						moddttm.ShowSearchOrder = 0;
 						moddttm.DefaultValue = "";
 						moddttm.HasCheckConstraint = false;
 						oTable.Columns.Add("MODDTTM", moddttm);
@@ -1617,9 +1617,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						lineitem.CommonID = "LineItem";
 						lineitem.DataType = "I";
 						lineitem.ParentObject = oTable;
-						lineitem.Length = (short)0;
-						lineitem.UseSearchOrder = (short)1;
-						lineitem.ShowSearchOrder = (short)1;
+						lineitem.Length = 0;
+						lineitem.UseSearchOrder = 1;
+						lineitem.ShowSearchOrder = 1;
 						lineitem.DefaultValue = "";
 						lineitem.HasCheckConstraint = false;
 						lineitem.Key = "UNIQUE";
@@ -1631,9 +1631,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						lineitemsinglekey.CommonID = "LineItemSingleKey";
 						lineitemsinglekey.DataType = "I";
 						lineitemsinglekey.ParentObject = oTable;
-						lineitemsinglekey.Length = (short)0;
-						lineitemsinglekey.UseSearchOrder = (short)0;
-						lineitemsinglekey.ShowSearchOrder = (short)0;
+						lineitemsinglekey.Length = 0;
+						lineitemsinglekey.UseSearchOrder = 0;
+						lineitemsinglekey.ShowSearchOrder = 0;
 						lineitemsinglekey.DefaultValue = "";
 						lineitemsinglekey.HasCheckConstraint = false;
 						lineitemsinglekey.Key = "PRIMARY";
@@ -1646,9 +1646,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						needdt.CommonID = "NeedDate";
 						needdt.DataType = "T";
 						needdt.ParentObject = oTable;
-						needdt.Length = (short)0;
-						needdt.UseSearchOrder = (short)0;
-						needdt.ShowSearchOrder = (short)0;
+						needdt.Length = 0;
+						needdt.UseSearchOrder = 0;
+						needdt.ShowSearchOrder = 0;
 						needdt.DefaultValue = "";
 						needdt.HasCheckConstraint = false;
 						oTable.Columns.Add("NEEDDT", needdt);
@@ -1658,9 +1658,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						prtkey.CommonID = "Part";
 						prtkey.DataType = "I";
 						prtkey.ParentObject = oTable;
-						prtkey.Length = (short)0;
-						prtkey.UseSearchOrder = (short)0;
-						prtkey.ShowSearchOrder = (short)0;
+						prtkey.Length = 0;
+						prtkey.UseSearchOrder = 0;
+						prtkey.ShowSearchOrder = 0;
 						prtkey.DefaultValue = "1";
 						prtkey.HasCheckConstraint = false;
 						prtkey.FKey = "Inventory.PRTCAT";
@@ -1673,9 +1673,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						polineitemkey.CommonID = "POLineItem";
 						polineitemkey.DataType = "I";
 						polineitemkey.ParentObject = oTable;
-						polineitemkey.Length = (short)0;
-						polineitemkey.UseSearchOrder = (short)0;
-						polineitemkey.ShowSearchOrder = (short)0;
+						polineitemkey.Length = 0;
+						polineitemkey.UseSearchOrder = 0;
+						polineitemkey.ShowSearchOrder = 0;
 						polineitemkey.DefaultValue = "1";
 						polineitemkey.HasCheckConstraint = false;
 						polineitemkey.FKey = "Inventory.MaterialsManagement.POLINEITEM";
@@ -1688,9 +1688,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						qty.CommonID = "Quantity";
 						qty.DataType = "F";
 						qty.ParentObject = oTable;
-						qty.Length = (short)0;
-						qty.UseSearchOrder = (short)0;
-						qty.ShowSearchOrder = (short)0;
+						qty.Length = 0;
+						qty.UseSearchOrder = 0;
+						qty.ShowSearchOrder = 0;
 						qty.DefaultValue = "";
 						qty.HasCheckConstraint = false;
 						oTable.Columns.Add("QTY", qty);
@@ -1700,9 +1700,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						qtyaccepted.CommonID = "QuantityAccepted";
 						qtyaccepted.DataType = "F";
 						qtyaccepted.ParentObject = oTable;
-						qtyaccepted.Length = (short)0;
-						qtyaccepted.UseSearchOrder = (short)0;
-						qtyaccepted.ShowSearchOrder = (short)0;
+						qtyaccepted.Length = 0;
+						qtyaccepted.UseSearchOrder = 0;
+						qtyaccepted.ShowSearchOrder = 0;
 						qtyaccepted.DefaultValue = "";
 						qtyaccepted.HasCheckConstraint = false;
 						oTable.Columns.Add("QTYACCEPTED", qtyaccepted);
@@ -1712,9 +1712,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						qtyintransit.CommonID = "QuantityInTransit";
 						qtyintransit.DataType = "F";
 						qtyintransit.ParentObject = oTable;
-						qtyintransit.Length = (short)0;
-						qtyintransit.UseSearchOrder = (short)0;
-						qtyintransit.ShowSearchOrder = (short)0;
+						qtyintransit.Length = 0;
+						qtyintransit.UseSearchOrder = 0;
+						qtyintransit.ShowSearchOrder = 0;
 						qtyintransit.DefaultValue = "";
 						qtyintransit.HasCheckConstraint = false;
 						oTable.Columns.Add("QTYINTRANSIT", qtyintransit);
@@ -1724,9 +1724,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						qtyissued.CommonID = "QuantityIssued";
 						qtyissued.DataType = "F";
 						qtyissued.ParentObject = oTable;
-						qtyissued.Length = (short)0;
-						qtyissued.UseSearchOrder = (short)0;
-						qtyissued.ShowSearchOrder = (short)0;
+						qtyissued.Length = 0;
+						qtyissued.UseSearchOrder = 0;
+						qtyissued.ShowSearchOrder = 0;
 						qtyissued.DefaultValue = "";
 						qtyissued.HasCheckConstraint = false;
 						oTable.Columns.Add("QTYISSUED", qtyissued);
@@ -1736,9 +1736,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						qtyordered.CommonID = "QuantityOrdered";
 						qtyordered.DataType = "F";
 						qtyordered.ParentObject = oTable;
-						qtyordered.Length = (short)0;
-						qtyordered.UseSearchOrder = (short)0;
-						qtyordered.ShowSearchOrder = (short)0;
+						qtyordered.Length = 0;
+						qtyordered.UseSearchOrder = 0;
+						qtyordered.ShowSearchOrder = 0;
 						qtyordered.DefaultValue = "";
 						qtyordered.HasCheckConstraint = false;
 						oTable.Columns.Add("QTYORDERED", qtyordered);
@@ -1748,9 +1748,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						qtyreceived.CommonID = "QuantityReceived";
 						qtyreceived.DataType = "F";
 						qtyreceived.ParentObject = oTable;
-						qtyreceived.Length = (short)0;
-						qtyreceived.UseSearchOrder = (short)0;
-						qtyreceived.ShowSearchOrder = (short)0;
+						qtyreceived.Length = 0;
+						qtyreceived.UseSearchOrder = 0;
+						qtyreceived.ShowSearchOrder = 0;
 						qtyreceived.DefaultValue = "";
 						qtyreceived.HasCheckConstraint = false;
 						oTable.Columns.Add("QTYRECEIVED", qtyreceived);
@@ -1760,9 +1760,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						qtyreserved.CommonID = "QuantityReserved";
 						qtyreserved.DataType = "F";
 						qtyreserved.ParentObject = oTable;
-						qtyreserved.Length = (short)0;
-						qtyreserved.UseSearchOrder = (short)0;
-						qtyreserved.ShowSearchOrder = (short)0;
+						qtyreserved.Length = 0;
+						qtyreserved.UseSearchOrder = 0;
+						qtyreserved.ShowSearchOrder = 0;
 						qtyreserved.DefaultValue = "";
 						qtyreserved.HasCheckConstraint = false;
 						oTable.Columns.Add("QTYRESERVED", qtyreserved);
@@ -1772,9 +1772,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						requesttype.CommonID = "RequestType";
 						requesttype.DataType = "V";
 						requesttype.ParentObject = oTable;
-						requesttype.Length = (short)1;
-						requesttype.UseSearchOrder = (short)0;
-						requesttype.ShowSearchOrder = (short)0;
+						requesttype.Length = 1;
+						requesttype.UseSearchOrder = 0;
+						requesttype.ShowSearchOrder = 0;
 						requesttype.DefaultValue = "";
 						requesttype.HasCheckConstraint = true;
 						oTable.Columns.Add("REQUESTTYPE", requesttype);
@@ -1784,9 +1784,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						requisitionkey.CommonID = "Requisition";
 						requisitionkey.DataType = "I";
 						requisitionkey.ParentObject = oTable;
-						requisitionkey.Length = (short)0;
-						requisitionkey.UseSearchOrder = (short)0;
-						requisitionkey.ShowSearchOrder = (short)0;
+						requisitionkey.Length = 0;
+						requisitionkey.UseSearchOrder = 0;
+						requisitionkey.ShowSearchOrder = 0;
 						requisitionkey.DefaultValue = "1";
 						requisitionkey.HasCheckConstraint = false;
 						requisitionkey.FKey = "Inventory.MaterialsManagement.REQUISITION";
@@ -1801,9 +1801,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						status.CommonID = "Status";
 						status.DataType = "V";
 						status.ParentObject = oTable;
-						status.Length = (short)1;
-						status.UseSearchOrder = (short)0;
-						status.ShowSearchOrder = (short)4;
+						status.Length = 1;
+						status.UseSearchOrder = 0;
+						status.ShowSearchOrder = 4;
 						status.DefaultValue = "I";
 						status.HasCheckConstraint = true;
 						oTable.Columns.Add("STATUS", status);
@@ -1813,9 +1813,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						suggestedbuyer.CommonID = "SuggestedBuyer";
 						suggestedbuyer.DataType = "V";
 						suggestedbuyer.ParentObject = oTable;
-						suggestedbuyer.Length = (short)12;
-						suggestedbuyer.UseSearchOrder = (short)0;
-						suggestedbuyer.ShowSearchOrder = (short)0;
+						suggestedbuyer.Length = 12;
+						suggestedbuyer.UseSearchOrder = 0;
+						suggestedbuyer.ShowSearchOrder = 0;
 						suggestedbuyer.DefaultValue = " ";
 						suggestedbuyer.HasCheckConstraint = false;
 						suggestedbuyer.FKey = "Resources.EMPLOYEE";
@@ -1828,9 +1828,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						suggestedmfgr.CommonID = "SuggestedManufacturer";
 						suggestedmfgr.DataType = "I";
 						suggestedmfgr.ParentObject = oTable;
-						suggestedmfgr.Length = (short)0;
-						suggestedmfgr.UseSearchOrder = (short)0;
-						suggestedmfgr.ShowSearchOrder = (short)0;
+						suggestedmfgr.Length = 0;
+						suggestedmfgr.UseSearchOrder = 0;
+						suggestedmfgr.ShowSearchOrder = 0;
 						suggestedmfgr.DefaultValue = "1";
 						suggestedmfgr.HasCheckConstraint = false;
 						suggestedmfgr.FKey = "Resources.MFG";
@@ -1843,9 +1843,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						suggestedmfgrprt.CommonID = "SuggestedManufacturerPart";
 						suggestedmfgrprt.DataType = "I";
 						suggestedmfgrprt.ParentObject = oTable;
-						suggestedmfgrprt.Length = (short)0;
-						suggestedmfgrprt.UseSearchOrder = (short)0;
-						suggestedmfgrprt.ShowSearchOrder = (short)0;
+						suggestedmfgrprt.Length = 0;
+						suggestedmfgrprt.UseSearchOrder = 0;
+						suggestedmfgrprt.ShowSearchOrder = 0;
 						suggestedmfgrprt.DefaultValue = "1";
 						suggestedmfgrprt.HasCheckConstraint = false;
 						suggestedmfgrprt.FKey = "Inventory.PRTMFGCT";
@@ -1858,9 +1858,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						suggestedvendor.CommonID = "SuggestedVendor";
 						suggestedvendor.DataType = "I";
 						suggestedvendor.ParentObject = oTable;
-						suggestedvendor.Length = (short)0;
-						suggestedvendor.UseSearchOrder = (short)0;
-						suggestedvendor.ShowSearchOrder = (short)0;
+						suggestedvendor.Length = 0;
+						suggestedvendor.UseSearchOrder = 0;
+						suggestedvendor.ShowSearchOrder = 0;
 						suggestedvendor.DefaultValue = "1";
 						suggestedvendor.HasCheckConstraint = false;
 						suggestedvendor.FKey = "Resources.VEND";
@@ -1873,9 +1873,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						suggestedvendorprt.CommonID = "SuggestedVendorPart";
 						suggestedvendorprt.DataType = "I";
 						suggestedvendorprt.ParentObject = oTable;
-						suggestedvendorprt.Length = (short)0;
-						suggestedvendorprt.UseSearchOrder = (short)0;
-						suggestedvendorprt.ShowSearchOrder = (short)0;
+						suggestedvendorprt.Length = 0;
+						suggestedvendorprt.UseSearchOrder = 0;
+						suggestedvendorprt.ShowSearchOrder = 0;
 						suggestedvendorprt.DefaultValue = "1";
 						suggestedvendorprt.HasCheckConstraint = false;
 						suggestedvendorprt.FKey = "Inventory.PRTVENCT";
@@ -1888,9 +1888,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						suggestedvendorsite.CommonID = "SuggestedVendorSite";
 						suggestedvendorsite.DataType = "I";
 						suggestedvendorsite.ParentObject = oTable;
-						suggestedvendorsite.Length = (short)0;
-						suggestedvendorsite.UseSearchOrder = (short)0;
-						suggestedvendorsite.ShowSearchOrder = (short)0;
+						suggestedvendorsite.Length = 0;
+						suggestedvendorsite.UseSearchOrder = 0;
+						suggestedvendorsite.ShowSearchOrder = 0;
 						suggestedvendorsite.DefaultValue = "1";
 						suggestedvendorsite.HasCheckConstraint = false;
 						suggestedvendorsite.FKey = "Resources.CONTACT";
@@ -1903,9 +1903,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						supplierstkareakey.CommonID = "SupplierStockArea";
 						supplierstkareakey.DataType = "I";
 						supplierstkareakey.ParentObject = oTable;
-						supplierstkareakey.Length = (short)0;
-						supplierstkareakey.UseSearchOrder = (short)0;
-						supplierstkareakey.ShowSearchOrder = (short)0;
+						supplierstkareakey.Length = 0;
+						supplierstkareakey.UseSearchOrder = 0;
+						supplierstkareakey.ShowSearchOrder = 0;
 						supplierstkareakey.DefaultValue = "1";
 						supplierstkareakey.HasCheckConstraint = false;
 						supplierstkareakey.FKey = "Inventory.PRTAREA";
@@ -1918,9 +1918,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						prtuom.CommonID = "UnitOfStock";
 						prtuom.DataType = "V";
 						prtuom.ParentObject = oTable;
-						prtuom.Length = (short)10;
-						prtuom.UseSearchOrder = (short)0;
-						prtuom.ShowSearchOrder = (short)0;
+						prtuom.Length = 10;
+						prtuom.UseSearchOrder = 0;
+						prtuom.ShowSearchOrder = 0;
 						prtuom.DefaultValue = " ";
 						prtuom.HasCheckConstraint = false;
 						prtuom.FKey = "Inventory.INVENTORYUOM";

@@ -109,7 +109,7 @@ namespace Welririx.Inventory.MaterialsManagement
                 if (Component.IsEmptyValue(value))
                 {
                     _lineItemStatusHistoryBaseData.SetNull("LINEITEMCHG");
-                    _lineItemStatusHistoryBaseData.LINEITEMCHG = (string)NullDefault.StringDefault;
+                    _lineItemStatusHistoryBaseData.LINEITEMCHG = NullDefault.StringDefault;
                 }
                 else
                 {
@@ -165,7 +165,7 @@ namespace Welririx.Inventory.MaterialsManagement
                 if (Component.IsEmptyValue(value))
                 {
                     _lineItemStatusHistoryBaseData.SetNull("CHANGEDATETIME");
-                    _lineItemStatusHistoryBaseData.CHANGEDATETIME = (DateTime)NullDefault.DateTimeDefault;
+                    _lineItemStatusHistoryBaseData.CHANGEDATETIME = NullDefault.DateTimeDefault;
                 }
                 else
                 {
@@ -238,7 +238,7 @@ namespace Welririx.Inventory.MaterialsManagement
                 }
                 // Record if anything changes.
                 bool isChanged = false;
-                if (value == null && _lineItemStatusHistoryBaseData.CHANGEUSR != (string)NullDefault.StringDefault ||
+                if (value == null && _lineItemStatusHistoryBaseData.CHANGEUSR != NullDefault.StringDefault ||
                 value != null && _lineItemStatusHistoryBaseData.CHANGEUSR != value.EmployeeID)
                 {
                     _lineItemStatusHistoryBaseData.SetDirty("CHANGEUSR");
@@ -252,7 +252,7 @@ namespace Welririx.Inventory.MaterialsManagement
                 }
                 else
                 {
-                    SetChild("Welririx.Resources.Employee", "ChangeUser", (IComponent)value);
+                    SetChild("Welririx.Resources.Employee", "ChangeUser", value);
                     _lineItemStatusHistoryBaseData.CHANGEUSR = value.EmployeeID;
                 }
                 // Set not null and fire notification of property change. 
@@ -304,7 +304,7 @@ namespace Welririx.Inventory.MaterialsManagement
                 if (Component.IsEmptyValue(value))
                 {
                     _lineItemStatusHistoryBaseData.SetNull("LINEITEMSINGLE");
-                    _lineItemStatusHistoryBaseData.LINEITEMSINGLE = (int)NullDefault.IntDefault;
+                    _lineItemStatusHistoryBaseData.LINEITEMSINGLE = NullDefault.IntDefault;
                 }
                 else
                 {
@@ -358,7 +358,7 @@ namespace Welririx.Inventory.MaterialsManagement
                 if (Component.IsEmptyValue(value))
                 {
                     _lineItemStatusHistoryBaseData.SetNull("LINEITMSTATUSHISTKEY");
-                    _lineItemStatusHistoryBaseData.LINEITMSTATUSHISTKEY = (int)NullDefault.IntDefault;
+                    _lineItemStatusHistoryBaseData.LINEITMSTATUSHISTKEY = NullDefault.IntDefault;
                 }
                 else
                 {
@@ -419,7 +419,7 @@ namespace Welririx.Inventory.MaterialsManagement
                 if (Component.IsEmptyValue(value))
                 {
                     _lineItemStatusHistoryBaseData.SetNull("REQUISITION");
-                    _lineItemStatusHistoryBaseData.REQUISITION = (int)NullDefault.IntDefault;
+                    _lineItemStatusHistoryBaseData.REQUISITION = NullDefault.IntDefault;
                 }
                 else
                 {
@@ -969,16 +969,16 @@ namespace Welririx.Inventory.MaterialsManagement
 		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 		public override void SetDefaultValues()
 		{
-			_lineItemStatusHistoryBaseData.ADDBY  = (string)NullDefault.StringDefault;
-			_lineItemStatusHistoryBaseData.ADDDTTM  = (DateTime)NullDefault.DateTimeDefault;
-			_lineItemStatusHistoryBaseData.CHANGEDATETIME  = (DateTime)NullDefault.DateTimeDefault;
-			_lineItemStatusHistoryBaseData.CHANGEUSR  = (string)NullDefault.StringDefault;
-			_lineItemStatusHistoryBaseData.LINEITEMCHG  = (string)NullDefault.StringDefault;
-			_lineItemStatusHistoryBaseData.LINEITEMSINGLE  = (int)NullDefault.IntDefault;
-			_lineItemStatusHistoryBaseData.LINEITMSTATUSHISTKEY  = (int)NullDefault.IntDefault;
-			_lineItemStatusHistoryBaseData.MODBY  = (string)NullDefault.StringDefault;
-			_lineItemStatusHistoryBaseData.MODDTTM  = (DateTime)NullDefault.DateTimeDefault;
-			_lineItemStatusHistoryBaseData.REQUISITION  = (int)NullDefault.IntDefault;
+			_lineItemStatusHistoryBaseData.ADDBY  = NullDefault.StringDefault;
+			_lineItemStatusHistoryBaseData.ADDDTTM  = NullDefault.DateTimeDefault;
+			_lineItemStatusHistoryBaseData.CHANGEDATETIME  = NullDefault.DateTimeDefault;
+			_lineItemStatusHistoryBaseData.CHANGEUSR  = NullDefault.StringDefault;
+			_lineItemStatusHistoryBaseData.LINEITEMCHG  = NullDefault.StringDefault;
+			_lineItemStatusHistoryBaseData.LINEITEMSINGLE  = NullDefault.IntDefault;
+			_lineItemStatusHistoryBaseData.LINEITMSTATUSHISTKEY  = NullDefault.IntDefault;
+			_lineItemStatusHistoryBaseData.MODBY  = NullDefault.StringDefault;
+			_lineItemStatusHistoryBaseData.MODDTTM  = NullDefault.DateTimeDefault;
+			_lineItemStatusHistoryBaseData.REQUISITION  = NullDefault.IntDefault;
 			base.SetDefaultValues();
 		} // SetDefaultValues
 
@@ -997,13 +997,13 @@ namespace Welririx.Inventory.MaterialsManagement
 			oResult = base.CheckChildrenInDatabase();
             if (ChangeUser != null)
             {
-                oIntermediateResult = ((IComponent)ChangeUser).CheckInDatabase();
+                oIntermediateResult = ChangeUser.CheckInDatabase();
                 if (!oIntermediateResult.IsSuccess)
                 {
                     oResult = oResult.Add(new Result(8987001, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "ChangeUser")));
                     oResult = oResult.Add(oIntermediateResult);
                 }
-                else if (IsDirty("CHANGEUSR") && !((IComponent)ChangeUser).IsEffective && ((IReadOnlyComponent)ChangeUser).IsLoaded)
+                else if (IsDirty("CHANGEUSR") && !ChangeUser.IsEffective && ChangeUser.IsLoaded)
                 {
 			        oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "ChangeUser")));
                 }

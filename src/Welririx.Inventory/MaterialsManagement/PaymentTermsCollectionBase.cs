@@ -81,7 +81,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					NotifyParent();
 
 				if(notifyPropertyChanged)
-					InternalOnPropertyChanged("CODE", (object) _paymentTermsBaseData.CODE);
+					InternalOnPropertyChanged("CODE", _paymentTermsBaseData.CODE);
 
 			}
 			get
@@ -173,7 +173,7 @@ namespace Welririx.Inventory.MaterialsManagement
 
 							_paymentTermsBaseData.CODE = (string) value;
 							NotifyParent();
-							InternalOnPropertyChanged("CODE", (object) _paymentTermsBaseData.CODE);
+							InternalOnPropertyChanged("CODE", _paymentTermsBaseData.CODE);
 						}
 
 						if(IsEmptyValue(value))

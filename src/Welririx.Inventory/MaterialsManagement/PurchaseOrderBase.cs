@@ -56,11 +56,11 @@ using Welririx.Resources;
 							oResult = GetChild("Welririx.Resources.Employee", "Buyer", ref oComp, true);
 							if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 							{
-								((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)oComp).EmployeeID = this._purchaseOrderBaseData.BUYER;
+								((Welririx.Resources.IEmployee)oComp).EmployeeID = this._purchaseOrderBaseData.BUYER;
 							}
 							else if (oComp != null)
 							{
-								this._purchaseOrderBaseData.BUYER = ((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)oComp).EmployeeID;
+								this._purchaseOrderBaseData.BUYER = ((Welririx.Resources.IEmployee)oComp).EmployeeID;
 								InternalOnPropertyChanged("BUYER", this._purchaseOrderBaseData.BUYER);
 							}
 				return (Welririx.Resources.IEmployee)oComp;
@@ -71,20 +71,20 @@ using Welririx.Resources;
 
 					bool bChanged = false;
 					if ((value == null && this._purchaseOrderBaseData.BUYER != NullDefault.StringDefault)
-										|| (value != null && this._purchaseOrderBaseData.BUYER != ((Welririx.Resources.IEmployeeBase)value).EmployeeID))
+										|| (value != null && this._purchaseOrderBaseData.BUYER != value.EmployeeID))
 					{
 						this._purchaseOrderBaseData.SetDirty("BUYER");
 						bChanged = true;
 					}
-					if (value == null || ((Welririx.Resources.IEmployeeBase)value).EmployeeID == string.Empty)
+					if (value == null || value.EmployeeID == string.Empty)
 					{
 						RemoveChild("Welririx.Resources.Employee", "Buyer");
 						this._purchaseOrderBaseData.BUYER = " ";
 					}
 					else
 					{
-						SetChild("Welririx.Resources.Employee", "Buyer", (IComponent)value);
-						this._purchaseOrderBaseData.BUYER = ((Welririx.Resources.IEmployeeBase)value).EmployeeID;
+						SetChild("Welririx.Resources.Employee", "Buyer", value);
+						this._purchaseOrderBaseData.BUYER = value.EmployeeID;
 					}
 					this._purchaseOrderBaseData.SetNotNull("BUYER");
 					if (bChanged)
@@ -184,11 +184,11 @@ using Welririx.Resources;
 							oResult = GetChild("Welririx.Inventory.MaterialsManagement.FOBTerms", "FOBTerms", ref oComp, true);
 							if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 							{
-								((IComponentCode)(IFOBTerms)oComp).Code = this._purchaseOrderBaseData.FOBTERMS;
+								((IFOBTerms)oComp).Code = this._purchaseOrderBaseData.FOBTERMS;
 							}
 							else if (oComp != null)
 							{
-								this._purchaseOrderBaseData.FOBTERMS = ((IComponentCode)(IFOBTerms)oComp).Code;
+								this._purchaseOrderBaseData.FOBTERMS = ((IFOBTerms)oComp).Code;
 								InternalOnPropertyChanged("FOBTERMS", this._purchaseOrderBaseData.FOBTERMS);
 							}
 				return (IFOBTerms)oComp;
@@ -199,20 +199,20 @@ using Welririx.Resources;
 
 					bool bChanged = false;
 					if ((value == null && this._purchaseOrderBaseData.FOBTERMS != NullDefault.StringDefault)
-										|| (value != null && this._purchaseOrderBaseData.FOBTERMS != ((IComponentCode)value).Code))
+										|| (value != null && this._purchaseOrderBaseData.FOBTERMS != value.Code))
 					{
 						this._purchaseOrderBaseData.SetDirty("FOBTERMS");
 						bChanged = true;
 					}
-					if (value == null || ((IComponentCode)value).Code == string.Empty)
+					if (value == null || value.Code == string.Empty)
 					{
 						RemoveChild("Welririx.Inventory.MaterialsManagement.FOBTerms", "FOBTerms");
 						this._purchaseOrderBaseData.FOBTERMS = " ";
 					}
 					else
 					{
-						SetChild("Welririx.Inventory.MaterialsManagement.FOBTerms", "FOBTerms", (IComponent)value);
-						this._purchaseOrderBaseData.FOBTERMS = ((IComponentCode)value).Code;
+						SetChild("Welririx.Inventory.MaterialsManagement.FOBTerms", "FOBTerms", value);
+						this._purchaseOrderBaseData.FOBTERMS = value.Code;
 					}
 					this._purchaseOrderBaseData.SetNotNull("FOBTERMS");
 					if (bChanged)
@@ -240,11 +240,11 @@ using Welririx.Resources;
 							oResult = GetChild("Welririx.Inventory.MaterialsManagement.FreightInvoiced", "FreightInvoicedBy", ref oComp, true);
 							if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 							{
-								((IComponentCode)(IFreightInvoiced)oComp).Code = this._purchaseOrderBaseData.INVOICEDBY;
+								((IFreightInvoiced)oComp).Code = this._purchaseOrderBaseData.INVOICEDBY;
 							}
 							else if (oComp != null)
 							{
-								this._purchaseOrderBaseData.INVOICEDBY = ((IComponentCode)(IFreightInvoiced)oComp).Code;
+								this._purchaseOrderBaseData.INVOICEDBY = ((IFreightInvoiced)oComp).Code;
 								InternalOnPropertyChanged("INVOICEDBY", this._purchaseOrderBaseData.INVOICEDBY);
 							}
 				return (IFreightInvoiced)oComp;
@@ -255,20 +255,20 @@ using Welririx.Resources;
 
 					bool bChanged = false;
 					if ((value == null && this._purchaseOrderBaseData.INVOICEDBY != NullDefault.StringDefault)
-										|| (value != null && this._purchaseOrderBaseData.INVOICEDBY != ((IComponentCode)value).Code))
+										|| (value != null && this._purchaseOrderBaseData.INVOICEDBY != value.Code))
 					{
 						this._purchaseOrderBaseData.SetDirty("INVOICEDBY");
 						bChanged = true;
 					}
-					if (value == null || ((IComponentCode)value).Code == string.Empty)
+					if (value == null || value.Code == string.Empty)
 					{
 						RemoveChild("Welririx.Inventory.MaterialsManagement.FreightInvoiced", "FreightInvoicedBy");
 						this._purchaseOrderBaseData.INVOICEDBY = " ";
 					}
 					else
 					{
-						SetChild("Welririx.Inventory.MaterialsManagement.FreightInvoiced", "FreightInvoicedBy", (IComponent)value);
-						this._purchaseOrderBaseData.INVOICEDBY = ((IComponentCode)value).Code;
+						SetChild("Welririx.Inventory.MaterialsManagement.FreightInvoiced", "FreightInvoicedBy", value);
+						this._purchaseOrderBaseData.INVOICEDBY = value.Code;
 					}
 					this._purchaseOrderBaseData.SetNotNull("INVOICEDBY");
 					if (bChanged)
@@ -299,11 +299,11 @@ using Welririx.Resources;
 							oResult = GetChild("Welririx.Resources.Contact", "InvoiceContact", ref oComp, true);
 							if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 							{
-								((Welririx.Resources.IContactBase)(Welririx.Resources.IContact)oComp).ContactKey = this._purchaseOrderBaseData.INVOICECNTC;
+								((Welririx.Resources.IContact)oComp).ContactKey = this._purchaseOrderBaseData.INVOICECNTC;
 							}
 							else if (oComp != null)
 							{
-								this._purchaseOrderBaseData.INVOICECNTC = ((Welririx.Resources.IContactBase)(Welririx.Resources.IContact)oComp).ContactKey;
+								this._purchaseOrderBaseData.INVOICECNTC = ((Welririx.Resources.IContact)oComp).ContactKey;
 								InternalOnPropertyChanged("INVOICECNTC", this._purchaseOrderBaseData.INVOICECNTC);
 							}
 				return (Welririx.Resources.IContact)oComp;
@@ -314,20 +314,20 @@ using Welririx.Resources;
 
 					bool bChanged = false;
 					if ((value == null && this._purchaseOrderBaseData.INVOICECNTC != NullDefault.IntDefault)
-										|| (value != null && this._purchaseOrderBaseData.INVOICECNTC != ((Welririx.Resources.IContactBase)value).ContactKey))
+										|| (value != null && this._purchaseOrderBaseData.INVOICECNTC != value.ContactKey))
 					{
 						this._purchaseOrderBaseData.SetDirty("INVOICECNTC");
 						bChanged = true;
 					}
-					if (value == null || ((Welririx.Resources.IContactBase)value).ContactKey == 0)
+					if (value == null || value.ContactKey == 0)
 					{
 						RemoveChild("Welririx.Resources.Contact", "InvoiceContact");
 						this._purchaseOrderBaseData.INVOICECNTC = 1;
 					}
 					else
 					{
-						SetChild("Welririx.Resources.Contact", "InvoiceContact", (IComponent)value);
-						this._purchaseOrderBaseData.INVOICECNTC = ((Welririx.Resources.IContactBase)value).ContactKey;
+						SetChild("Welririx.Resources.Contact", "InvoiceContact", value);
+						this._purchaseOrderBaseData.INVOICECNTC = value.ContactKey;
 					}
 					this._purchaseOrderBaseData.SetNotNull("INVOICECNTC");
 					if (bChanged)
@@ -355,11 +355,11 @@ using Welririx.Resources;
 							oResult = GetChild("Welririx.Inventory.MaterialsManagement.PaymentTerms", "PaymentTerms", ref oComp, true);
 							if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 							{
-								((IComponentCode)(IPaymentTerms)oComp).Code = this._purchaseOrderBaseData.PAYMENTTERMS;
+								((IPaymentTerms)oComp).Code = this._purchaseOrderBaseData.PAYMENTTERMS;
 							}
 							else if (oComp != null)
 							{
-								this._purchaseOrderBaseData.PAYMENTTERMS = ((IComponentCode)(IPaymentTerms)oComp).Code;
+								this._purchaseOrderBaseData.PAYMENTTERMS = ((IPaymentTerms)oComp).Code;
 								InternalOnPropertyChanged("PAYMENTTERMS", this._purchaseOrderBaseData.PAYMENTTERMS);
 							}
 				return (IPaymentTerms)oComp;
@@ -370,20 +370,20 @@ using Welririx.Resources;
 
 					bool bChanged = false;
 					if ((value == null && this._purchaseOrderBaseData.PAYMENTTERMS != NullDefault.StringDefault)
-										|| (value != null && this._purchaseOrderBaseData.PAYMENTTERMS != ((IComponentCode)value).Code))
+										|| (value != null && this._purchaseOrderBaseData.PAYMENTTERMS != value.Code))
 					{
 						this._purchaseOrderBaseData.SetDirty("PAYMENTTERMS");
 						bChanged = true;
 					}
-					if (value == null || ((IComponentCode)value).Code == string.Empty)
+					if (value == null || value.Code == string.Empty)
 					{
 						RemoveChild("Welririx.Inventory.MaterialsManagement.PaymentTerms", "PaymentTerms");
 						this._purchaseOrderBaseData.PAYMENTTERMS = " ";
 					}
 					else
 					{
-						SetChild("Welririx.Inventory.MaterialsManagement.PaymentTerms", "PaymentTerms", (IComponent)value);
-						this._purchaseOrderBaseData.PAYMENTTERMS = ((IComponentCode)value).Code;
+						SetChild("Welririx.Inventory.MaterialsManagement.PaymentTerms", "PaymentTerms", value);
+						this._purchaseOrderBaseData.PAYMENTTERMS = value.Code;
 					}
 					this._purchaseOrderBaseData.SetNotNull("PAYMENTTERMS");
 					if (bChanged)
@@ -414,11 +414,11 @@ using Welririx.Resources;
 							oResult = GetChild("Welririx.Resources.Contact", "POContact", ref oComp, true);
 							if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 							{
-								((Welririx.Resources.IContactBase)(Welririx.Resources.IContact)oComp).ContactKey = this._purchaseOrderBaseData.POCNTC;
+								((Welririx.Resources.IContact)oComp).ContactKey = this._purchaseOrderBaseData.POCNTC;
 							}
 							else if (oComp != null)
 							{
-								this._purchaseOrderBaseData.POCNTC = ((Welririx.Resources.IContactBase)(Welririx.Resources.IContact)oComp).ContactKey;
+								this._purchaseOrderBaseData.POCNTC = ((Welririx.Resources.IContact)oComp).ContactKey;
 								InternalOnPropertyChanged("POCNTC", this._purchaseOrderBaseData.POCNTC);
 							}
 				return (Welririx.Resources.IContact)oComp;
@@ -429,20 +429,20 @@ using Welririx.Resources;
 
 					bool bChanged = false;
 					if ((value == null && this._purchaseOrderBaseData.POCNTC != NullDefault.IntDefault)
-										|| (value != null && this._purchaseOrderBaseData.POCNTC != ((Welririx.Resources.IContactBase)value).ContactKey))
+										|| (value != null && this._purchaseOrderBaseData.POCNTC != value.ContactKey))
 					{
 						this._purchaseOrderBaseData.SetDirty("POCNTC");
 						bChanged = true;
 					}
-					if (value == null || ((Welririx.Resources.IContactBase)value).ContactKey == 0)
+					if (value == null || value.ContactKey == 0)
 					{
 						RemoveChild("Welririx.Resources.Contact", "POContact");
 						this._purchaseOrderBaseData.POCNTC = 1;
 					}
 					else
 					{
-						SetChild("Welririx.Resources.Contact", "POContact", (IComponent)value);
-						this._purchaseOrderBaseData.POCNTC = ((Welririx.Resources.IContactBase)value).ContactKey;
+						SetChild("Welririx.Resources.Contact", "POContact", value);
+						this._purchaseOrderBaseData.POCNTC = value.ContactKey;
 					}
 					this._purchaseOrderBaseData.SetNotNull("POCNTC");
 					if (bChanged)
@@ -541,7 +541,7 @@ using Welririx.Resources;
             Result oResult = GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderAttachmentCollection", "PurchaseOrderAttachments", ref oComp);
 			if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 			{
-            	((IPurchaseOrderAttachmentCollectionBase)(IPurchaseOrderAttachmentCollection)oComp).PurchaseOrder = this._purchaseOrderBaseData.PURCHASEORDERKEY;
+            	((IPurchaseOrderAttachmentCollection)oComp).PurchaseOrder = this._purchaseOrderBaseData.PURCHASEORDERKEY;
 			}
             return (IPurchaseOrderAttachmentCollection) oComp;
     	}
@@ -559,7 +559,7 @@ using Welririx.Resources;
             Result oResult = GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderDeliveryCollection", "PurchaseOrderDeliveries", ref oComp);
 			if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 			{
-            	((IPurchaseOrderDeliveryCollectionBase)(IPurchaseOrderDeliveryCollection)oComp).PurchaseOrder = this._purchaseOrderBaseData.PURCHASEORDERKEY;
+            	((IPurchaseOrderDeliveryCollection)oComp).PurchaseOrder = this._purchaseOrderBaseData.PURCHASEORDERKEY;
 			}
             return (IPurchaseOrderDeliveryCollection) oComp;
     	}
@@ -626,7 +626,7 @@ using Welririx.Resources;
             Result oResult = GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderLineItemCollection", "PurchaseOrderLineItems", ref oComp);
 			if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 			{
-            	((IPurchaseOrderLineItemCollectionBase)(IPurchaseOrderLineItemCollection)oComp).PurchaseOrder = this._purchaseOrderBaseData.PURCHASEORDERKEY;
+            	((IPurchaseOrderLineItemCollection)oComp).PurchaseOrder = this._purchaseOrderBaseData.PURCHASEORDERKEY;
 			}
             return (IPurchaseOrderLineItemCollection) oComp;
     	}
@@ -691,11 +691,11 @@ using Welririx.Resources;
 							oResult = GetChild("Welririx.Resources.Vendor", "Vendor", ref oComp, true);
 							if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 							{
-								((Welririx.Resources.IVendorBase)(Welririx.Resources.IVendor)oComp).VendorKey = this._purchaseOrderBaseData.VENDOR;
+								((Welririx.Resources.IVendor)oComp).VendorKey = this._purchaseOrderBaseData.VENDOR;
 							}
 							else if (oComp != null)
 							{
-								this._purchaseOrderBaseData.VENDOR = ((Welririx.Resources.IVendorBase)(Welririx.Resources.IVendor)oComp).VendorKey;
+								this._purchaseOrderBaseData.VENDOR = ((Welririx.Resources.IVendor)oComp).VendorKey;
 								InternalOnPropertyChanged("VENDOR", this._purchaseOrderBaseData.VENDOR);
 							}
 				return (Welririx.Resources.IVendor)oComp;
@@ -706,20 +706,20 @@ using Welririx.Resources;
 
 					bool bChanged = false;
 					if ((value == null && this._purchaseOrderBaseData.VENDOR != NullDefault.IntDefault)
-										|| (value != null && this._purchaseOrderBaseData.VENDOR != ((Welririx.Resources.IVendorBase)value).VendorKey))
+										|| (value != null && this._purchaseOrderBaseData.VENDOR != value.VendorKey))
 					{
 						this._purchaseOrderBaseData.SetDirty("VENDOR");
 						bChanged = true;
 					}
-					if (value == null || ((Welririx.Resources.IVendorBase)value).VendorKey == 0)
+					if (value == null || value.VendorKey == 0)
 					{
 						RemoveChild("Welririx.Resources.Vendor", "Vendor");
 						this._purchaseOrderBaseData.VENDOR = 1;
 					}
 					else
 					{
-						SetChild("Welririx.Resources.Vendor", "Vendor", (IComponent)value);
-						this._purchaseOrderBaseData.VENDOR = ((Welririx.Resources.IVendorBase)value).VendorKey;
+						SetChild("Welririx.Resources.Vendor", "Vendor", value);
+						this._purchaseOrderBaseData.VENDOR = value.VendorKey;
 					}
 					this._purchaseOrderBaseData.SetNotNull("VENDOR");
 					if (bChanged)
@@ -750,11 +750,11 @@ using Welririx.Resources;
 							oResult = GetChild("Welririx.Resources.Contact", "VendorContact", ref oComp, true);
 							if (oResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 							{
-								((Welririx.Resources.IContactBase)(Welririx.Resources.IContact)oComp).ContactKey = this._purchaseOrderBaseData.VENDORCNTC;
+								((Welririx.Resources.IContact)oComp).ContactKey = this._purchaseOrderBaseData.VENDORCNTC;
 							}
 							else if (oComp != null)
 							{
-								this._purchaseOrderBaseData.VENDORCNTC = ((Welririx.Resources.IContactBase)(Welririx.Resources.IContact)oComp).ContactKey;
+								this._purchaseOrderBaseData.VENDORCNTC = ((Welririx.Resources.IContact)oComp).ContactKey;
 								InternalOnPropertyChanged("VENDORCNTC", this._purchaseOrderBaseData.VENDORCNTC);
 							}
 				return (Welririx.Resources.IContact)oComp;
@@ -765,20 +765,20 @@ using Welririx.Resources;
 
 					bool bChanged = false;
 					if ((value == null && this._purchaseOrderBaseData.VENDORCNTC != NullDefault.IntDefault)
-										|| (value != null && this._purchaseOrderBaseData.VENDORCNTC != ((Welririx.Resources.IContactBase)value).ContactKey))
+										|| (value != null && this._purchaseOrderBaseData.VENDORCNTC != value.ContactKey))
 					{
 						this._purchaseOrderBaseData.SetDirty("VENDORCNTC");
 						bChanged = true;
 					}
-					if (value == null || ((Welririx.Resources.IContactBase)value).ContactKey == 0)
+					if (value == null || value.ContactKey == 0)
 					{
 						RemoveChild("Welririx.Resources.Contact", "VendorContact");
 						this._purchaseOrderBaseData.VENDORCNTC = 1;
 					}
 					else
 					{
-						SetChild("Welririx.Resources.Contact", "VendorContact", (IComponent)value);
-						this._purchaseOrderBaseData.VENDORCNTC = ((Welririx.Resources.IContactBase)value).ContactKey;
+						SetChild("Welririx.Resources.Contact", "VendorContact", value);
+						this._purchaseOrderBaseData.VENDORCNTC = value.ContactKey;
 					}
 					this._purchaseOrderBaseData.SetNotNull("VENDORCNTC");
 					if (bChanged)
@@ -834,13 +834,13 @@ using Welririx.Resources;
 
 						if (Buyer != null)
 						{
-							lResult = ((IComponent)Buyer).CheckInDatabase();
+							lResult = Buyer.CheckInDatabase();
 							if (!lResult.IsSuccess)
 							{
 								oResult = oResult.Add(new Result(9013000, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "Buyer")));
 								oResult = oResult.Add(lResult);
 							}
-							else if (IsDirty("BUYER") && ((IComponent)Buyer).IsEffective == false && ((IReadOnlyComponent)Buyer).IsLoaded)
+							else if (IsDirty("BUYER") && Buyer.IsEffective == false && Buyer.IsLoaded)
 							{
 								oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Buyer")));
 							}
@@ -852,13 +852,13 @@ using Welririx.Resources;
 
 						if (this.FOBTerms != null)
 						{
-							lResult = ((IComponent)this.FOBTerms).CheckInDatabase();
+							lResult = FOBTerms.CheckInDatabase();
 							if (!lResult.IsSuccess)
 							{
 								oResult = oResult.Add(new Result(9013001, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "FOBTerms")));
 								oResult = oResult.Add(lResult);
 							}
-							else if (IsDirty("FOBTERMS") && ((IComponent)this.FOBTerms).IsEffective == false && ((IReadOnlyComponent)this.FOBTerms).IsLoaded)
+							else if (IsDirty("FOBTERMS") && FOBTerms.IsEffective == false && FOBTerms.IsLoaded)
 							{
 								oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "FOBTerms")));
 							}
@@ -870,13 +870,13 @@ using Welririx.Resources;
 
 						if (FreightInvoicedBy != null)
 						{
-							lResult = ((IComponent)FreightInvoicedBy).CheckInDatabase();
+							lResult = FreightInvoicedBy.CheckInDatabase();
 							if (!lResult.IsSuccess)
 							{
 								oResult = oResult.Add(new Result(9013003, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "FreightInvoicedBy")));
 								oResult = oResult.Add(lResult);
 							}
-							else if (IsDirty("INVOICEDBY") && ((IComponent)FreightInvoicedBy).IsEffective == false && ((IReadOnlyComponent)FreightInvoicedBy).IsLoaded)
+							else if (IsDirty("INVOICEDBY") && FreightInvoicedBy.IsEffective == false && FreightInvoicedBy.IsLoaded)
 							{
 								oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "FreightInvoicedBy")));
 							}
@@ -888,13 +888,13 @@ using Welririx.Resources;
 
 						if (InvoiceContact != null)
 						{
-							lResult = ((IComponent)InvoiceContact).CheckInDatabase();
+							lResult = InvoiceContact.CheckInDatabase();
 							if (!lResult.IsSuccess)
 							{
 								oResult = oResult.Add(new Result(9013002, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "InvoiceContact")));
 								oResult = oResult.Add(lResult);
 							}
-							else if (IsDirty("INVOICECNTC") && ((IComponent)InvoiceContact).IsEffective == false && ((IReadOnlyComponent)InvoiceContact).IsLoaded)
+							else if (IsDirty("INVOICECNTC") && InvoiceContact.IsEffective == false && InvoiceContact.IsLoaded)
 							{
 								oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "InvoiceContact")));
 							}
@@ -906,13 +906,13 @@ using Welririx.Resources;
 
 						if (this.PaymentTerms != null)
 						{
-							lResult = ((IComponent)this.PaymentTerms).CheckInDatabase();
+							lResult = PaymentTerms.CheckInDatabase();
 							if (!lResult.IsSuccess)
 							{
 								oResult = oResult.Add(new Result(9013004, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "PaymentTerms")));
 								oResult = oResult.Add(lResult);
 							}
-							else if (IsDirty("PAYMENTTERMS") && ((IComponent)this.PaymentTerms).IsEffective == false && ((IReadOnlyComponent)this.PaymentTerms).IsLoaded)
+							else if (IsDirty("PAYMENTTERMS") && PaymentTerms.IsEffective == false && PaymentTerms.IsLoaded)
 							{
 								oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "PaymentTerms")));
 							}
@@ -924,13 +924,13 @@ using Welririx.Resources;
 
 						if (POContact != null)
 						{
-							lResult = ((IComponent)POContact).CheckInDatabase();
+							lResult = POContact.CheckInDatabase();
 							if (!lResult.IsSuccess)
 							{
 								oResult = oResult.Add(new Result(9013005, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "POContact")));
 								oResult = oResult.Add(lResult);
 							}
-							else if (IsDirty("POCNTC") && ((IComponent)POContact).IsEffective == false && ((IReadOnlyComponent)POContact).IsLoaded)
+							else if (IsDirty("POCNTC") && POContact.IsEffective == false && POContact.IsLoaded)
 							{
 								oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "POContact")));
 							}
@@ -942,13 +942,13 @@ using Welririx.Resources;
 
 						if (Vendor != null)
 						{
-							lResult = ((IComponent)Vendor).CheckInDatabase();
+							lResult = Vendor.CheckInDatabase();
 							if (!lResult.IsSuccess)
 							{
 								oResult = oResult.Add(new Result(9013006, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "Vendor")));
 								oResult = oResult.Add(lResult);
 							}
-							else if (IsDirty("VENDOR") && ((IComponent)Vendor).IsEffective == false && ((IReadOnlyComponent)Vendor).IsLoaded)
+							else if (IsDirty("VENDOR") && Vendor.IsEffective == false && Vendor.IsLoaded)
 							{
 								oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Vendor")));
 							}
@@ -960,13 +960,13 @@ using Welririx.Resources;
 
 						if (VendorContact != null)
 						{
-							lResult = ((IComponent)VendorContact).CheckInDatabase();
+							lResult = VendorContact.CheckInDatabase();
 							if (!lResult.IsSuccess)
 							{
 								oResult = oResult.Add(new Result(9013007, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "VendorContact")));
 								oResult = oResult.Add(lResult);
 							}
-							else if (IsDirty("VENDORCNTC") && ((IComponent)VendorContact).IsEffective == false && ((IReadOnlyComponent)VendorContact).IsLoaded)
+							else if (IsDirty("VENDORCNTC") && VendorContact.IsEffective == false && VendorContact.IsLoaded)
 							{
 								oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "VendorContact")));
 							}

@@ -139,11 +139,11 @@ namespace Welririx.Inventory.MaterialsManagement
 				result = GetChild("Welririx.Resources.Contact", "DeliveryContact", ref component, true);
 				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
-					((IContactBase)(IContact)component).ContactKey = _purchaseOrderDeliveryBaseData.DELIVERYCNTC;
+					((IContact)component).ContactKey = _purchaseOrderDeliveryBaseData.DELIVERYCNTC;
 				}
 				else if (component != null)
 				{
-					_purchaseOrderDeliveryBaseData.DELIVERYCNTC = ((IContactBase)(IContact)component).ContactKey;
+					_purchaseOrderDeliveryBaseData.DELIVERYCNTC = ((IContact)component).ContactKey;
 					InternalOnPropertyChanged("DELIVERYCNTC", _purchaseOrderDeliveryBaseData.DELIVERYCNTC);
 				}
 				return (IContact)component;
@@ -156,21 +156,21 @@ namespace Welririx.Inventory.MaterialsManagement
                 bool isDirty = false;
 
 				if ((value == null && _purchaseOrderDeliveryBaseData.DELIVERYCNTC != NullDefault.IntDefault) ||
-				    (value != null && _purchaseOrderDeliveryBaseData.DELIVERYCNTC != (((IContactBase)value).ContactKey)))
+				    (value != null && _purchaseOrderDeliveryBaseData.DELIVERYCNTC != (value.ContactKey)))
 				{
 					this._purchaseOrderDeliveryBaseData.SetDirty("DELIVERYCNTC");
 					isDirty = true;
 				}
 
-				if (value == null || ((IContactBase)value).ContactKey == 0)
+				if (value == null || value.ContactKey == 0)
 				{
 					RemoveChild("Welririx.Resources.Contact", "DeliveryContact");
 					_purchaseOrderDeliveryBaseData.DELIVERYCNTC = 1;
 				}
 				else
 				{
-					SetChild("Welririx.Resources.Contact", "DeliveryContact", (IComponent)value);
-					_purchaseOrderDeliveryBaseData.DELIVERYCNTC = ((IContactBase)value).ContactKey;
+					SetChild("Welririx.Resources.Contact", "DeliveryContact", value);
+					_purchaseOrderDeliveryBaseData.DELIVERYCNTC = value.ContactKey;
 				}
 				_purchaseOrderDeliveryBaseData.SetNotNull("DELIVERYCNTC");
 				if(isDirty)
@@ -525,11 +525,11 @@ namespace Welririx.Inventory.MaterialsManagement
 				result = GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrder", "PurchaseOrder", ref component, true);
 				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
-					((IPurchaseOrderBase)(IPurchaseOrder)component).PurchaseOrderKey = _purchaseOrderDeliveryBaseData.PURCHASEORDER;
+					((IPurchaseOrder)component).PurchaseOrderKey = _purchaseOrderDeliveryBaseData.PURCHASEORDER;
 				}
 				else if (component != null)
 				{
-					_purchaseOrderDeliveryBaseData.PURCHASEORDER = ((IPurchaseOrderBase)(IPurchaseOrder)component).PurchaseOrderKey;
+					_purchaseOrderDeliveryBaseData.PURCHASEORDER = ((IPurchaseOrder)component).PurchaseOrderKey;
 					InternalOnPropertyChanged("PURCHASEORDER", _purchaseOrderDeliveryBaseData.PURCHASEORDER);
 				}
 				return (IPurchaseOrder)component;
@@ -542,21 +542,21 @@ namespace Welririx.Inventory.MaterialsManagement
                 bool isDirty = false;
 
 				if ((value == null && _purchaseOrderDeliveryBaseData.PURCHASEORDER != NullDefault.IntDefault) ||
-				    (value != null && _purchaseOrderDeliveryBaseData.PURCHASEORDER != (((IPurchaseOrderBase)value).PurchaseOrderKey)))
+				    (value != null && _purchaseOrderDeliveryBaseData.PURCHASEORDER != (value.PurchaseOrderKey)))
 				{
 					this._purchaseOrderDeliveryBaseData.SetDirty("PURCHASEORDER");
 					isDirty = true;
 				}
 
-				if (value == null || ((IPurchaseOrderBase)value).PurchaseOrderKey == 0)
+				if (value == null || value.PurchaseOrderKey == 0)
 				{
 					RemoveChild("Welririx.Inventory.MaterialsManagement.PurchaseOrder", "PurchaseOrder");
 					_purchaseOrderDeliveryBaseData.PURCHASEORDER = 1;
 				}
 				else
 				{
-					SetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrder", "PurchaseOrder", (IComponent)value);
-					_purchaseOrderDeliveryBaseData.PURCHASEORDER = ((IPurchaseOrderBase)value).PurchaseOrderKey;
+					SetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrder", "PurchaseOrder", value);
+					_purchaseOrderDeliveryBaseData.PURCHASEORDER = value.PurchaseOrderKey;
 				}
 				_purchaseOrderDeliveryBaseData.SetNotNull("PURCHASEORDER");
 				if(isDirty)
@@ -628,11 +628,11 @@ namespace Welririx.Inventory.MaterialsManagement
 				result = GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderLineItem", "PurchaseOrderLineItem", ref component, true);
 				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
-					((IPurchaseOrderLineItemBase)(IPurchaseOrderLineItem)component).PurchaseOrderLineItemKey = _purchaseOrderDeliveryBaseData.POLINEITEMKEY;
+					((IPurchaseOrderLineItem)component).PurchaseOrderLineItemKey = _purchaseOrderDeliveryBaseData.POLINEITEMKEY;
 				}
 				else if (component != null)
 				{
-					_purchaseOrderDeliveryBaseData.POLINEITEMKEY = ((IPurchaseOrderLineItemBase)(IPurchaseOrderLineItem)component).PurchaseOrderLineItemKey;
+					_purchaseOrderDeliveryBaseData.POLINEITEMKEY = ((IPurchaseOrderLineItem)component).PurchaseOrderLineItemKey;
 					InternalOnPropertyChanged("POLINEITEMKEY", _purchaseOrderDeliveryBaseData.POLINEITEMKEY);
 				}
 				return (IPurchaseOrderLineItem)component;
@@ -645,21 +645,21 @@ namespace Welririx.Inventory.MaterialsManagement
                 bool isDirty = false;
 
 				if ((value == null && _purchaseOrderDeliveryBaseData.POLINEITEMKEY != NullDefault.IntDefault) ||
-				    (value != null && _purchaseOrderDeliveryBaseData.POLINEITEMKEY != (((IPurchaseOrderLineItemBase)value).PurchaseOrderLineItemKey)))
+				    (value != null && _purchaseOrderDeliveryBaseData.POLINEITEMKEY != (value.PurchaseOrderLineItemKey)))
 				{
 					this._purchaseOrderDeliveryBaseData.SetDirty("POLINEITEMKEY");
 					isDirty = true;
 				}
 
-				if (value == null || ((IPurchaseOrderLineItemBase)value).PurchaseOrderLineItemKey == 0)
+				if (value == null || value.PurchaseOrderLineItemKey == 0)
 				{
 					RemoveChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderLineItem", "PurchaseOrderLineItem");
 					_purchaseOrderDeliveryBaseData.POLINEITEMKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderLineItem", "PurchaseOrderLineItem", (IComponent)value);
-					_purchaseOrderDeliveryBaseData.POLINEITEMKEY = ((IPurchaseOrderLineItemBase)value).PurchaseOrderLineItemKey;
+					SetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderLineItem", "PurchaseOrderLineItem", value);
+					_purchaseOrderDeliveryBaseData.POLINEITEMKEY = value.PurchaseOrderLineItemKey;
 				}
 				_purchaseOrderDeliveryBaseData.SetNotNull("POLINEITEMKEY");
 				if(isDirty)
@@ -680,7 +680,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				Result result = GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderRequestCollection", "PurchaseOrderRequests", ref child);
 				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
                 {
-					((IPurchaseOrderRequestCollectionBase)(IPurchaseOrderRequestCollection)child).PurchaseOrderDelivery = _purchaseOrderDeliveryBaseData.PODELIVERYKEY;
+					((IPurchaseOrderRequestCollection)child).PurchaseOrderDelivery = _purchaseOrderDeliveryBaseData.PODELIVERYKEY;
 				}
 				return (IPurchaseOrderRequestCollection)child;
 			}
@@ -789,11 +789,11 @@ namespace Welririx.Inventory.MaterialsManagement
 				result = GetChild("Welririx.Inventory.MaterialsManagement.ShipmentMethod", "ShipmentMethod", ref component, true);
 				if (result[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
-					((IComponentCode)(IShipmentMethod)component).Code = _purchaseOrderDeliveryBaseData.SHIPMETHOD;
+					((IShipmentMethod)component).Code = _purchaseOrderDeliveryBaseData.SHIPMETHOD;
 				}
 				else if (component != null)
 				{
-					_purchaseOrderDeliveryBaseData.SHIPMETHOD = ((IComponentCode)(IShipmentMethod)component).Code;
+					_purchaseOrderDeliveryBaseData.SHIPMETHOD = ((IShipmentMethod)component).Code;
 					InternalOnPropertyChanged("SHIPMETHOD", _purchaseOrderDeliveryBaseData.SHIPMETHOD);
 				}
 				return (IShipmentMethod)component;
@@ -806,21 +806,21 @@ namespace Welririx.Inventory.MaterialsManagement
                 bool isDirty = false;
 
 				if ((value == null && _purchaseOrderDeliveryBaseData.SHIPMETHOD != NullDefault.StringDefault) ||
-				    (value != null && _purchaseOrderDeliveryBaseData.SHIPMETHOD != (((IComponentCode)value).Code)))
+				    (value != null && _purchaseOrderDeliveryBaseData.SHIPMETHOD != (value.Code)))
 				{
 					this._purchaseOrderDeliveryBaseData.SetDirty("SHIPMETHOD");
 					isDirty = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.Inventory.MaterialsManagement.ShipmentMethod", "ShipmentMethod");
 					_purchaseOrderDeliveryBaseData.SHIPMETHOD = " ";
 				}
 				else
 				{
-					SetChild("Welririx.Inventory.MaterialsManagement.ShipmentMethod", "ShipmentMethod", (IComponent)value);
-					_purchaseOrderDeliveryBaseData.SHIPMETHOD = ((IComponentCode)value).Code;
+					SetChild("Welririx.Inventory.MaterialsManagement.ShipmentMethod", "ShipmentMethod", value);
+					_purchaseOrderDeliveryBaseData.SHIPMETHOD = value.Code;
 				}
 				_purchaseOrderDeliveryBaseData.SetNotNull("SHIPMETHOD");
 				if(isDirty)
@@ -1133,9 +1133,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "AddedBy";
 						column.DataType = "V";
 						column.ParentObject = oTable;
-						column.Length = (short)30;
-						column.UseSearchOrder = (short)0;
-						column.ShowSearchOrder = (short)0;
+						column.Length = 30;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("ADDBY", column);
@@ -1145,9 +1145,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "AddedDateTime";
 						column.DataType = "T";
 						column.ParentObject = oTable;
-						column.Length = (short)0;
-						column.UseSearchOrder = (short)0;
-						column.ShowSearchOrder = (short)0;
+						column.Length = 0;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = "GETDATE()";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("ADDDTTM", column);
@@ -1157,9 +1157,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "Comments";
 						column.DataType = "N";
 						column.ParentObject = oTable;
-						column.Length = (short)0;
-						column.UseSearchOrder = (short)0;
-						column.ShowSearchOrder = (short)0;
+						column.Length = 0;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("COMMENTS", column);
@@ -1169,9 +1169,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "DeliveryContact";
 						column.DataType = "I";
 						column.ParentObject = oTable;
-						column.Length = (short)0;
-						column.UseSearchOrder = (short)0;
-						column.ShowSearchOrder = (short)0;
+						column.Length = 0;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = "1";
 						column.HasCheckConstraint = false;
 						column.FKey = "Resources.CONTACT";
@@ -1184,9 +1184,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "DeliveryNumber";
 						column.DataType = "I";
 						column.ParentObject = oTable;
-						column.Length = (short)0;
-						column.UseSearchOrder = (short)2;
-						column.ShowSearchOrder = (short)2;
+						column.Length = 0;
+						column.UseSearchOrder = 2;
+						column.ShowSearchOrder = 2;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("PODELIVERYNUMBER", column);
@@ -1196,9 +1196,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "DeliveryStatus";
 						column.DataType = "V";
 						column.ParentObject = oTable;
-						column.Length = (short)1;
-						column.UseSearchOrder = (short)0;
-						column.ShowSearchOrder = (short)0;
+						column.Length = 1;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = true;
 						oTable.Columns.Add("DELIVERYSTATUS", column);
@@ -1208,9 +1208,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "DeliveryTotal";
 						column.DataType = "C";
 						column.ParentObject = oTable;
-						column.Length = (short)0;
-						column.UseSearchOrder = (short)0;
-						column.ShowSearchOrder = (short)0;
+						column.Length = 0;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("DELIVERYTOTAL", column);
@@ -1220,9 +1220,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "EstimatedShippingCost";
 						column.DataType = "C";
 						column.ParentObject = oTable;
-						column.Length = (short)0;
-						column.UseSearchOrder = (short)0;
-						column.ShowSearchOrder = (short)0;
+						column.Length = 0;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("ESTSHIPCOST", column);
@@ -1232,9 +1232,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "EstimatedTaxRate";
 						column.DataType = "F";
 						column.ParentObject = oTable;
-						column.Length = (short)0;
-						column.UseSearchOrder = (short)0;
-						column.ShowSearchOrder = (short)0;
+						column.Length = 0;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("ESTTAXRATE", column);
@@ -1244,9 +1244,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "IsTaxable";
 						column.DataType = "V";
 						column.ParentObject = oTable;
-						column.Length = (short)1;
-						column.UseSearchOrder = (short)0;
-						column.ShowSearchOrder = (short)0;
+						column.Length = 1;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = true;
 						oTable.Columns.Add("TAXABLE", column);
@@ -1256,9 +1256,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "LastModifiedBy";
 						column.DataType = "V";
 						column.ParentObject = oTable;
-						column.Length = (short)30;
-						column.UseSearchOrder = (short)0;
-						column.ShowSearchOrder = (short)0;
+						column.Length = 30;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("MODBY", column);
@@ -1268,9 +1268,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "LastModifiedDateTime";
 						column.DataType = "T";
 						column.ParentObject = oTable;
-						column.Length = (short)0;
-						column.UseSearchOrder = (short)0;
-						column.ShowSearchOrder = (short)0;
+						column.Length = 0;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("MODDTTM", column);
@@ -1280,9 +1280,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "NeedDate";
 						column.DataType = "T";
 						column.ParentObject = oTable;
-						column.Length = (short)0;
-						column.UseSearchOrder = (short)0;
-						column.ShowSearchOrder = (short)0;
+						column.Length = 0;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("NEEDDTTM", column);
@@ -1292,9 +1292,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "PromiseDate";
 						column.DataType = "T";
 						column.ParentObject = oTable;
-						column.Length = (short)0;
-						column.UseSearchOrder = (short)0;
-						column.ShowSearchOrder = (short)0;
+						column.Length = 0;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("PROMISEDTTM", column);
@@ -1304,9 +1304,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "PurchaseOrder";
 						column.DataType = "I";
 						column.ParentObject = oTable;
-						column.Length = (short)0;
-						column.UseSearchOrder = (short)4;
-						column.ShowSearchOrder = (short)4;
+						column.Length = 0;
+						column.UseSearchOrder = 4;
+						column.ShowSearchOrder = 4;
 						column.DefaultValue = "1";
 						column.HasCheckConstraint = false;
 						column.FKey = "Inventory.MaterialsManagement.PURCHASEORDER";
@@ -1319,9 +1319,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "PurchaseOrderDeliveryKey";
 						column.DataType = "I";
 						column.ParentObject = oTable;
-						column.Length = (short)0;
-						column.UseSearchOrder = (short)1;
-						column.ShowSearchOrder = (short)1;
+						column.Length = 0;
+						column.UseSearchOrder = 1;
+						column.ShowSearchOrder = 1;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						column.Key = "PRIMARY";
@@ -1334,9 +1334,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "PurchaseOrderLineItem";
 						column.DataType = "I";
 						column.ParentObject = oTable;
-						column.Length = (short)0;
-						column.UseSearchOrder = (short)3;
-						column.ShowSearchOrder = (short)3;
+						column.Length = 0;
+						column.UseSearchOrder = 3;
+						column.ShowSearchOrder = 3;
 						column.DefaultValue = "1";
 						column.HasCheckConstraint = false;
 						column.FKey = "Inventory.MaterialsManagement.POLINEITEM";
@@ -1349,9 +1349,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "Quantity";
 						column.DataType = "F";
 						column.ParentObject = oTable;
-						column.Length = (short)0;
-						column.UseSearchOrder = (short)0;
-						column.ShowSearchOrder = (short)0;
+						column.Length = 0;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("QTY", column);
@@ -1361,9 +1361,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "QuantityReceived";
 						column.DataType = "F";
 						column.ParentObject = oTable;
-						column.Length = (short)0;
-						column.UseSearchOrder = (short)0;
-						column.ShowSearchOrder = (short)0;
+						column.Length = 0;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = "";
 						column.HasCheckConstraint = false;
 						oTable.Columns.Add("QTYRECEIVED", column);
@@ -1373,9 +1373,9 @@ namespace Welririx.Inventory.MaterialsManagement
 						column.CommonID = "ShipmentMethod";
 						column.DataType = "V";
 						column.ParentObject = oTable;
-						column.Length = (short)10;
-						column.UseSearchOrder = (short)0;
-						column.ShowSearchOrder = (short)0;
+						column.Length = 10;
+						column.UseSearchOrder = 0;
+						column.ShowSearchOrder = 0;
 						column.DefaultValue = " ";
 						column.HasCheckConstraint = false;
 						column.FKey = "Inventory.MaterialsManagement.SHIPMETHOD";

@@ -99,13 +99,13 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 				IComponent resultAttachment = null;
 					if (_purchaseOrderLineItemAttachmentBaseData.ATTCHMTKEY == NullDefault.IntDefault)
 					{
-						_purchaseOrderLineItemAttachmentBaseData.ATTCHMTKEY = (Int32)1;
+						_purchaseOrderLineItemAttachmentBaseData.ATTCHMTKEY = 1;
 						_purchaseOrderLineItemAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 					}
 				
 				sqlResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref resultAttachment, true);
 				if (sqlResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
-					((IAttachment) resultAttachment).AttachmentKey = (Int32) _purchaseOrderLineItemAttachmentBaseData.ATTCHMTKEY;
+					((IAttachment) resultAttachment).AttachmentKey = _purchaseOrderLineItemAttachmentBaseData.ATTCHMTKEY;
 				else if (resultAttachment != null)
 				{
 					_purchaseOrderLineItemAttachmentBaseData.ATTCHMTKEY = ((IAttachment) resultAttachment).AttachmentKey;
@@ -131,12 +131,12 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 				if (value == null || value.AttachmentKey == 0)
 				{
 					RemoveChild("Welririx.Core.Attachments.Attachment", "Attachment");
-					_purchaseOrderLineItemAttachmentBaseData.ATTCHMTKEY = (Int32 )1;
+					_purchaseOrderLineItemAttachmentBaseData.ATTCHMTKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.Core.Attachments.Attachment","Attachment", (IComponent)value);
-					_purchaseOrderLineItemAttachmentBaseData.ATTCHMTKEY = (Int32 )value.AttachmentKey;
+					SetChild("Welririx.Core.Attachments.Attachment","Attachment", value);
+					_purchaseOrderLineItemAttachmentBaseData.ATTCHMTKEY = value.AttachmentKey;
 				}
 				_purchaseOrderLineItemAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 				
@@ -209,13 +209,13 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 				IComponent resultPurchaseOrderLineItem = null;
 					if (_purchaseOrderLineItemAttachmentBaseData.PURCHASEORDERLINEITEM == NullDefault.IntDefault)
 					{
-						_purchaseOrderLineItemAttachmentBaseData.PURCHASEORDERLINEITEM = (Int32)1;
+						_purchaseOrderLineItemAttachmentBaseData.PURCHASEORDERLINEITEM = 1;
 						_purchaseOrderLineItemAttachmentBaseData.SetNotNull("PURCHASEORDERLINEITEM");
 					}
 				
 				sqlResult = GetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderLineItem", "PurchaseOrderLineItem", ref resultPurchaseOrderLineItem, true);
 				if (sqlResult[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
-					((IPurchaseOrderLineItem) resultPurchaseOrderLineItem).PurchaseOrderLineItemKey = (Int32) _purchaseOrderLineItemAttachmentBaseData.PURCHASEORDERLINEITEM;
+					((IPurchaseOrderLineItem) resultPurchaseOrderLineItem).PurchaseOrderLineItemKey = _purchaseOrderLineItemAttachmentBaseData.PURCHASEORDERLINEITEM;
 				else if (resultPurchaseOrderLineItem != null)
 				{
 					_purchaseOrderLineItemAttachmentBaseData.PURCHASEORDERLINEITEM = ((IPurchaseOrderLineItem) resultPurchaseOrderLineItem).PurchaseOrderLineItemKey;
@@ -241,12 +241,12 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 				if (value == null || value.PurchaseOrderLineItemKey == 0)
 				{
 					RemoveChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderLineItem", "PurchaseOrderLineItem");
-					_purchaseOrderLineItemAttachmentBaseData.PURCHASEORDERLINEITEM = (Int32 )1;
+					_purchaseOrderLineItemAttachmentBaseData.PURCHASEORDERLINEITEM = 1;
 				}
 				else
 				{
 					SetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderLineItem","PurchaseOrderLineItem", value);
-					_purchaseOrderLineItemAttachmentBaseData.PURCHASEORDERLINEITEM = (Int32 )value.PurchaseOrderLineItemKey;
+					_purchaseOrderLineItemAttachmentBaseData.PURCHASEORDERLINEITEM = value.PurchaseOrderLineItemKey;
 				}
 				_purchaseOrderLineItemAttachmentBaseData.SetNotNull("PURCHASEORDERLINEITEM");
 				
@@ -313,13 +313,13 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 			result = base.CheckChildrenInDatabase();
 			if (Attachment != null)
 			{
-				tempResult = ((IComponent)Attachment).CheckInDatabase();
+				tempResult = Attachment.CheckInDatabase();
 				if (!tempResult.IsSuccess)
 				{
 					result = result.Add(new Result(9033001, ResultSeverity.IncorrectValue, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"Attachment"})));
 					result = result.Add(tempResult);
 				}
-				else if (IsDirty("ATTCHMTKEY") && !((IComponent)Attachment).IsEffective && ((IReadOnlyComponent)Attachment).IsLoaded)
+				else if (IsDirty("ATTCHMTKEY") && !Attachment.IsEffective && Attachment.IsLoaded)
 				{
 					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.IncorrectValue, LoadLocalString("Component_ErrorNotEffective", new string[] {"Attachment"})));
 				}
@@ -330,13 +330,13 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 			}
 			if (this.PurchaseOrderLineItem != null)
 			{
-				tempResult = ((IComponent)this.PurchaseOrderLineItem).CheckInDatabase();
+				tempResult = PurchaseOrderLineItem.CheckInDatabase();
 				if (!tempResult.IsSuccess)
 				{
 					result = result.Add(new Result(9033003, ResultSeverity.IncorrectValue, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"PurchaseOrderLineItem"})));
 					result = result.Add(tempResult);
 				}
-				else if (IsDirty("PURCHASEORDERLINEITEM") && !((IComponent)this.PurchaseOrderLineItem).IsEffective && ((IReadOnlyComponent)this.PurchaseOrderLineItem).IsLoaded)
+				else if (IsDirty("PURCHASEORDERLINEITEM") && !PurchaseOrderLineItem.IsEffective && PurchaseOrderLineItem.IsLoaded)
 				{
 					result = result.Add(new Result(CoreMessages.COR2029, ResultSeverity.IncorrectValue, LoadLocalString("Component_ErrorNotEffective", new string[] {"PurchaseOrderLineItem"})));
 				}
@@ -488,9 +488,9 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 						schemaADDBY.CommonID = "AddedBy";
 						schemaADDBY.DataType = "V";
 						schemaADDBY.ParentObject = oTable;
-						schemaADDBY.Length = (short)30;
-						schemaADDBY.UseSearchOrder = (short)0;
-						schemaADDBY.ShowSearchOrder = (short)0;
+						schemaADDBY.Length = 30;
+						schemaADDBY.UseSearchOrder = 0;
+						schemaADDBY.ShowSearchOrder = 0;
 						schemaADDBY.DefaultValue = "";
 						schemaADDBY.HasCheckConstraint = false;
 						oTable.Columns.Add("ADDBY", schemaADDBY);
@@ -500,9 +500,9 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 						schemaADDDTTM.CommonID = "AddedDateTime";
 						schemaADDDTTM.DataType = "T";
 						schemaADDDTTM.ParentObject = oTable;
-						schemaADDDTTM.Length = (short)0;
-						schemaADDDTTM.UseSearchOrder = (short)0;
-						schemaADDDTTM.ShowSearchOrder = (short)0;
+						schemaADDDTTM.Length = 0;
+						schemaADDDTTM.UseSearchOrder = 0;
+						schemaADDDTTM.ShowSearchOrder = 0;
 						schemaADDDTTM.DefaultValue = "GETDATE()";
 						schemaADDDTTM.HasCheckConstraint = false;
 						oTable.Columns.Add("ADDDTTM", schemaADDDTTM);
@@ -512,9 +512,9 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 						schemaATTCHMTKEY.CommonID = "Attachment";
 						schemaATTCHMTKEY.DataType = "I";
 						schemaATTCHMTKEY.ParentObject = oTable;
-						schemaATTCHMTKEY.Length = (short)0;
-						schemaATTCHMTKEY.UseSearchOrder = (short)0;
-						schemaATTCHMTKEY.ShowSearchOrder = (short)0;
+						schemaATTCHMTKEY.Length = 0;
+						schemaATTCHMTKEY.UseSearchOrder = 0;
+						schemaATTCHMTKEY.ShowSearchOrder = 0;
 						schemaATTCHMTKEY.DefaultValue = "";
 						schemaATTCHMTKEY.HasCheckConstraint = false;
 						schemaATTCHMTKEY.FKey = "Core.Attachments.ATTCHMT";
@@ -529,9 +529,9 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 						schemaDEFATTCHMT.CommonID = "IsDefault";
 						schemaDEFATTCHMT.DataType = "V";
 						schemaDEFATTCHMT.ParentObject = oTable;
-						schemaDEFATTCHMT.Length = (short)1;
-						schemaDEFATTCHMT.UseSearchOrder = (short)0;
-						schemaDEFATTCHMT.ShowSearchOrder = (short)0;
+						schemaDEFATTCHMT.Length = 1;
+						schemaDEFATTCHMT.UseSearchOrder = 0;
+						schemaDEFATTCHMT.ShowSearchOrder = 0;
 						schemaDEFATTCHMT.DefaultValue = "";
 						schemaDEFATTCHMT.HasCheckConstraint = false;
 						oTable.Columns.Add("DEFATTCHMT", schemaDEFATTCHMT);
@@ -541,9 +541,9 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 						schemaMODBY.CommonID = "LastModifiedBy";
 						schemaMODBY.DataType = "V";
 						schemaMODBY.ParentObject = oTable;
-						schemaMODBY.Length = (short)30;
-						schemaMODBY.UseSearchOrder = (short)0;
-						schemaMODBY.ShowSearchOrder = (short)0;
+						schemaMODBY.Length = 30;
+						schemaMODBY.UseSearchOrder = 0;
+						schemaMODBY.ShowSearchOrder = 0;
 						schemaMODBY.DefaultValue = "";
 						schemaMODBY.HasCheckConstraint = false;
 						oTable.Columns.Add("MODBY", schemaMODBY);
@@ -553,9 +553,9 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 						schemaMODDTTM.CommonID = "LastModifiedDateTime";
 						schemaMODDTTM.DataType = "T";
 						schemaMODDTTM.ParentObject = oTable;
-						schemaMODDTTM.Length = (short)0;
-						schemaMODDTTM.UseSearchOrder = (short)0;
-						schemaMODDTTM.ShowSearchOrder = (short)0;
+						schemaMODDTTM.Length = 0;
+						schemaMODDTTM.UseSearchOrder = 0;
+						schemaMODDTTM.ShowSearchOrder = 0;
 						schemaMODDTTM.DefaultValue = "";
 						schemaMODDTTM.HasCheckConstraint = false;
 						oTable.Columns.Add("MODDTTM", schemaMODDTTM);
@@ -565,9 +565,9 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 						schemaPURCHASEORDERLINEITEM.CommonID = "PurchaseOrderLineItem";
 						schemaPURCHASEORDERLINEITEM.DataType = "I";
 						schemaPURCHASEORDERLINEITEM.ParentObject = oTable;
-						schemaPURCHASEORDERLINEITEM.Length = (short)0;
-						schemaPURCHASEORDERLINEITEM.UseSearchOrder = (short)0;
-						schemaPURCHASEORDERLINEITEM.ShowSearchOrder = (short)0;
+						schemaPURCHASEORDERLINEITEM.Length = 0;
+						schemaPURCHASEORDERLINEITEM.UseSearchOrder = 0;
+						schemaPURCHASEORDERLINEITEM.ShowSearchOrder = 0;
 						schemaPURCHASEORDERLINEITEM.DefaultValue = "";
 						schemaPURCHASEORDERLINEITEM.HasCheckConstraint = false;
 						schemaPURCHASEORDERLINEITEM.FKey = "Inventory.MaterialsManagement.POLINEITEM";

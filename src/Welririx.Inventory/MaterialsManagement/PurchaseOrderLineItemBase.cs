@@ -271,12 +271,12 @@ namespace Welririx.Inventory.MaterialsManagement
                    }
                    bool bNotify = false;
                    if ((value == null && _purchaseOrderLineItemBaseData.MFG != NullDefault.IntDefault)
-                       || (value != null && _purchaseOrderLineItemBaseData.MFG != ((IManufacturerBase) value).ManufacturerKey))
+                       || (value != null && _purchaseOrderLineItemBaseData.MFG != value.ManufacturerKey))
                    {
                        _purchaseOrderLineItemBaseData.SetDirty("MFG");
                        bNotify = true;
                    }
-                   if (value == null || ((IManufacturerBase)value).ManufacturerKey == 0)
+                   if (value == null || value.ManufacturerKey == 0)
                    {
                        RemoveChild("Welririx.Resources.Manufacturer", "Manufacturer");
                        _purchaseOrderLineItemBaseData.MFG = 1;
@@ -284,7 +284,7 @@ namespace Welririx.Inventory.MaterialsManagement
                    else
                    {
                       SetChild("Welririx.Resources.Manufacturer", "Manufacturer", value);
-                      _purchaseOrderLineItemBaseData.MFG = ((IManufacturerBase) value).ManufacturerKey;
+                      _purchaseOrderLineItemBaseData.MFG = value.ManufacturerKey;
                    }
                    _purchaseOrderLineItemBaseData.SetNotNull("MFG");
 
@@ -339,12 +339,12 @@ namespace Welririx.Inventory.MaterialsManagement
                    }
                    bool bNotify = false;
                    if ((value == null && _purchaseOrderLineItemBaseData.MFGPARTCAT != NullDefault.IntDefault)
-                       || (value != null && _purchaseOrderLineItemBaseData.MFGPARTCAT != ((IManufacturerCatalogBase) value).ManufacturerCatalogKey))
+                       || (value != null && _purchaseOrderLineItemBaseData.MFGPARTCAT != value.ManufacturerCatalogKey))
                    {
                        _purchaseOrderLineItemBaseData.SetDirty("MFGPARTCAT");
                        bNotify = true;
                    }
-                   if (value == null || ((IManufacturerCatalogBase)value).ManufacturerCatalogKey == 0)
+                   if (value == null || value.ManufacturerCatalogKey == 0)
                    {
                        RemoveChild("Welririx.Inventory.ManufacturerCatalog", "ManufacturerPartCatalog");
                        _purchaseOrderLineItemBaseData.MFGPARTCAT = 1;
@@ -352,7 +352,7 @@ namespace Welririx.Inventory.MaterialsManagement
                    else
                    {
                       SetChild("Welririx.Inventory.ManufacturerCatalog", "ManufacturerPartCatalog", value);
-                      _purchaseOrderLineItemBaseData.MFGPARTCAT = ((IManufacturerCatalogBase) value).ManufacturerCatalogKey;
+                      _purchaseOrderLineItemBaseData.MFGPARTCAT = value.ManufacturerCatalogKey;
                    }
                    _purchaseOrderLineItemBaseData.SetNotNull("MFGPARTCAT");
 
@@ -399,12 +399,12 @@ namespace Welririx.Inventory.MaterialsManagement
                    }
                    bool bNotify = false;
                    if ((value == null && _purchaseOrderLineItemBaseData.PARTCAT != NullDefault.IntDefault)
-                       || (value != null && _purchaseOrderLineItemBaseData.PARTCAT != ((IPartCatalogBase) value).PartKey))
+                       || (value != null && _purchaseOrderLineItemBaseData.PARTCAT != value.PartKey))
                    {
                        _purchaseOrderLineItemBaseData.SetDirty("PARTCAT");
                        bNotify = true;
                    }
-                   if (value == null || ((IPartCatalogBase)value).PartKey == 0)
+                   if (value == null || value.PartKey == 0)
                    {
                        RemoveChild("Welririx.Inventory.PartCatalog", "PartCatalog");
                        _purchaseOrderLineItemBaseData.PARTCAT = 1;
@@ -412,7 +412,7 @@ namespace Welririx.Inventory.MaterialsManagement
                    else
                    {
                       SetChild("Welririx.Inventory.PartCatalog", "PartCatalog", value);
-                      _purchaseOrderLineItemBaseData.PARTCAT = ((IPartCatalogBase) value).PartKey;
+                      _purchaseOrderLineItemBaseData.PARTCAT = value.PartKey;
                    }
                    _purchaseOrderLineItemBaseData.SetNotNull("PARTCAT");
 
@@ -543,7 +543,7 @@ namespace Welririx.Inventory.MaterialsManagement
                    }
                    bool bNotify = false;
                    if ((value == null && _purchaseOrderLineItemBaseData.PURCHASEORDER != NullDefault.IntDefault)
-                       || (value != null && _purchaseOrderLineItemBaseData.PURCHASEORDER != ((IPurchaseOrderBase) value).PurchaseOrderKey))
+                       || (value != null && _purchaseOrderLineItemBaseData.PURCHASEORDER != value.PurchaseOrderKey))
                    {
                        _purchaseOrderLineItemBaseData.SetDirty("PURCHASEORDER");
                        bNotify = true;
@@ -553,7 +553,7 @@ namespace Welririx.Inventory.MaterialsManagement
                            PurchaseOrderLineItemKey = NullDefault.IntDefault;
                        }
                    }
-                   if (value == null || ((IPurchaseOrderBase)value).PurchaseOrderKey == 0)
+                   if (value == null || value.PurchaseOrderKey == 0)
                    {
                        RemoveChild("Welririx.Inventory.MaterialsManagement.PurchaseOrder", "PurchaseOrder");
                        _purchaseOrderLineItemBaseData.PURCHASEORDER = 1;
@@ -561,7 +561,7 @@ namespace Welririx.Inventory.MaterialsManagement
                    else
                    {
                       SetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrder", "PurchaseOrder", value);
-                      _purchaseOrderLineItemBaseData.PURCHASEORDER = ((IPurchaseOrderBase) value).PurchaseOrderKey;
+                      _purchaseOrderLineItemBaseData.PURCHASEORDER = value.PurchaseOrderKey;
                    }
                    _purchaseOrderLineItemBaseData.SetNotNull("PURCHASEORDER");
 
@@ -843,12 +843,12 @@ namespace Welririx.Inventory.MaterialsManagement
                    }
                    bool bNotify = false;
                    if ((value == null && _purchaseOrderLineItemBaseData.UOP != NullDefault.StringDefault)
-                       || (value != null && _purchaseOrderLineItemBaseData.UOP != ((IComponentCode) value).Code))
+                       || (value != null && _purchaseOrderLineItemBaseData.UOP != value.Code))
                    {
                        _purchaseOrderLineItemBaseData.SetDirty("UOP");
                        bNotify = true;
                    }
-                   if (value == null || ((IComponentCode)value).Code == "")
+                   if (value == null || value.Code == "")
                    {
                        RemoveChild("Welririx.Inventory.UnitOfMeasure", "UnitOfPurchase");
                        _purchaseOrderLineItemBaseData.UOP = " ";
@@ -856,7 +856,7 @@ namespace Welririx.Inventory.MaterialsManagement
                    else
                    {
                       SetChild("Welririx.Inventory.UnitOfMeasure", "UnitOfPurchase", value);
-                      _purchaseOrderLineItemBaseData.UOP = ((IComponentCode) value).Code;
+                      _purchaseOrderLineItemBaseData.UOP = value.Code;
                    }
                    _purchaseOrderLineItemBaseData.SetNotNull("UOP");
 
@@ -912,12 +912,12 @@ namespace Welririx.Inventory.MaterialsManagement
                    }
                    bool bNotify = false;
                    if ((value == null && _purchaseOrderLineItemBaseData.VENDPARTCAT != NullDefault.IntDefault)
-                       || (value != null && _purchaseOrderLineItemBaseData.VENDPARTCAT != ((IVendorCatalogBase) value).VendorCatalogKey))
+                       || (value != null && _purchaseOrderLineItemBaseData.VENDPARTCAT != value.VendorCatalogKey))
                    {
                        _purchaseOrderLineItemBaseData.SetDirty("VENDPARTCAT");
                        bNotify = true;
                    }
-                   if (value == null || ((IVendorCatalogBase)value).VendorCatalogKey == 0)
+                   if (value == null || value.VendorCatalogKey == 0)
                    {
                        RemoveChild("Welririx.Inventory.VendorCatalog", "VendorPartCatalog");
                        _purchaseOrderLineItemBaseData.VENDPARTCAT = 1;
@@ -925,7 +925,7 @@ namespace Welririx.Inventory.MaterialsManagement
                    else
                    {
                       SetChild("Welririx.Inventory.VendorCatalog", "VendorPartCatalog", value);
-                      _purchaseOrderLineItemBaseData.VENDPARTCAT = ((IVendorCatalogBase) value).VendorCatalogKey;
+                      _purchaseOrderLineItemBaseData.VENDPARTCAT = value.VendorCatalogKey;
                    }
                    _purchaseOrderLineItemBaseData.SetNotNull("VENDPARTCAT");
 
@@ -970,7 +970,7 @@ namespace Welririx.Inventory.MaterialsManagement
                     oResult = oResult.Add(new Result(9015000L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", "Manufacturer")));
                     oResult = oResult.Add(oResultLocal);
                 }
-                else if (IsDirty("MFG") && !Manufacturer.IsEffective && ((IReadOnlyComponent) Manufacturer).IsLoaded)
+                else if (IsDirty("MFG") && !Manufacturer.IsEffective && Manufacturer.IsLoaded)
                 {
                     oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorNotEffective", "Manufacturer")));
                 }
@@ -991,7 +991,7 @@ namespace Welririx.Inventory.MaterialsManagement
                     oResult = oResult.Add(new Result(9015001L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", "ManufacturerPartCatalog")));
                     oResult = oResult.Add(oResultLocal);
                 }
-                else if (IsDirty("MFGPARTCAT") && !ManufacturerPartCatalog.IsEffective && ((IReadOnlyComponent) ManufacturerPartCatalog).IsLoaded)
+                else if (IsDirty("MFGPARTCAT") && !ManufacturerPartCatalog.IsEffective && ManufacturerPartCatalog.IsLoaded)
                 {
                     oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorNotEffective", "ManufacturerPartCatalog")));
                 }
@@ -1012,7 +1012,7 @@ namespace Welririx.Inventory.MaterialsManagement
                     oResult = oResult.Add(new Result(9015002L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", "PartCatalog")));
                     oResult = oResult.Add(oResultLocal);
                 }
-                else if (IsDirty("PARTCAT") && !PartCatalog.IsEffective && ((IReadOnlyComponent) PartCatalog).IsLoaded)
+                else if (IsDirty("PARTCAT") && !PartCatalog.IsEffective && PartCatalog.IsLoaded)
                 {
                     oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorNotEffective", "PartCatalog")));
                 }
@@ -1033,7 +1033,7 @@ namespace Welririx.Inventory.MaterialsManagement
                     oResult = oResult.Add(new Result(9015003L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", "PurchaseOrder")));
                     oResult = oResult.Add(oResultLocal);
                 }
-                else if (IsDirty("PURCHASEORDER") && !this.PurchaseOrder.IsEffective && ((IReadOnlyComponent) this.PurchaseOrder).IsLoaded)
+                else if (IsDirty("PURCHASEORDER") && !this.PurchaseOrder.IsEffective && PurchaseOrder.IsLoaded)
                 {
                     oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorNotEffective", "PurchaseOrder")));
                 }
@@ -1054,7 +1054,7 @@ namespace Welririx.Inventory.MaterialsManagement
                     oResult = oResult.Add(new Result(9015004L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", "UnitOfPurchase")));
                     oResult = oResult.Add(oResultLocal);
                 }
-                else if (IsDirty("UOP") && !UnitOfPurchase.IsEffective && ((IReadOnlyComponent) UnitOfPurchase).IsLoaded)
+                else if (IsDirty("UOP") && !UnitOfPurchase.IsEffective && UnitOfPurchase.IsLoaded)
                 {
                     oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorNotEffective", "UnitOfPurchase")));
                 }
@@ -1075,7 +1075,7 @@ namespace Welririx.Inventory.MaterialsManagement
                     oResult = oResult.Add(new Result(9015005L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", "VendorPartCatalog")));
                     oResult = oResult.Add(oResultLocal);
                 }
-                else if (IsDirty("VENDPARTCAT") && !VendorPartCatalog.IsEffective && ((IReadOnlyComponent) VendorPartCatalog).IsLoaded)
+                else if (IsDirty("VENDPARTCAT") && !VendorPartCatalog.IsEffective && VendorPartCatalog.IsLoaded)
                 {
                     oResult = oResult.Add(new Result(CoreMessages.COR2029, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorNotEffective", "VendorPartCatalog")));
                 }

@@ -168,11 +168,11 @@ namespace Welririx.Inventory.MaterialsManagement
 
                 //  for No Null Record, create null record if child not exists
                 if (resultReturn[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
-                    ((IPurchaseOrderDeliveryBase)((IPurchaseOrderDelivery)component)).PurchaseOrderDeliveryKey = this._purchaseOrderRequestBaseData.PODELIVERYKEY;
+                    ((IPurchaseOrderDelivery)component).PurchaseOrderDeliveryKey = this._purchaseOrderRequestBaseData.PODELIVERYKEY;
                 //  normal
                 else if (component != null)
                 {
-                    this._purchaseOrderRequestBaseData.PODELIVERYKEY = ((IPurchaseOrderDeliveryBase)((IPurchaseOrderDelivery)component)).PurchaseOrderDeliveryKey;
+                    this._purchaseOrderRequestBaseData.PODELIVERYKEY = ((IPurchaseOrderDelivery)component).PurchaseOrderDeliveryKey;
                     InternalOnPropertyChanged("PODELIVERYKEY", this._purchaseOrderRequestBaseData.PODELIVERYKEY);
                 }
 
@@ -185,7 +185,7 @@ namespace Welririx.Inventory.MaterialsManagement
                 bool bChanged = false;
 
                 if (value == null && this._purchaseOrderRequestBaseData.PODELIVERYKEY != NullDefault.IntDefault
-                    || value != null && this._purchaseOrderRequestBaseData.PODELIVERYKEY != ((IPurchaseOrderDeliveryBase)value).PurchaseOrderDeliveryKey)
+                    || value != null && this._purchaseOrderRequestBaseData.PODELIVERYKEY != value.PurchaseOrderDeliveryKey)
                 {
                     this._purchaseOrderRequestBaseData.SetDirty("PODELIVERYKEY");
                     //  fire the event later
@@ -197,15 +197,15 @@ namespace Welririx.Inventory.MaterialsManagement
                 }
 
                 //  for No Null record, from null record to null key
-                if (value == null || ((IPurchaseOrderDeliveryBase)value).PurchaseOrderDeliveryKey == 0)
+                if (value == null || value.PurchaseOrderDeliveryKey == 0)
                 {
                     this.RemoveChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderDelivery", "PurchaseOrderDelivery");
                     this._purchaseOrderRequestBaseData.PODELIVERYKEY = 1;
                 }
                 else
                 {
-                    this.SetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderDelivery", "PurchaseOrderDelivery", (IComponent)value);
-                    this._purchaseOrderRequestBaseData.PODELIVERYKEY = ((IPurchaseOrderDeliveryBase)value).PurchaseOrderDeliveryKey;
+                    this.SetChild("Welririx.Inventory.MaterialsManagement.PurchaseOrderDelivery", "PurchaseOrderDelivery", value);
+                    this._purchaseOrderRequestBaseData.PODELIVERYKEY = value.PurchaseOrderDeliveryKey;
                 }
 
                 //  for No Null Record
@@ -340,11 +340,11 @@ namespace Welririx.Inventory.MaterialsManagement
 
                 //  for No Null Record, create null record if child not exists
                 if (resultReturn[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
-                    ((ILineItemSingleBase)((ILineItemSingle)component)).LineItemSingleKey = this._purchaseOrderRequestBaseData.REQUISITIONLINE;
+                    ((ILineItemSingle)component).LineItemSingleKey = this._purchaseOrderRequestBaseData.REQUISITIONLINE;
                 //  normal
                 else if (component != null)
                 {
-                    this._purchaseOrderRequestBaseData.REQUISITIONLINE = ((ILineItemSingleBase)((ILineItemSingle)component)).LineItemSingleKey;
+                    this._purchaseOrderRequestBaseData.REQUISITIONLINE = ((ILineItemSingle)component).LineItemSingleKey;
                     InternalOnPropertyChanged("REQUISITIONLINE", this._purchaseOrderRequestBaseData.REQUISITIONLINE);
                 }
 
@@ -357,7 +357,7 @@ namespace Welririx.Inventory.MaterialsManagement
                 bool bChanged = false;
 
                 if (value == null && this._purchaseOrderRequestBaseData.REQUISITIONLINE != NullDefault.IntDefault
-                    || value != null && this._purchaseOrderRequestBaseData.REQUISITIONLINE != ((ILineItemSingleBase)value).LineItemSingleKey)
+                    || value != null && this._purchaseOrderRequestBaseData.REQUISITIONLINE != value.LineItemSingleKey)
                 {
                     this._purchaseOrderRequestBaseData.SetDirty("REQUISITIONLINE");
                     //  fire the event later
@@ -369,15 +369,15 @@ namespace Welririx.Inventory.MaterialsManagement
                 }
 
                 //  for No Null record, from null record to null key
-                if (value == null || ((ILineItemSingleBase)value).LineItemSingleKey == 0)
+                if (value == null || value.LineItemSingleKey == 0)
                 {
                     this.RemoveChild("Welririx.Inventory.MaterialsManagement.LineItemSingle", "RequisitionLine");
                     this._purchaseOrderRequestBaseData.REQUISITIONLINE = 1;
                 }
                 else
                 {
-                    this.SetChild("Welririx.Inventory.MaterialsManagement.LineItemSingle", "RequisitionLine", (IComponent)value);
-                    this._purchaseOrderRequestBaseData.REQUISITIONLINE = ((ILineItemSingleBase)value).LineItemSingleKey;
+                    this.SetChild("Welririx.Inventory.MaterialsManagement.LineItemSingle", "RequisitionLine", value);
+                    this._purchaseOrderRequestBaseData.REQUISITIONLINE = value.LineItemSingleKey;
                 }
 
                 //  for No Null Record
@@ -437,7 +437,7 @@ namespace Welririx.Inventory.MaterialsManagement
 
             if (PurchaseOrderDelivery != null)
 			{
-                result = ((IComponent)this.PurchaseOrderDelivery).CheckInDatabase();
+                result = PurchaseOrderDelivery.CheckInDatabase();
 
 			    // if child is not checked in database successfully
 			    if (!result.IsSuccess)
@@ -463,7 +463,7 @@ namespace Welririx.Inventory.MaterialsManagement
 
             if (RequisitionLine != null)
 			{
-                result = ((IComponent)RequisitionLine).CheckInDatabase();
+                result = RequisitionLine.CheckInDatabase();
 
 			    // if child is not checked in database successfully
 			    if (!result.IsSuccess)

@@ -193,11 +193,11 @@ namespace Welririx.Inventory.MaterialsManagement
 				res = GetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", ref c, true);
 				if(res[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
-					((IBudgetNumberBase)((IBudgetNumber)c)).BudgetNumberKey = _requisitionBaseData.BGTNO;
+					((IBudgetNumber)c).BudgetNumberKey = _requisitionBaseData.BGTNO;
 				}
 				else if (c != null)
 				{
-					_requisitionBaseData.BGTNO = ((IBudgetNumberBase)((IBudgetNumber)c)).BudgetNumberKey;
+					_requisitionBaseData.BGTNO = ((IBudgetNumber)c).BudgetNumberKey;
 					InternalOnPropertyChanged("BGTNO", _requisitionBaseData.BGTNO);
 				}
 
@@ -211,13 +211,13 @@ namespace Welririx.Inventory.MaterialsManagement
 
 				bool isDirty = false;
 
-				if(((value == null) && (_requisitionBaseData.BGTNO != NullDefault.IntDefault)) || ((value != null) && (_requisitionBaseData.BGTNO != ((IBudgetNumberBase)((IBudgetNumber)value)).BudgetNumberKey)))
+				if(((value == null) && (_requisitionBaseData.BGTNO != NullDefault.IntDefault)) || ((value != null) && (_requisitionBaseData.BGTNO != value.BudgetNumberKey)))
 				{
 					_requisitionBaseData.SetDirty("BGTNO");
 					isDirty = true;
 				}
 
-				if((value == null) || (((IBudgetNumberBase)((IBudgetNumber)value)).BudgetNumberKey == 0))
+				if((value == null) || (value.BudgetNumberKey == 0))
 				{
 					RemoveChild("Welririx.Resources.BudgetNumber", "BudgetNumber");
 					_requisitionBaseData.BGTNO = 1;
@@ -225,7 +225,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				else
 				{
 					SetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", value);
-					_requisitionBaseData.BGTNO = ((IBudgetNumberBase)((IBudgetNumber)value)).BudgetNumberKey;
+					_requisitionBaseData.BGTNO = value.BudgetNumberKey;
 				}
 				_requisitionBaseData.SetNotNull("BGTNO");
 				
@@ -252,11 +252,11 @@ namespace Welririx.Inventory.MaterialsManagement
 				res = GetChild("Welririx.Resources.Contact", "DeliveryContact", ref c, true);
 				if(res[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
-					((IContactBase)((IContact)c)).ContactKey = _requisitionBaseData.DELIVERYCNTCT;
+					((IContact)c).ContactKey = _requisitionBaseData.DELIVERYCNTCT;
 				}
 				else if (c != null)
 				{
-					_requisitionBaseData.DELIVERYCNTCT = ((IContactBase)((IContact)c)).ContactKey;
+					_requisitionBaseData.DELIVERYCNTCT = ((IContact)c).ContactKey;
 					InternalOnPropertyChanged("DELIVERYCNTCT", _requisitionBaseData.DELIVERYCNTCT);
 				}
 
@@ -270,13 +270,13 @@ namespace Welririx.Inventory.MaterialsManagement
 
 				bool isDirty = false;
 
-				if(((value == null) && (_requisitionBaseData.DELIVERYCNTCT != NullDefault.IntDefault)) || ((value != null) && (_requisitionBaseData.DELIVERYCNTCT != ((IContactBase)((IContact)value)).ContactKey)))
+				if(((value == null) && (_requisitionBaseData.DELIVERYCNTCT != NullDefault.IntDefault)) || ((value != null) && (_requisitionBaseData.DELIVERYCNTCT != value.ContactKey)))
 				{
 					_requisitionBaseData.SetDirty("DELIVERYCNTCT");
 					isDirty = true;
 				}
 
-				if((value == null) || (((IContactBase)((IContact)value)).ContactKey == 0))
+				if((value == null) || (value.ContactKey == 0))
 				{
 					RemoveChild("Welririx.Resources.Contact", "DeliveryContact");
 					_requisitionBaseData.DELIVERYCNTCT = 1;
@@ -284,7 +284,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				else
 				{
 					SetChild("Welririx.Resources.Contact", "DeliveryContact", value);
-					_requisitionBaseData.DELIVERYCNTCT = ((IContactBase)((IContact)value)).ContactKey;
+					_requisitionBaseData.DELIVERYCNTCT = value.ContactKey;
 				}
 				_requisitionBaseData.SetNotNull("DELIVERYCNTCT");
 				
@@ -351,11 +351,11 @@ namespace Welririx.Inventory.MaterialsManagement
 				res = GetChild("Welririx.WorkManagement.GroupProject", "GroupProject", ref c, true);
 				if(res[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
-					((IGroupProjectBase)((IGroupProject)c)).GroupProjectKey = _requisitionBaseData.GRPPROJKEY;
+					((IGroupProject)c).GroupProjectKey = _requisitionBaseData.GRPPROJKEY;
 				}
 				else if (c != null)
 				{
-					_requisitionBaseData.GRPPROJKEY = ((IGroupProjectBase)((IGroupProject)c)).GroupProjectKey;
+					_requisitionBaseData.GRPPROJKEY = ((IGroupProject)c).GroupProjectKey;
 					InternalOnPropertyChanged("GRPPROJKEY", _requisitionBaseData.GRPPROJKEY);
 				}
 
@@ -369,13 +369,13 @@ namespace Welririx.Inventory.MaterialsManagement
 
 				bool isDirty = false;
 
-				if(((value == null) && (_requisitionBaseData.GRPPROJKEY != NullDefault.IntDefault)) || ((value != null) && (_requisitionBaseData.GRPPROJKEY != ((IGroupProjectBase)((IGroupProject)value)).GroupProjectKey)))
+				if(((value == null) && (_requisitionBaseData.GRPPROJKEY != NullDefault.IntDefault)) || ((value != null) && (_requisitionBaseData.GRPPROJKEY != value.GroupProjectKey)))
 				{
 					_requisitionBaseData.SetDirty("GRPPROJKEY");
 					isDirty = true;
 				}
 
-				if((value == null) || (((IGroupProjectBase)((IGroupProject)value)).GroupProjectKey == 0))
+				if((value == null) || (value.GroupProjectKey == 0))
 				{
 					RemoveChild("Welririx.WorkManagement.GroupProject", "GroupProject");
 					_requisitionBaseData.GRPPROJKEY = 1;
@@ -383,7 +383,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				else
 				{
 					SetChild("Welririx.WorkManagement.GroupProject", "GroupProject", value);
-					_requisitionBaseData.GRPPROJKEY = ((IGroupProjectBase)((IGroupProject)value)).GroupProjectKey;
+					_requisitionBaseData.GRPPROJKEY = value.GroupProjectKey;
 				}
 				_requisitionBaseData.SetNotNull("GRPPROJKEY");
 				
@@ -401,7 +401,7 @@ namespace Welririx.Inventory.MaterialsManagement
 
 				if (res[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
-					((ILineItemSingleCollectionBase)((ILineItemSingleCollection)c)).Requisition = _requisitionBaseData.REQUISITIONKEY;
+					((ILineItemSingleCollection)c).Requisition = _requisitionBaseData.REQUISITIONKEY;
 				}
 
 				return (ILineItemSingleCollection)c;
@@ -466,11 +466,11 @@ namespace Welririx.Inventory.MaterialsManagement
 				res = GetChild("Welririx.Resources.Employee", "Requester", ref c, true);
 				if(res[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
-					((IEmployeeBase)((IEmployee)c)).EmployeeID = _requisitionBaseData.REQUESTER;
+					((IEmployee)c).EmployeeID = _requisitionBaseData.REQUESTER;
 				}
 				else if (c != null)
 				{
-					_requisitionBaseData.REQUESTER = ((IEmployeeBase)((IEmployee)c)).EmployeeID;
+					_requisitionBaseData.REQUESTER = ((IEmployee)c).EmployeeID;
 					InternalOnPropertyChanged("REQUESTER", _requisitionBaseData.REQUESTER);
 				}
 
@@ -484,13 +484,13 @@ namespace Welririx.Inventory.MaterialsManagement
 
 				bool isDirty = false;
 
-				if(((value == null) && (_requisitionBaseData.REQUESTER != NullDefault.StringDefault)) || ((value != null) && (_requisitionBaseData.REQUESTER != ((IEmployeeBase)((IEmployee)value)).EmployeeID)))
+				if(((value == null) && (_requisitionBaseData.REQUESTER != NullDefault.StringDefault)) || ((value != null) && (_requisitionBaseData.REQUESTER != value.EmployeeID)))
 				{
 					_requisitionBaseData.SetDirty("REQUESTER");
 					isDirty = true;
 				}
 
-				if((value == null) || (((IEmployeeBase)((IEmployee)value)).EmployeeID == ""))
+				if((value == null) || (value.EmployeeID == ""))
 				{
 					RemoveChild("Welririx.Resources.Employee", "Requester");
 					_requisitionBaseData.REQUESTER = " ";
@@ -498,7 +498,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				else
 				{
 					SetChild("Welririx.Resources.Employee", "Requester", value);
-					_requisitionBaseData.REQUESTER = ((IEmployeeBase)((IEmployee)value)).EmployeeID;
+					_requisitionBaseData.REQUESTER = value.EmployeeID;
 				}
 				_requisitionBaseData.SetNotNull("REQUESTER");
 				
@@ -525,11 +525,11 @@ namespace Welririx.Inventory.MaterialsManagement
 				res = GetChild("Welririx.Inventory.StockArea", "RequestingStockArea", ref c, true);
 				if(res[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
-					((IStockAreaBase)((IStockArea)c)).StockAreaKey = _requisitionBaseData.REQUESTINGSAKEY;
+					((IStockArea)c).StockAreaKey = _requisitionBaseData.REQUESTINGSAKEY;
 				}
 				else if (c != null)
 				{
-					_requisitionBaseData.REQUESTINGSAKEY = ((IStockAreaBase)((IStockArea)c)).StockAreaKey;
+					_requisitionBaseData.REQUESTINGSAKEY = ((IStockArea)c).StockAreaKey;
 					InternalOnPropertyChanged("REQUESTINGSAKEY", _requisitionBaseData.REQUESTINGSAKEY);
 				}
 
@@ -543,13 +543,13 @@ namespace Welririx.Inventory.MaterialsManagement
 
 				bool isDirty = false;
 
-				if(((value == null) && (_requisitionBaseData.REQUESTINGSAKEY != NullDefault.IntDefault)) || ((value != null) && (_requisitionBaseData.REQUESTINGSAKEY != ((IStockAreaBase)((IStockArea)value)).StockAreaKey)))
+				if(((value == null) && (_requisitionBaseData.REQUESTINGSAKEY != NullDefault.IntDefault)) || ((value != null) && (_requisitionBaseData.REQUESTINGSAKEY != value.StockAreaKey)))
 				{
 					_requisitionBaseData.SetDirty("REQUESTINGSAKEY");
 					isDirty = true;
 				}
 
-				if((value == null) || (((IStockAreaBase)((IStockArea)value)).StockAreaKey == 0))
+				if((value == null) || (value.StockAreaKey == 0))
 				{
 					RemoveChild("Welririx.Inventory.StockArea", "RequestingStockArea");
 					_requisitionBaseData.REQUESTINGSAKEY = 1;
@@ -557,7 +557,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				else
 				{
 					SetChild("Welririx.Inventory.StockArea", "RequestingStockArea", value);
-					_requisitionBaseData.REQUESTINGSAKEY = ((IStockAreaBase)((IStockArea)value)).StockAreaKey;
+					_requisitionBaseData.REQUESTINGSAKEY = value.StockAreaKey;
 				}
 				_requisitionBaseData.SetNotNull("REQUESTINGSAKEY");
 				
@@ -670,11 +670,11 @@ namespace Welririx.Inventory.MaterialsManagement
 				res = GetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", ref c, true);
 				if(res[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
-					((IServiceRequestBase)((IServiceRequest)c)).ServiceRequestNumber = _requisitionBaseData.SERVNO;
+					((IServiceRequest)c).ServiceRequestNumber = _requisitionBaseData.SERVNO;
 				}
 				else if (c != null)
 				{
-					_requisitionBaseData.SERVNO = ((IServiceRequestBase)((IServiceRequest)c)).ServiceRequestNumber;
+					_requisitionBaseData.SERVNO = ((IServiceRequest)c).ServiceRequestNumber;
 					InternalOnPropertyChanged("SERVNO", _requisitionBaseData.SERVNO);
 				}
 
@@ -688,13 +688,13 @@ namespace Welririx.Inventory.MaterialsManagement
 
 				bool isDirty = false;
 
-				if(((value == null) && (_requisitionBaseData.SERVNO != NullDefault.IntDefault)) || ((value != null) && (_requisitionBaseData.SERVNO != ((IServiceRequestBase)((IServiceRequest)value)).ServiceRequestNumber)))
+				if(((value == null) && (_requisitionBaseData.SERVNO != NullDefault.IntDefault)) || ((value != null) && (_requisitionBaseData.SERVNO != value.ServiceRequestNumber)))
 				{
 					_requisitionBaseData.SetDirty("SERVNO");
 					isDirty = true;
 				}
 
-				if((value == null) || (((IServiceRequestBase)((IServiceRequest)value)).ServiceRequestNumber == 0))
+				if((value == null) || (value.ServiceRequestNumber == 0))
 				{
 					RemoveChild("Welririx.CRM.ServiceRequest", "ServiceRequest");
 					_requisitionBaseData.SERVNO = 1;
@@ -702,7 +702,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				else
 				{
 					SetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", value);
-					_requisitionBaseData.SERVNO = ((IServiceRequestBase)((IServiceRequest)value)).ServiceRequestNumber;
+					_requisitionBaseData.SERVNO = value.ServiceRequestNumber;
 				}
 				_requisitionBaseData.SetNotNull("SERVNO");
 				
@@ -729,11 +729,11 @@ namespace Welririx.Inventory.MaterialsManagement
 				res = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref c, true);
 				if(res[0].Code == ResultCode.ComponentLoadedWithDefaultKey)
 				{
-					((IWorkOrderBase)((IWorkOrder)c)).WorkOrderNumber = _requisitionBaseData.WOKEY;
+					((IWorkOrder)c).WorkOrderNumber = _requisitionBaseData.WOKEY;
 				}
 				else if (c != null)
 				{
-					_requisitionBaseData.WOKEY = ((IWorkOrderBase)((IWorkOrder)c)).WorkOrderNumber;
+					_requisitionBaseData.WOKEY = ((IWorkOrder)c).WorkOrderNumber;
 					InternalOnPropertyChanged("WOKEY", _requisitionBaseData.WOKEY);
 				}
 
@@ -747,13 +747,13 @@ namespace Welririx.Inventory.MaterialsManagement
 
 				bool isDirty = false;
 
-				if(((value == null) && (_requisitionBaseData.WOKEY != NullDefault.IntDefault)) || ((value != null) && (_requisitionBaseData.WOKEY != ((IWorkOrderBase)((IWorkOrder)value)).WorkOrderNumber)))
+				if(((value == null) && (_requisitionBaseData.WOKEY != NullDefault.IntDefault)) || ((value != null) && (_requisitionBaseData.WOKEY != value.WorkOrderNumber)))
 				{
 					_requisitionBaseData.SetDirty("WOKEY");
 					isDirty = true;
 				}
 
-				if((value == null) || (((IWorkOrderBase)((IWorkOrder)value)).WorkOrderNumber == 0))
+				if((value == null) || (value.WorkOrderNumber == 0))
 				{
 					RemoveChild("Welririx.WorkManagement.WorkOrder", "WorkOrder");
 					_requisitionBaseData.WOKEY = 1;
@@ -761,7 +761,7 @@ namespace Welririx.Inventory.MaterialsManagement
 				else
 				{
 					SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", value);
-					_requisitionBaseData.WOKEY = ((IWorkOrderBase)((IWorkOrder)value)).WorkOrderNumber;
+					_requisitionBaseData.WOKEY = value.WorkOrderNumber;
 				}
 				_requisitionBaseData.SetNotNull("WOKEY");
 				
