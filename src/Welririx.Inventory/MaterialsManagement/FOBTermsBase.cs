@@ -153,7 +153,6 @@ namespace Welririx.Inventory.MaterialsManagement
 		#region CheckAllRequired Method
 		protected override Result CheckAllRequired() {
 			Result oResult = Result.Success;
-			Result oTempResult = Result.Success;
 
 			oResult = base.CheckAllRequired();
 
@@ -163,7 +162,6 @@ namespace Welririx.Inventory.MaterialsManagement
 		#region CheckChildrenInDatabase Method
 		protected override Result CheckChildrenInDatabase() {
 			Result oResult = Result.Success;
-			Result oTempResult = Result.Success;
 
 			oResult = base.CheckChildrenInDatabase();
 

@@ -67,7 +67,7 @@ namespace Welririx.Inventory.MaterialsManagement
 		{
 			get
 			{
-				return _freightInvoicedBaseData as IComponentData;
+				return _freightInvoicedBaseData;
 			}
 
 		}
@@ -382,8 +382,7 @@ namespace Welririx.Inventory.MaterialsManagement
 		public override Result SetDataValue(string name, object value)
 		{
 			Result result = Result.Success;
-			string nameToUpper = name.ToUpper();
-			switch(nameToUpper)
+			switch(name.ToUpper())
 			{
 				case "ADDBY":
 				{

@@ -237,17 +237,13 @@ public class LineItemStatusHistoryCollectionBase : ComponentCollection, ILineIte
 		/// </summary>
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			Result result = Result.Success;
-			result = LineItemStatusHistoryBase.GetSchemaTable(out oTable);
-			return result;
+			return LineItemStatusHistoryBase.GetSchemaTable(out oTable);
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{
 			oTable = null;
-			Result result = Result.Success;
-			result = LineItemStatusHistoryBase.GetSchemaTable(out oTable);
-			return result;
+			return LineItemStatusHistoryBase.GetSchemaTable(out oTable);
 		}
 	
 		/// <summary>

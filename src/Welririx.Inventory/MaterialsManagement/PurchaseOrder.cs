@@ -317,8 +317,6 @@ namespace Welririx.Inventory.MaterialsManagement
 
 		public decimal GetTotalCost()
 		{
-			Result oResult = Result.Success;
-
 			decimal dTotal = 0;
 
 			if(this.PurchaseOrderKey > 1)

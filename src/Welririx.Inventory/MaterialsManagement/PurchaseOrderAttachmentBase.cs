@@ -219,7 +219,6 @@ namespace Welririx.Inventory.MaterialsManagement
 		protected override Result CheckAllRequired()
 		{
 			Result theResult = Result.Success;
-			Result tmpRes = Result.Success;
 			theResult = base.CheckAllRequired();
 			return theResult;
 		}

@@ -446,8 +446,7 @@ namespace Welririx.Inventory.MaterialsManagement
 		override public object GetDataValue(string name)
 		{
 			object oReturn = null;
-			string uName = name.ToUpper();
-			switch (uName)
+			switch (name.ToUpper())
 			{
 				case "BUYER":
 					if (CanAutoLoad(name))

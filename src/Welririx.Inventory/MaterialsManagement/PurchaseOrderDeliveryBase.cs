@@ -853,7 +853,6 @@ namespace Welririx.Inventory.MaterialsManagement
         protected override Result CheckAllRequired() 
         {
 			Result result = Result.Success;
-            Result childResult = Result.Success;
 
 			result = base.CheckAllRequired();
 

@@ -104,7 +104,6 @@ namespace Welririx.Inventory.MaterialsManagement
 
         private string GetLineItemStatus()
         {
-            Result result = Result.Success;
             int pending = NullDefault.IntDefault;
             int received = NullDefault.IntDefault;
             int cancelled = NullDefault.IntDefault;

@@ -295,8 +295,6 @@ ParentLinkages.Add(new DBParentLinkage("PURCHASEORDERLINEITEM","POLINEITEMKEY","
 		{
 			Result result = Result.Success;
 			
-			Result tempResult = Result.Success;
-			
 			result = base.CheckAllRequired();
 			
 			return result;

@@ -168,7 +168,7 @@ namespace Welririx.Inventory.MaterialsManagement
 
 		#region Public Methods
 
-		/// <see cref="Welririx.Core.Business.BusinessBase.GetDataValue" />
+		/// <see cref="Welririx.Core.Business.Component.GetDataValue" />
 		public override object GetDataValue(string name)
 		{
 			object result = null;
@@ -210,7 +210,7 @@ namespace Welririx.Inventory.MaterialsManagement
 			return PurchaseOrderLineItemAttachmentBase.GetSchemaTable(out oTable);
 		}
 
-		/// <see cref="Welririx.Core.Business.BusinessBase.SetDataValue" />
+		/// <see cref="Welririx.Core.Business.Component.SetDataValue" />
 		public override Result SetDataValue(string name, object value)
 		{
 			Result result = Result.Success;
@@ -282,7 +282,7 @@ namespace Welririx.Inventory.MaterialsManagement
 			return result;
 		}
 
-		/// <see cref="Welririx.Core.Business.BusinessBase.SetDefaultValues" />
+		/// <see cref="Welririx.Core.Business.Component.SetDefaultValues" />
 		public override void SetDefaultValues()
 		{
 			_purchaseOrderLineItemAttachmentBaseData.ADDBY = NullDefault.StringDefault;

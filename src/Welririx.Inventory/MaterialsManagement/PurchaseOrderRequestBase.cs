@@ -730,8 +730,7 @@ namespace Welririx.Inventory.MaterialsManagement
 
 		public static string GetTableNameOfChildCollection (string sFKCommonID)
 		{
-			string strValue = null;
-			return strValue;
+			return null;
 		}	// GetTableNameOfChildCollection
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

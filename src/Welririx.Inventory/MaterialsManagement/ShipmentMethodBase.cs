@@ -375,7 +375,6 @@ namespace Welririx.Inventory.MaterialsManagement
 		protected override Result CheckAllRequired()
 		{
 			Result result = Result.Success;
-			Result rTmp = Result.Success;
 			 
 			
 			result = base.CheckAllRequired();
@@ -387,7 +386,6 @@ namespace Welririx.Inventory.MaterialsManagement
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result result = Result.Success;
-			Result rTmp = Result.Success;
 
 			result = base.CheckChildrenInDatabase();
 
