@@ -26,36 +26,36 @@ namespace Welririx.Inventory.MaterialsManagement
 			}
 
 			public override int GetColumnIndex(string name) {
-				int oColumn = -1;
+				int nIndex = -1;
 
 				switch(name.ToUpper()) {
 					case "ADDBY":
-						oColumn = 0;
+						nIndex = 0;
 						break;
 					case "ADDDTTM":
-						oColumn = 1;
+						nIndex = 1;
 						break;
 					case "CODE":
-						oColumn = 2;
+						nIndex = 2;
 						break;
 					case "DESCRIPT":
-						oColumn = 3;
+						nIndex = 3;
 						break;
 					case "EFFDATE":
-						oColumn = 4;
+						nIndex = 4;
 						break;
 					case "EXPDATE":
-						oColumn = 5;
+						nIndex = 5;
 						break;
 					case "MODBY":
-						oColumn = 6;
+						nIndex = 6;
 						break;
 					case "MODDTTM":
-						oColumn = 7;
+						nIndex = 7;
 						break;
 				}
 				
-				return oColumn;
+				return nIndex;
 			}
 	
 			protected override void Copy(FOBTermsBaseData from, FOBTermsBaseData to) {

@@ -602,8 +602,8 @@ namespace Welririx.Inventory.MaterialsManagement
             try
             {
                 System.Collections.ArrayList levels = new System.Collections.ArrayList();
-                string[] separator = SelectedLevels.Split(new char[] { ';' });
-                foreach (string s in separator)
+                string[] parts = SelectedLevels.Split(new char[] { ';' });
+                foreach (string s in parts)
                 {
                     if (s != "")
                     {
@@ -799,18 +799,18 @@ namespace Welririx.Inventory.MaterialsManagement
         {
             get
             {
-                string status = "";
+                string requestType = "";
                 try
                 {
-                    EnumerationUtil statutil = ServerApplication.EnumerationsConfig.GetEnumerationUtil(typeof(RequisitionRequestType));
-                    status = statutil.GetDisplayText(this.RequestType);
+                    EnumerationUtil requesttypeutil = ServerApplication.EnumerationsConfig.GetEnumerationUtil(typeof(RequisitionRequestType));
+                    requestType = requesttypeutil.GetDisplayText(this.RequestType);
                 }
                 catch (Exception ex)
                 {
                     new Result(-1, ResultSeverity.Error, ex);
                     throw ex;
                 }
-                return status;
+                return requestType;
             }
         }
         #endregion

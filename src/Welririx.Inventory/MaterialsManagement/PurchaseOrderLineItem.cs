@@ -131,7 +131,7 @@ namespace Welririx.Inventory.MaterialsManagement
                         case PurchaseOrderStatus.Received:
                             received += 1;
                             break;
-                        case PurchaseOrderStatus.OnHold:
+                        case PurchaseOrderStatus.Cancelled:
                             cancelled += 1;
                             break;
                         case PurchaseOrderStatus.QuantityAdjustment:

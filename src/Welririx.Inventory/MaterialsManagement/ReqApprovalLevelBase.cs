@@ -413,7 +413,7 @@ namespace Welririx.Inventory.MaterialsManagement
 						oTable.Moniker = "Welririx.Inventory.MaterialsManagement.ReqApprovalLevel";
 						oTable.TableType = TableType.Master | TableType.Temporal;
 
-					var dummyADDBY = new SchemaColumn
+					var oColumn_ADDBY = new SchemaColumn
 						{
 							Name = "ADDBY",
 							CommonID = "AddedBy",
@@ -424,9 +424,9 @@ namespace Welririx.Inventory.MaterialsManagement
 							ShowSearchOrder = 0,
 							DefaultValue = "",
 							HasCheckConstraint = false };
-						oTable.Columns.Add("ADDBY", dummyADDBY);
+						oTable.Columns.Add("ADDBY", oColumn_ADDBY);
 
-					var dummyADDDTTM = new SchemaColumn
+					var oColumn_ADDDTTM = new SchemaColumn
 						{
 							Name = "ADDDTTM",
 							CommonID = "AddedDateTime",
@@ -437,9 +437,9 @@ namespace Welririx.Inventory.MaterialsManagement
 							ShowSearchOrder = 0,
 							DefaultValue = "GETDATE()",
 							HasCheckConstraint = false };
-						oTable.Columns.Add("ADDDTTM", dummyADDDTTM);
+						oTable.Columns.Add("ADDDTTM", oColumn_ADDDTTM);
 
-					var dummyAMOUNT = new SchemaColumn
+					var oColumn_AMOUNT = new SchemaColumn
 						{
 							Name = "AMOUNT",
 							CommonID = "Amount",
@@ -450,9 +450,9 @@ namespace Welririx.Inventory.MaterialsManagement
 							ShowSearchOrder = 4,
 							DefaultValue = "",
 							HasCheckConstraint = false };
-						oTable.Columns.Add("AMOUNT", dummyAMOUNT);
+						oTable.Columns.Add("AMOUNT", oColumn_AMOUNT);
 
-					var dummyAPPROVALTYPE = new SchemaColumn
+					var oColumn_APPROVALTYPE = new SchemaColumn
 						{
 							Name = "APPROVALTYPE",
 							CommonID = "ApprovalType",
@@ -463,9 +463,9 @@ namespace Welririx.Inventory.MaterialsManagement
 							ShowSearchOrder = 3,
 							DefaultValue = "I",
 							HasCheckConstraint = true };
-						oTable.Columns.Add("APPROVALTYPE", dummyAPPROVALTYPE);
+						oTable.Columns.Add("APPROVALTYPE", oColumn_APPROVALTYPE);
 
-					var dummyDESCRIPTION = new SchemaColumn
+					var oColumn_DESCRIPTION = new SchemaColumn
 						{
 							Name = "DESCRIPTION",
 							CommonID = "Description",
@@ -476,9 +476,9 @@ namespace Welririx.Inventory.MaterialsManagement
 							ShowSearchOrder = 2,
 							DefaultValue = "",
 							HasCheckConstraint = false };
-						oTable.Columns.Add("DESCRIPTION", dummyDESCRIPTION);
+						oTable.Columns.Add("DESCRIPTION", oColumn_DESCRIPTION);
 
-					var dummyMODBY = new SchemaColumn
+					var oColumn_MODBY = new SchemaColumn
 						{
 							Name = "MODBY",
 							CommonID = "LastModifiedBy",
@@ -489,9 +489,9 @@ namespace Welririx.Inventory.MaterialsManagement
 							ShowSearchOrder = 0,
 							DefaultValue = "",
 							HasCheckConstraint = false };
-						oTable.Columns.Add("MODBY", dummyMODBY);
+						oTable.Columns.Add("MODBY", oColumn_MODBY);
 
-					var dummyMODDTTM = new SchemaColumn
+					var oColumn_MODDTTM = new SchemaColumn
 						{
 							Name = "MODDTTM",
 							CommonID = "LastModifiedDateTime",
@@ -502,9 +502,9 @@ namespace Welririx.Inventory.MaterialsManagement
 							ShowSearchOrder = 0,
 							DefaultValue = "",
 							HasCheckConstraint = false };
-						oTable.Columns.Add("MODDTTM", dummyMODDTTM);
+						oTable.Columns.Add("MODDTTM", oColumn_MODDTTM);
 
-					var dummyNAME = new SchemaColumn
+					var oColumn_NAME = new SchemaColumn
 						{
 							Name = "NAME",
 							CommonID = "Name",
@@ -517,9 +517,9 @@ namespace Welririx.Inventory.MaterialsManagement
 							HasCheckConstraint = false,
 							Key = "UNIQUE" };
 						oTable.UniqueConstraintColl.Add("Name");
-						oTable.Columns.Add("NAME", dummyNAME);
+						oTable.Columns.Add("NAME", oColumn_NAME);
 
-					var dummyREQAPPROVALLEVELKEY = new SchemaColumn
+					var oColumn_REQAPPROVALLEVELKEY = new SchemaColumn
 						{
 							Name = "REQAPPROVALLEVELKEY",
 							CommonID = "ReqApprovalLevelKey",
@@ -534,7 +534,7 @@ namespace Welririx.Inventory.MaterialsManagement
 							RefTable = "ZEQ_REQAPPROVALLEVEL"
 						};
 						oTable.PrimaryKeyColl.Add("REQAPPROVALLEVELKEY");
-						oTable.Columns.Add("REQAPPROVALLEVELKEY", dummyREQAPPROVALLEVELKEY);
+						oTable.Columns.Add("REQAPPROVALLEVELKEY", oColumn_REQAPPROVALLEVELKEY);
 
 						m_SchemaTable = oTable;
 					}

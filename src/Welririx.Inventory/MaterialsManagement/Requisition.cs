@@ -642,13 +642,13 @@ namespace Welririx.Inventory.MaterialsManagement
 			set
 			{
 				bool setProperty = false;
-				bool clearKey = false;
+				bool keyChanged = false;
 				// Check to see if the new value is the same as the old.
 				if (_requisitionBaseData.REQUISITIONKEY != value)
 				{
 					_requisitionBaseData.SetDirty("REQUISITIONKEY");
 
-					clearKey = true;
+					keyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
 					setProperty = true;
@@ -672,7 +672,7 @@ namespace Welririx.Inventory.MaterialsManagement
 					NotifyParent();
 				}
 
-				if (clearKey)
+				if (keyChanged)
 				{
 					// Send notification of change to this property.
 					InternalOnPropertyChanged("REQUISITIONKEY", _requisitionBaseData.REQUISITIONKEY);

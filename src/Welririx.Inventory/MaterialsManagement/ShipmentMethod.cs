@@ -40,10 +40,10 @@ namespace Welririx.Inventory.MaterialsManagement
 						result += RollBackTransaction("A_1145_9023");
 					}
 				}
-				catch (Exception rawr)
+				catch (Exception ex)
 				{
 					result += RollBackTransaction("A_1145_9023");
-					result += new Result(2031, ResultSeverity.Error, rawr);
+					result += new Result(2031, ResultSeverity.Error, ex);
 				}
 			}
 
@@ -68,10 +68,10 @@ namespace Welririx.Inventory.MaterialsManagement
 						result += RollBackTransaction("U_1145_9023");	
 					}
 				}
-				catch (Exception rawr)
+				catch (Exception ex)
 				{
 					result += RollBackTransaction("U_1145_9023");	
-					result += new Result(2032, ResultSeverity.Error, rawr);
+					result += new Result(2032, ResultSeverity.Error, ex);
 				}
 			}
 			
@@ -95,10 +95,10 @@ namespace Welririx.Inventory.MaterialsManagement
 						result += RollBackTransaction("D_1145_9023");	
 					}
 				}
-				catch (Exception rawr)
+				catch (Exception ex)
 				{
 					result += RollBackTransaction("D_1145_9023");	
-					result += new Result(2033, ResultSeverity.Error, rawr);
+					result += new Result(2033, ResultSeverity.Error, ex);
 				}
 			}
 			
